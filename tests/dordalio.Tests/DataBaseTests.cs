@@ -50,6 +50,7 @@ namespace dordalio.Tests
             var All = SqlExpressionQueries.All();
             foreach (var q in All)
             {
+                if (q.Value.StartsWith("--")) { Failed.Add(q.Key + ": " + q.Value); continue; }
                 try { DB.Command.ExeScalar(q.Value); }
                 catch (Exception ex) { Failed.Add(q.Key + ": " + ex.Message.Replace("\r\n", " ").Replace("\n", " ")); }
             }
