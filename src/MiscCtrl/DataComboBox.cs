@@ -108,10 +108,12 @@ namespace MiscCtrl
 		[Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		public override string Text
 		{
-			get { return Cb_List.Text; }
+			get { return Cb_List == null ? "" : Cb_List.Text; }
 			set
 			{
 				string V = value ?? "";
+				if (Cb_List == null)
+					return;
 				if (V != "" && Cb_List.DropDownStyle == ComboBoxStyle.DropDownList && Cb_List.FindStringExact(V) < 0)
 					Cb_List.Items.Add(V);
 				int Index = V == "" ? -1 : Cb_List.FindStringExact(V);

@@ -34,7 +34,7 @@ namespace MiscCtrl
 		[Description("Texte")]
 		public string Value { get { return Ed_Text.Text; } set { Ed_Text.Text = value ?? ""; } }
 
-		public override bool Focused { get { return Ed_Text.Focused || base.Focused; } }
+		public override bool Focused { get { return (Ed_Text != null && Ed_Text.Focused) || base.Focused; } }
 
 		public delegate void ValueChangedHandler(object sender, EventArgs e);
 		public event ValueChangedHandler ValueChanged;

@@ -46,7 +46,7 @@ namespace MiscCtrl
 		public string XmlDataBaseFieldsModelFilename { get; set; } = "";
 
 		[Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
-		public override string Text { get { return Ed_Keyword.Text.Trim(); } set { Ed_Keyword.Text = value ?? ""; } }
+		public override string Text { get { return Ed_Keyword == null ? "" : Ed_Keyword.Text.Trim(); } set { if (Ed_Keyword != null) Ed_Keyword.Text = value ?? ""; } }
 
 		public delegate void SearchEventHandler(object sender, EventArgs e);
 		public event SearchEventHandler Search;

@@ -104,7 +104,7 @@ namespace MiscCtrl
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public DateTime Date { get { return Dtp_Date.Value; } }
 
-		public override bool Focused { get { return Dtp_Date.Focused || base.Focused; } }
+		public override bool Focused { get { return (Dtp_Date != null && Dtp_Date.Focused) || base.Focused; } }
 		#endregion
 
 		#region Event

@@ -59,7 +59,7 @@ namespace MiscCtrl
 		public Font ReadOnlyFont { get { return Ed_ReadOnly.Font; } set { Ed_ReadOnly.Font = value; } }
 		public bool HideLabel { get { return _HideLabel; } set { _HideLabel = value; Lab_Title.Visible = !value; ControlsSize(); } }
 		[Description("Titre")]
-		public override string Text { get { return Lab_Title.Text; } set { Lab_Title.Text = value; } }
+		public override string Text { get { return Lab_Title == null ? "" : Lab_Title.Text; } set { if (Lab_Title != null) Lab_Title.Text = value; } }
 		public string ToolTipText { get { return ToolTip_Std.GetToolTip(Cb_List); } set { ToolTip_Std.SetToolTip(Cb_List, value); } }
 		public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; Cb_List.Visible = !value; Ed_ReadOnly.Visible = value; } }
 

@@ -39,9 +39,9 @@ namespace MiscCtrl
 		public bool ReadOnly { get { return Ed_Text.ReadOnly; } set { Ed_Text.ReadOnly = value; } }
 
 		[Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-		public override string Text { get { return Ed_Text.Text; } set { Ed_Text.Text = value ?? ""; } }
+		public override string Text { get { return Ed_Text == null ? "" : Ed_Text.Text; } set { if (Ed_Text != null) Ed_Text.Text = value ?? ""; } }
 
-		public override bool Focused { get { return Ed_Text.Focused || base.Focused; } }
+		public override bool Focused { get { return (Ed_Text != null && Ed_Text.Focused) || base.Focused; } }
 
 		/// <summary>
 		/// Input rule of the field; the base accepts every key.

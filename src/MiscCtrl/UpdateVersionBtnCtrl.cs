@@ -106,7 +106,8 @@ namespace MiscCtrl
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			TextRenderer.DrawText(e.Graphics, Text, new Font(Font, FontStyle.Bold), ClientRectangle, Color.OrangeRed, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+			using (Font F = new Font(Font, FontStyle.Bold))
+				TextRenderer.DrawText(e.Graphics, Text, F, ClientRectangle, Color.OrangeRed, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
 		}
 	}
 }
