@@ -1,0 +1,61 @@
+// Stand-in for FastReport (the report engine), which no package registry serves: draws prepared
+// pages on a GDI+ surface (preview, printer, images).
+using System.Drawing;
+using System.Drawing.Drawing2D;
+
+namespace FastReport
+{
+    public static class PageRenderer
+    {
+        /// <summary>Draws a page; the graphics' page unit is set to millimetres.</summary>
+        public static void Draw(Graphics g, PreparedPage page)
+        {
+            g.PageUnit = GraphicsUnit.Millimeter;
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            using (Pen pen = new Pen(Color.Black, 0.2f))
+            {
+                foreach (PageItem item in page.Items)
+                {
+                    switch (item.Type)
+                    {
+                        case PageItem.Kind.Line:
+                            g.DrawLine(pen, item.Bounds.Left, item.Bounds.Top, item.Bounds.Right, item.Bounds.Bottom);
+                            break;
+                        case PageItem.Kind.Picture:
+                            using (Image image = Image.FromFile(item.ImageFile)) g.DrawImage(image, Fit(image.Size, item.Bounds));
+                            break;
+                        default:
+                            using (Font font = new Font(item.FontName, item.FontSize, item.FontStyle, GraphicsUnit.Point))
+                            using (Brush brush = new SolidBrush(item.Color))
+                            using (StringFormat format = new StringFormat { Alignment = item.Align, Trimming = StringTrimming.EllipsisWord })
+                            {
+                                g.DrawString(item.Text, font, brush, item.Bounds, format);
+                            }
+                            if (item.Border) g.DrawRectangle(pen, item.Bounds.X, item.Bounds.Y, item.Bounds.Width, item.Bounds.Height);
+                            break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>The picture scaled into its box, keeping its proportions.</summary>
+        public static RectangleF Fit(Size image, RectangleF box)
+        {
+            float scale = System.Math.Min(box.Width / image.Width, box.Height / image.Height);
+            return new RectangleF(box.X, box.Y, image.Width * scale, image.Height * scale);
+        }
+
+        /// <summary>The page as a bitmap at the given resolution.</summary>
+        public static Bitmap ToBitmap(PreparedPage page, int dpi)
+        {
+            Bitmap bitmap = new Bitmap((int)(page.Size.Width / 25.4f * dpi), (int)(page.Size.Height / 25.4f * dpi));
+            bitmap.SetResolution(dpi, dpi);
+            using (Graphics g = Graphics.FromImage(bitmap))
+            {
+                g.Clear(Color.White);
+                Draw(g, page);
+            }
+            return bitmap;
+        }
+    }
+}
