@@ -1,0 +1,100 @@
+#if REPORTS
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Text;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.Content;
+using PdfSharp.Pdf.Content.Objects;
+using PdfSharp.Pdf.IO;
+using Xunit;
+
+namespace dordalio.Tests
+{
+    /// <summary>
+    /// Prints an invoice to a PDF file through the program's own Reports code (template, data
+    /// and totals from the database) and reads the customer and the total back from the file.
+    /// </summary>
+    public class InvoicePdfTests
+    {
+        private static void Exec(string sql, params object[] values)
+        {
+            using (SQLiteCommand cmd = new SQLiteCommand(sql, DataBaseLib.DB.Connection.DBConnection))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static long LastId()
+        {
+            using (SQLiteCommand cmd = new SQLiteCommand("SELECT last_insert_rowid()", DataBaseLib.DB.Connection.DBConnection))
+                return (long)cmd.ExecuteScalar();
+        }
+
+        /// <summary>The texts of a PDF page, in drawing order.</summary>
+        private static string PageText(PdfPage page)
+        {
+            StringBuilder text = new StringBuilder();
+            void Walk(CObject o)
+            {
+                if (o is CString s) text.Append(s.Value).Append('\n');
+                else if (o is CSequence seq) foreach (CObject e in seq) Walk(e);
+                else if (o is COperator op) foreach (CObject e in op.Operands) Walk(e);
+            }
+            Walk(ContentReader.ReadContent(page));
+            return text.ToString().Replace('\u00A0', ' ').Replace('\u202F', ' ');
+        }
+
+        private static string ReportsFolder()
+        {
+            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
+                if (Directory.Exists(Path.Combine(d.FullName, "src", "Reports"))) return Path.Combine(d.FullName, "src", "Reports");
+            throw new DirectoryNotFoundException("src/Reports");
+        }
+
+        [Fact]
+        public void PrintsInvoiceToPdfWithCustomerAndTotal()
+        {
+            // A new database in a folder of its own, made by the program's start-up path.
+            string dir = Path.Combine(Path.GetTempPath(), "dordalio-invoice-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            AppLib.AppData.DataLocationDir = AppLib.Path.DataLocationDir.Application;
+            AppLib.AppData.DataDirectory = dir;
+            DataBaseLib.DB.DataBaseType = DataBaseLib.TDataBaseType.dbt_Sqlite;
+            AppLib.DataBase.Prepare();
+            DataBaseLib.DB.Initialization();
+            DataBaseLib.UpDate.Execute();
+            ReportLib.FastReportCtrl.ReportsDirectory = ReportsFolder();
+
+            Exec("INSERT INTO [USERFILE] ([IdKey], [Title], [Delete]) VALUES (@p0, @p1, 0)", Guid.NewGuid().ToString(), "Test");
+            AppLib.AppData.Id_File = (int)LastId();
+            Exec("INSERT INTO [COMPANY] ([Id_File], [CompanyName], [Address1], [PostCode], [City]) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                 AppLib.AppData.Id_File, "Atelier Dupont", "1 rue Haute", "75001", "Paris");
+            Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [ForeName], [PostCode], [City]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                 AppLib.AppData.Id_File, "C01", "Boulangerie Martin", "Martin", "Jean", "69001", "Lyon");
+            long customer = LastId();
+            Exec("INSERT INTO [BOOKDOCUMENT] ([Id_File], [Id_Ref], [DocumentType], [DocumentRef], [DocumentDate], [TVA], [Close], [ShippingCost], [DiscountPercent], [AdvancePercent]) " +
+                 "VALUES (@p0, @p1, @p2, @p3, @p4, 0, 1, 0, 0, 0)",
+                 AppLib.AppData.Id_File, customer, (int)TelriTro.Sales.BookDocument.Type.Invoice, "F0012", new DateTime(2024, 3, 5));
+            int invoice = (int)LastId();
+            Exec("INSERT INTO [BOOKDOCUMENTDETAIL] ([Id_File], [Id_BookDocument], [Pos], [Reference], [Description], [Quantity], [Price], [VatRate], [DiscountPercent]) VALUES (@p0, @p1, 1, 'R1', 'Pose de carrelage', 2, 500, 0, 0)",
+                 AppLib.AppData.Id_File, invoice);
+            Exec("INSERT INTO [BOOKDOCUMENTDETAIL] ([Id_File], [Id_BookDocument], [Pos], [Reference], [Description], [Quantity], [Price], [VatRate], [DiscountPercent]) VALUES (@p0, @p1, 2, 'R2', 'Fournitures', 1, 234.56, 0, 0)",
+                 AppLib.AppData.Id_File, invoice);
+
+            string name = TelriTro.Reports.SaleBookDocument.Form(invoice, dir + Path.DirectorySeparatorChar, ReportLib.Export.Format.Pdf, false);
+            string pdfFile = Path.Combine(dir, name + ".pdf");
+
+            Assert.True(File.Exists(pdfFile), pdfFile);
+            using (PdfDocument pdf = PdfReader.Open(pdfFile, PdfDocumentOpenMode.Import))
+            {
+                string text = PageText(pdf.Pages[0]);
+                Assert.Contains("Boulangerie Martin", text);
+                Assert.Contains("F0012", text);
+                Assert.Contains("1 234,56", text);
+            }
+        }
+    }
+}
+#endif
