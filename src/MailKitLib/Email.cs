@@ -28,7 +28,7 @@ namespace MailKitLib
             {
                 MimeMessage message = CreateMessage(_From, _To, _ForwardTo, _CC, _Notification, _Priority, _Subject, _Body, _Attachments, _SmtpUserName);
 
-                using (SmtpClient client = new SmtpClient())
+                using (MailKit.Net.Smtp.SmtpClient client = new MailKit.Net.Smtp.SmtpClient())
                 {
                     // Port 465 : SSL dès la connexion ; sinon STARTTLS si demandé et offert.
                     SecureSocketOptions options = !_SmtpSsl ? SecureSocketOptions.None
