@@ -16,6 +16,7 @@ namespace CommonForm
             public string Name = "";
             public string Title = "";
             public string Sql = "";
+            public string Group = "";
             public override string ToString() { return Title; }
         }
 
@@ -36,8 +37,11 @@ namespace CommonForm
                 field.Sql = node["Sql"].InnerText.Trim();
                 XmlNode title = node["Title"] ?? node["Caption"] ?? node["Alias"];
                 field.Title = title != null && title.InnerText.Trim() != string.Empty ? title.InnerText.Trim() : field.Name;
+                field.Group = node["Group"] != null ? node["Group"].InnerText.Trim() : "";
                 if (field.Name == string.Empty || field.Sql == string.Empty) continue;
-                if (_Tables != null && _Tables.Length > 0 && !UsesTable(field.Sql, _Tables)) continue;
+                // Le groupe du champ (ITEM, ITEMSALES, SUPPLIER …) dit à quelle table il se rattache ;
+                // à défaut, la table lue dans son expression.
+                if (_Tables != null && _Tables.Length > 0 && !(field.Group != string.Empty ? Array.IndexOf(_Tables, field.Group) != -1 : UsesTable(field.Sql, _Tables))) continue;
                 fields.Add(field);
             }
             return fields;
