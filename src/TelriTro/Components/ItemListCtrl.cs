@@ -173,20 +173,23 @@ namespace TelriTro.Components
             get { return _ExpensesType; }
             set { _ExpensesType = value; SelectTab(ExpensesTabsCtrl, Convert.ToInt32(value)); }
         }
+        bool _ActivityTypeTabsVisible = false;
         public bool ActivityTypeTabsVisible
         {
-            get { return ActivityTabsCtrl.Visible; }
-            set { ActivityTabsCtrl.Visible = value; }
+            get { return _ActivityTypeTabsVisible; }
+            set { _ActivityTypeTabsVisible = value; ActivityTabsCtrl.Visible = value; }
         }
+        bool _IncomesTypeTabsVisible = false;
         public bool IncomesTypeTabsVisible
         {
-            get { return IncomesTabsCtrl.Visible; }
-            set { IncomesTabsCtrl.Visible = value; }
+            get { return _IncomesTypeTabsVisible; }
+            set { _IncomesTypeTabsVisible = value; IncomesTabsCtrl.Visible = value; }
         }
+        bool _ExpensesTypeTabsVisible = false;
         public bool ExpensesTypeTabsVisible
         {
-            get { return ExpensesTabsCtrl.Visible; }
-            set { ExpensesTabsCtrl.Visible = value; }
+            get { return _ExpensesTypeTabsVisible; }
+            set { _ExpensesTypeTabsVisible = value; ExpensesTabsCtrl.Visible = value; }
         }
 
         [Description("Image de fond de l'image de l'article")]

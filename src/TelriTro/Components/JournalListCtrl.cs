@@ -220,20 +220,23 @@ namespace TelriTro.Components
             set { _IncomesType = value; SelectTab(IncomesTabsCtrl, Convert.ToInt32(value)); }
         }
 
+        bool _ActivityTypeTabsVisible = false;
         public bool ActivityTypeTabsVisible
         {
-            get { return ActivityTabsCtrl.Visible; }
-            set { ActivityTabsCtrl.Visible = value; }
+            get { return _ActivityTypeTabsVisible; }
+            set { _ActivityTypeTabsVisible = value; ActivityTabsCtrl.Visible = value; }
         }
+        bool _ExpensesTypeTabsVisible = false;
         public bool ExpensesTypeTabsVisible
         {
-            get { return ExpensesTabsCtrl.Visible; }
-            set { ExpensesTabsCtrl.Visible = value; }
+            get { return _ExpensesTypeTabsVisible; }
+            set { _ExpensesTypeTabsVisible = value; ExpensesTabsCtrl.Visible = value; }
         }
+        bool _IncomesTypeTabsVisible = false;
         public bool IncomesTypeTabsVisible
         {
-            get { return IncomesTabsCtrl.Visible; }
-            set { IncomesTabsCtrl.Visible = value; }
+            get { return _IncomesTypeTabsVisible; }
+            set { _IncomesTypeTabsVisible = value; IncomesTabsCtrl.Visible = value; }
         }
 
         [Description("Année affichée (-1 : toutes)")]

@@ -121,15 +121,17 @@ namespace TelriTro.Components
         public string AdjustedColumnSize { get; set; } = "Reference";
         public string[] VisibleColumns { get; set; } = DefaultColumns;
 
+        bool _YearsTabsVisible = true;
         public bool YearsTabsVisible
         {
-            get { return YearsTabsCtrl.Visible; }
-            set { YearsTabsCtrl.Visible = value; }
+            get { return _YearsTabsVisible; }
+            set { _YearsTabsVisible = value; YearsTabsCtrl.Visible = value; }
         }
+        bool _ButtonBarVisible = true;
         public bool ButtonBarVisible
         {
-            get { return Pan_ButtonBar.Visible; }
-            set { Pan_ButtonBar.Visible = value; }
+            get { return _ButtonBarVisible; }
+            set { _ButtonBarVisible = value; Pan_ButtonBar.Visible = value; }
         }
         public DockStyle ButtonBarDock
         {
@@ -151,20 +153,22 @@ namespace TelriTro.Components
             get { return Lbl_Title.ForeColor; }
             set { Lbl_Title.ForeColor = value; }
         }
+        bool _TitleVisible = true;
         public bool TitleVisible
         {
-            get { return Lbl_Title.Visible; }
-            set { Lbl_Title.Visible = value; }
+            get { return _TitleVisible; }
+            set { _TitleVisible = value; Lbl_Title.Visible = value; }
         }
         public Bitmap Image
         {
             get { return (Bitmap)Pic_Image.Image; }
             set { Pic_Image.Image = value; }
         }
+        bool _ImageVisible = true;
         public bool ImageVisible
         {
-            get { return Pic_Image.Visible; }
-            set { Pic_Image.Visible = value; }
+            get { return _ImageVisible; }
+            set { _ImageVisible = value; Pic_Image.Visible = value; }
         }
 
         public bool ShowContextMenuStrip

@@ -150,25 +150,29 @@ namespace TelriTro.Components
             get { return _Year; }
             set { _Year = value; }
         }
+        bool _YearsTabsVisible = true;
         public bool YearsTabsVisible
         {
-            get { return YearsTabsCtrl.Visible; }
-            set { YearsTabsCtrl.Visible = value; }
+            get { return _YearsTabsVisible; }
+            set { _YearsTabsVisible = value; YearsTabsCtrl.Visible = value; }
         }
+        bool _TabsOrderStateVisible = true;
         public bool TabsOrderStateVisible
         {
-            get { return StateTabsCtrl.Visible; }
-            set { StateTabsCtrl.Visible = value; }
+            get { return _TabsOrderStateVisible; }
+            set { _TabsOrderStateVisible = value; StateTabsCtrl.Visible = value; }
         }
+        bool _LegendVisible = true;
         public bool LegendVisible
         {
-            get { return Pan_Legend.Visible; }
-            set { Pan_Legend.Visible = value; }
+            get { return _LegendVisible; }
+            set { _LegendVisible = value; Pan_Legend.Visible = value; }
         }
+        bool _ButtonBarVisible = false;
         public bool ButtonBarVisible
         {
-            get { return Pan_ButtonBar.Visible; }
-            set { Pan_ButtonBar.Visible = value; }
+            get { return _ButtonBarVisible; }
+            set { _ButtonBarVisible = value; Pan_ButtonBar.Visible = value; }
         }
         public DockStyle ButtonBarDock
         {

@@ -132,10 +132,11 @@ namespace dordalio.Components
                 if (Index != -1 && TypeTabsCtrl.TabsIndex != Index) TypeTabsCtrl.TabsIndex = Index;
             }
         }
+        bool _TabsBookDocumentTypeVisible = true;
         public bool TabsBookDocumentTypeVisible
         {
-            get { return TypeTabsCtrl.Visible; }
-            set { TypeTabsCtrl.Visible = value; }
+            get { return _TabsBookDocumentTypeVisible; }
+            set { _TabsBookDocumentTypeVisible = value; TypeTabsCtrl.Visible = value; }
         }
         [Description("Onglets visibles (noms des types de pièce, All pour toutes)")]
         public string[] VisibleTabs
@@ -154,10 +155,11 @@ namespace dordalio.Components
         public bool YearPeriod { get; set; } = true;
         public DateTime Date1 { get; set; } = DateTime.Now;
         public DateTime Date2 { get; set; } = DateTime.Now;
+        bool _YearsTabsVisible = true;
         public bool YearsTabsVisible
         {
-            get { return YearsTabsCtrl.Visible; }
-            set { YearsTabsCtrl.Visible = value; }
+            get { return _YearsTabsVisible; }
+            set { _YearsTabsVisible = value; YearsTabsCtrl.Visible = value; }
         }
         [Description("Id du client (-1 : tous)")]
         public int CustomerId { get; set; } = -1;
