@@ -664,21 +664,30 @@ namespace TelriTro.Components
 
         private void ActivityTabsCtrl_TabChanged(object sender, SmartTabsControls.TabsCtrl.TabEventArgs e)
         {
-            _ActivityType = (Micro.Activity.Type)SelectedTag(ActivityTabsCtrl);
-            RefreshList(-1);
+            Micro.Activity.Type Value = (Micro.Activity.Type)SelectedTag(ActivityTabsCtrl);
+            // A change made through the property has already set the field: nothing to reload.
+            if (Value == _ActivityType) return;
+            _ActivityType = Value;
+            if (Query_List.Sql.Lines.Count > 0) RefreshList(-1);
             if (ActivityTypeChanged != null) ActivityTypeChanged(this, EventArgs.Empty);
         }
 
         private void IncomesTabsCtrl_TabChanged(object sender, SmartTabsControls.TabsCtrl.TabEventArgs e)
         {
-            _IncomesType = (Types.Incomes.Item)SelectedTag(IncomesTabsCtrl);
-            RefreshList(-1);
+            Types.Incomes.Item Value = (Types.Incomes.Item)SelectedTag(IncomesTabsCtrl);
+            // A change made through the property has already set the field: nothing to reload.
+            if (Value == _IncomesType) return;
+            _IncomesType = Value;
+            if (Query_List.Sql.Lines.Count > 0) RefreshList(-1);
         }
 
         private void ExpensesTabsCtrl_TabChanged(object sender, SmartTabsControls.TabsCtrl.TabEventArgs e)
         {
-            _ExpensesType = (Types.Expenses.Item)SelectedTag(ExpensesTabsCtrl);
-            RefreshList(-1);
+            Types.Expenses.Item Value = (Types.Expenses.Item)SelectedTag(ExpensesTabsCtrl);
+            // A change made through the property has already set the field: nothing to reload.
+            if (Value == _ExpensesType) return;
+            _ExpensesType = Value;
+            if (Query_List.Sql.Lines.Count > 0) RefreshList(-1);
         }
 
         #endregion

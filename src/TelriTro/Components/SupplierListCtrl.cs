@@ -826,7 +826,7 @@ namespace TelriTro.Components
             if (_ShowTypes != (RecordTypes)TypeTabsCtrl.SelectedIndex)
             {
                 _ShowTypes = (RecordTypes)TypeTabsCtrl.SelectedIndex;
-                RefreshList(Id);
+                if (Query_List.Sql.Lines.Count > 0) RefreshList(Id);
             }
         }
 

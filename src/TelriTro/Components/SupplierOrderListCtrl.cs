@@ -582,7 +582,7 @@ namespace TelriTro.Components
             if (s != _OrderState)
             {
                 _OrderState = s;
-                RefreshList(-1);
+                if (Query_List.Sql.Lines.Count > 0) RefreshList(-1);
             }
         }
 

@@ -503,7 +503,7 @@ namespace dordalio.Components
             if (t != _BookDocumentType)
             {
                 _BookDocumentType = t;
-                RefreshList(-1);
+                if (Query_List.Sql.Lines.Count > 0) RefreshList(-1);
             }
         }
 
