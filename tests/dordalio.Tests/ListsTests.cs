@@ -120,18 +120,18 @@ namespace dordalio.Tests
             NewDataBase();
             int Id = NewItem(Item.Type.Purchase, "Papier A4");
 
-            ItemListCtrl Purchases = Host(new ItemListCtrl());
-            Purchases.ItemType = Item.Type.Purchase;
-            Purchases.CreateDataSet();
-            Purchases.RefreshList(Id);
-            Assert.Equal(1, Purchases.RowCount);
-            Assert.Equal(Id, Purchases.Id);
+            ItemListCtrl PurchaseList = Host(new ItemListCtrl());
+            PurchaseList.ItemType = Item.Type.Purchase;
+            PurchaseList.CreateDataSet();
+            PurchaseList.RefreshList(Id);
+            Assert.Equal(1, PurchaseList.RowCount);
+            Assert.Equal(Id, PurchaseList.Id);
 
-            ItemListCtrl Sales = Host(new ItemListCtrl());
-            Sales.ItemType = Item.Type.Sale;
-            Sales.CreateDataSet();
-            Sales.RefreshList(-1);
-            Assert.Equal(0, Sales.RowCount);
+            ItemListCtrl SaleList = Host(new ItemListCtrl());
+            SaleList.ItemType = Item.Type.Sale;
+            SaleList.CreateDataSet();
+            SaleList.RefreshList(-1);
+            Assert.Equal(0, SaleList.RowCount);
         }
 
         // J23, J28

@@ -145,8 +145,8 @@ namespace dordalio.Components
             set
             {
                 _VisibleTabs = value ?? new string[0];
-                foreach (SmartTabsControls.TabProperties Tab in TypeTabsCtrl.Tabs)
-                    Tab.Visible = Array.IndexOf(_VisibleTabs, Tab.Name) != -1;
+                for (int i = 0; i < TypeTabsCtrl.Tabs.Count; i++)
+                    TypeTabsCtrl.Tabs[i].Visible = Array.IndexOf(_VisibleTabs, TypeTabsCtrl.Tabs[i].Name) != -1;
             }
         }
 
