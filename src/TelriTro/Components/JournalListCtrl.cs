@@ -220,20 +220,23 @@ namespace TelriTro.Components
             set { _IncomesType = value; SelectTab(IncomesTabsCtrl, Convert.ToInt32(value)); }
         }
 
+        bool _ActivityTypeTabsVisible = false;
         public bool ActivityTypeTabsVisible
         {
-            get { return ActivityTabsCtrl.Visible; }
-            set { ActivityTabsCtrl.Visible = value; }
+            get { return _ActivityTypeTabsVisible; }
+            set { _ActivityTypeTabsVisible = value; ActivityTabsCtrl.Visible = value; }
         }
+        bool _ExpensesTypeTabsVisible = false;
         public bool ExpensesTypeTabsVisible
         {
-            get { return ExpensesTabsCtrl.Visible; }
-            set { ExpensesTabsCtrl.Visible = value; }
+            get { return _ExpensesTypeTabsVisible; }
+            set { _ExpensesTypeTabsVisible = value; ExpensesTabsCtrl.Visible = value; }
         }
+        bool _IncomesTypeTabsVisible = false;
         public bool IncomesTypeTabsVisible
         {
-            get { return IncomesTabsCtrl.Visible; }
-            set { IncomesTabsCtrl.Visible = value; }
+            get { return _IncomesTypeTabsVisible; }
+            set { _IncomesTypeTabsVisible = value; IncomesTabsCtrl.Visible = value; }
         }
 
         [Description("Année affichée (-1 : toutes)")]
@@ -904,20 +907,29 @@ namespace TelriTro.Components
 
         private void ActivityTabsCtrl_TabChanged(object sender, SmartTabsControls.TabsCtrl.TabEventArgs e)
         {
-            _ActivityType = (Micro.Activity.Type)SelectedTag(ActivityTabsCtrl);
-            RefreshList(-1);
+            Micro.Activity.Type Value = (Micro.Activity.Type)SelectedTag(ActivityTabsCtrl);
+            // A change made through the property has already set the field: nothing to reload.
+            if (Value == _ActivityType) return;
+            _ActivityType = Value;
+            if (Query_List.Sql.Lines.Count > 0) RefreshList(-1);
         }
 
         private void ExpensesTabsCtrl_TabChanged(object sender, SmartTabsControls.TabsCtrl.TabEventArgs e)
         {
-            _ExpensesType = (Types.Expenses.Item)SelectedTag(ExpensesTabsCtrl);
-            RefreshList(-1);
+            Types.Expenses.Item Value = (Types.Expenses.Item)SelectedTag(ExpensesTabsCtrl);
+            // A change made through the property has already set the field: nothing to reload.
+            if (Value == _ExpensesType) return;
+            _ExpensesType = Value;
+            if (Query_List.Sql.Lines.Count > 0) RefreshList(-1);
         }
 
         private void IncomesTabsCtrl_TabChanged(object sender, SmartTabsControls.TabsCtrl.TabEventArgs e)
         {
-            _IncomesType = (Types.Incomes.Item)SelectedTag(IncomesTabsCtrl);
-            RefreshList(-1);
+            Types.Incomes.Item Value = (Types.Incomes.Item)SelectedTag(IncomesTabsCtrl);
+            // A change made through the property has already set the field: nothing to reload.
+            if (Value == _IncomesType) return;
+            _IncomesType = Value;
+            if (Query_List.Sql.Lines.Count > 0) RefreshList(-1);
         }
 
         #endregion
