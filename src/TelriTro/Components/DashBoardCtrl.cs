@@ -204,7 +204,7 @@ namespace TelriTro.Components
 
         private static decimal Sales(Types.Period _Period, int _Value, int _Year, bool _HT)
         {
-            return Calc.Sales.GetTotal(TelriTro.Micro.Activity.Type.None, _Period, _Value, _Year, false, _HT, false);
+            return Calc.Sales.GetTotal(Micro.Activity.Type.None, _Period, _Value, _Year, false, _HT, false);
         }
 
         private static decimal Purchases(Types.Period _Period, int _Value, int _Year, bool _HT)
