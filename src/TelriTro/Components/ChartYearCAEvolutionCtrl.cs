@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
+using Charting = System.Windows.Forms.DataVisualization.Charting;
 
 namespace TelriTro.Components
 {
@@ -12,7 +12,7 @@ namespace TelriTro.Components
     public class ChartYearCAEvolutionCtrl : System.Windows.Forms.UserControl
     {
         private System.ComponentModel.IContainer components = null;
-        private Chart Chart_Data;
+        private Charting.Chart Chart_Data;
 
         private bool _HTAmount = false;
         private string _Title = "Evolution des recettes";
@@ -67,10 +67,10 @@ namespace TelriTro.Components
             int current = DateTime.Now.Year;
             for (int y = current - YearCount + 1; y <= current; y++)
             {
-                Series s = new Series(y.ToString());
-                s.ChartType = SeriesChartType.Line;
+                Charting.Series s = new Charting.Series(y.ToString());
+                s.ChartType = Charting.SeriesChartType.Line;
                 s.BorderWidth = (y == current) ? 3 : 1;
-                s.MarkerStyle = MarkerStyle.Circle;
+                s.MarkerStyle = Charting.MarkerStyle.Circle;
                 s.ToolTip = "#SERIESNAME - #AXISLABEL : #VALY{N2}";
                 decimal[] values = GetMonthlyTurnover(y);
                 for (int m = 1; m <= 12; m++)
@@ -93,10 +93,10 @@ namespace TelriTro.Components
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.Chart_Data = new Chart();
-            ChartArea area = new ChartArea("Main");
-            Legend legend = new Legend("Legend");
-            Title title = new Title(_Title);
+            this.Chart_Data = new Charting.Chart();
+            Charting.ChartArea area = new Charting.ChartArea("Main");
+            Charting.Legend legend = new Charting.Legend("Legend");
+            Charting.Title title = new Charting.Title(_Title);
             ((System.ComponentModel.ISupportInitialize)(this.Chart_Data)).BeginInit();
             this.SuspendLayout();
             // 
@@ -107,7 +107,7 @@ namespace TelriTro.Components
             area.AxisX.MajorGrid.LineColor = Color.Gainsboro;
             area.AxisY.MajorGrid.LineColor = Color.Gainsboro;
             area.AxisY.LabelStyle.Format = "N0";
-            legend.Docking = Docking.Right;
+            legend.Docking = Charting.Docking.Right;
             legend.BackColor = Color.Transparent;
             title.Font = new Font("Arial", 9F, FontStyle.Bold);
             this.Chart_Data.BackColor = Color.Transparent;
