@@ -88,6 +88,7 @@ public static class Micro
       if (_Type == Activity.Type.NOCA) return "Hors CA";
       return "Tout";
     }
+
     /// <summary>The activity of a stored code; 0 and unknown codes give None.</summary>
     public static Activity.Type IntToActivity(int _Value)
     {
