@@ -50,14 +50,15 @@ public static class Micro
       }
     }
 
+    /// <summary>Where the enterprise is; the value is the code stored in COMPANY.[Location] (as Company.Location reads it).</summary>
     public static class Location
     {
       public enum Type
       {
         metropole = 0,
-        alsace = 1,
-        moselle = 2,
-        outremer = 3
+        outremer = 1,
+        alsace = 2,
+        moselle = 3
       }
     }
 
