@@ -68,24 +68,24 @@ public static class Micro
       Quarterly = 1
     }
 
-    /// <summary>Label of the activity (no quote in it).</summary>
+    /// <summary>Label of the activity, as the company screen words it (no quote in it).</summary>
     public static string ActivityToString(Activity.Type _Type)
     {
-      if (_Type == Activity.Type.BIC1) return "Vente de marchandises (BIC)";
-      if (_Type == Activity.Type.BIC2) return "Prestations de services commerciales ou artisanales (BIC)";
-      if (_Type == Activity.Type.BNC1) return "Prestations de services et professions libérales (BNC)";
-      if (_Type == Activity.Type.BNC2) return "Professions libérales relevant de la CIPAV (BNC)";
-      if (_Type == Activity.Type.NOCA) return "Hors chiffre affaires";
+      if (_Type == Activity.Type.BIC1) return "Ventes de marchandises (BIC)";
+      if (_Type == Activity.Type.BIC2) return "Prestations de service (BIC)";
+      if (_Type == Activity.Type.BNC1) return "Activités libérales (BNC)";
+      if (_Type == Activity.Type.BNC2) return "Prestations de service (BNC)";
+      if (_Type == Activity.Type.NOCA) return "Hors chiffre affaires (non comptabilisé)";
       return "Toutes les activités";
     }
 
-    /// <summary>Short label of the activity (no quote in it).</summary>
+    /// <summary>Short label of the activity, as the micro-enterprise screen words it (no quote in it).</summary>
     public static string ActivityToShortString(Activity.Type _Type)
     {
-      if (_Type == Activity.Type.BIC1) return "BIC Vente";
-      if (_Type == Activity.Type.BIC2) return "BIC Services";
-      if (_Type == Activity.Type.BNC1) return "BNC";
-      if (_Type == Activity.Type.BNC2) return "BNC CIPAV";
+      if (_Type == Activity.Type.BIC1) return "Vente (BIC)";
+      if (_Type == Activity.Type.BIC2) return "Service (BIC)";
+      if (_Type == Activity.Type.BNC1) return "Libérale (BNC)";
+      if (_Type == Activity.Type.BNC2) return "Service (BNC)";
       if (_Type == Activity.Type.NOCA) return "Hors CA";
       return "Tout";
     }
