@@ -227,6 +227,11 @@ namespace ChartCtrl
 
 			area = new Rectangle(area.X + GraphMargin.Left, area.Y + GraphMargin.Top, area.Width - GraphMargin.Horizontal, area.Height - GraphMargin.Vertical);
 			if (area.Width <= 4 || area.Height <= 4) return;
+			// Room for the slices pushed out of the pie by their displacement.
+			int push = 0;
+			foreach (Data.PieValue v in _Drawn) if (v.Value > 0) push = Math.Max(push, Math.Abs(v.Displacement));
+			area.Inflate(-push, -push);
+			if (area.Width <= 4 || area.Height <= 4) return;
 			int depth = (int)(area.Height * Math.Max(0f, Math.Min(0.5f, SliceRelativeHeight)));
 			int pw = area.Width, ph = area.Height - depth;
 			// Without FitChart the pie keeps an ellipse at most twice as wide as high, centred.
