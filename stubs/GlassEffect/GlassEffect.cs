@@ -1,0 +1,4 @@
+// Stand-in for the namespace of the GlassEffect library, which no registry serves. The program's
+// files only import it (`using ...;`) and call nothing from it;
+// an internal marker type makes the namespace exist.
+namespace GlassEffect { internal static class GlassEffectNamespaceMarker { } }
