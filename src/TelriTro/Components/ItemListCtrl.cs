@@ -152,11 +152,22 @@ namespace TelriTro.Components
             set { _ControlMenuNewOrder = value; if (value != null) value.Click += new EventHandler(Menu_NewOrder_Click); }
         }
 
+        Item.Type _ItemType = Item.Type.Sale;
         [Description("Type d'article : achat ou vente")]
-        public Item.Type ItemType { get; set; } = Item.Type.Sale;
+        public Item.Type ItemType
+        {
+            get { return _ItemType; }
+            set { _ItemType = value; SetTabsVisibility(); }
+        }
+        bool _IsMicro = true;
+        [Description("Micro-entreprise : onglets des activités, sinon des types de recette")]
+        public bool IsMicro
+        {
+            get { return _IsMicro; }
+            set { _IsMicro = value; SetTabsVisibility(); }
+        }
         [Description("Etat : en cours, archivé, tous")]
         public Types.ItemState.Item ItemState { get; set; } = Types.ItemState.Item.Current;
-        public bool IsMicro { get; set; } = true;
 
         public Micro.Activity.Type ActivityType
         {
@@ -313,6 +324,18 @@ namespace TelriTro.Components
             RefreshList(Id);
         }
 
+        /// <summary>
+        /// Onglets du type d'article : activités (ventes d'une micro-entreprise), types de recette
+        /// (autres ventes) ou types de dépense (achats). The screen may hide them afterwards (stock
+        /// view); the selected tab still filters the list.
+        /// </summary>
+        void SetTabsVisibility()
+        {
+            ActivityTypeTabsVisible = ItemType == Item.Type.Sale && IsMicro;
+            IncomesTypeTabsVisible = ItemType == Item.Type.Sale && !IsMicro;
+            ExpensesTypeTabsVisible = ItemType == Item.Type.Purchase;
+        }
+
         #region Controls handle
 
         protected override void OnResize(EventArgs e)
@@ -436,12 +459,14 @@ namespace TelriTro.Components
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen() && Query_List.Sql.Lines.Count == 0)
             {
                 Grid_List.Visible = false;
-                Query_List.Sql.Lines.Add(Sql.Expression.Item.Command.Select.ToString() + ", " + Sql.Expression.Item.Desc.ToString("ItemDescription") + ", '' as Tag, "
-                    + (ItemType == Item.Type.Purchase ? "[ITEM].[PurchasePrice]" : "[ITEM].[SalePrice]") + " as Price");
+                Query_List.Sql.Lines.Add(Sql.Expression.Item.Command.Select.ToString() + ", " + Sql.Expression.Item.Desc.ToString("ItemDescription") + ", '' as Tag");
                 Query_List.Sql.Lines.Add(Sql.Expression.Item.Command.From.ToString());
                 Query_List.Sql.Lines.Add("WHERE [ITEM].[Id]=-1");
                 Query_List.Sql.Lines.Add("ORDER BY [ITEM].[Code], [ITEM].[Title]");
                 Query_List.Open();
+                // Colonne calculée : prix d'achat ou de vente selon le type d'article, remplie par
+                // RefreshList (the screen sets ItemType after CreateDataSet)
+                Query_List.DataSet.Tables[0].Columns.Add("Price", typeof(decimal));
                 Grid_List.DataSource = Query_List.DataSet.Tables[0];
 
                 Grid_List.ColumnHeadersDefaultCellStyle.Font = RowHeaderFont;
@@ -453,7 +478,7 @@ namespace TelriTro.Components
                 Grid_List.Columns["Code"].Width = 90;
                 Grid_List.Columns["ItemDescription"].HeaderText = "Désignation";
                 Grid_List.Columns["ItemDescription"].Width = 350;
-                Grid_List.Columns["Price"].HeaderText = ItemType == Item.Type.Purchase ? "Prix d'achat" : "Prix de vente";
+                Grid_List.Columns["Price"].HeaderText = "Prix";
                 Grid_List.Columns["Price"].Width = 100;
                 Grid_List.Columns["Price"].DefaultCellStyle.Format = CommonLib.Culture.Format.CurrencyString();
                 Grid_List.Columns["Price"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -478,18 +503,19 @@ namespace TelriTro.Components
         {
             string where = "WHERE [ITEM].[Id_File]=" + AppLib.AppData.Id_File.ToString();
 
+            bool Sale = ItemType == Item.Type.Sale;
             // Les ventes de marchandises comprennent aussi les articles de revente (comme Item.Calc.Count)
-            bool Goods = IncomesTypeTabsVisible && IncomesType == Types.Incomes.Item.Good || ActivityTypeTabsVisible && ActivityType == Micro.Activity.Type.BIC1;
-            if (ItemType == Item.Type.Sale && Goods)
+            bool Goods = Sale && (IsMicro ? ActivityType == Micro.Activity.Type.BIC1 : IncomesType == Types.Incomes.Item.Good);
+            if (Goods)
                 where += " AND ([ITEM].[ItemType]=" + Convert.ToInt32(ItemType).ToString() + " OR [ITEM].[Resale]=1)";
             else if (ItemType != Item.Type.None)
                 where += " AND [ITEM].[ItemType]=" + Convert.ToInt32(ItemType).ToString();
 
-            if (ActivityTypeTabsVisible && ActivityType != Micro.Activity.Type.None)
+            if (Sale && IsMicro && ActivityType != Micro.Activity.Type.None)
                 where += " AND [ITEM].[ActivityType]=" + Convert.ToInt32(ActivityType).ToString();
-            if (IncomesTypeTabsVisible && IncomesType != Types.Incomes.Item.None)
+            if (Sale && !IsMicro && IncomesType != Types.Incomes.Item.None)
                 where += " AND [ITEM].[IncomesType]=" + Convert.ToInt32(IncomesType).ToString();
-            if (ExpensesTypeTabsVisible && ExpensesType != Types.Expenses.Item.None)
+            if (ItemType == Item.Type.Purchase && ExpensesType != Types.Expenses.Item.None)
                 where += " AND [ITEM].[ExpensesType]=" + Convert.ToInt32(ExpensesType).ToString();
 
             switch (ItemState)
@@ -529,6 +555,12 @@ namespace TelriTro.Components
                         Query_List.ReplaceOrderByLine(OrderBy);
                     }
                     Query_List.Refresh();
+
+                    string PriceField = ItemType == Item.Type.Purchase ? "PurchasePrice" : "SalePrice";
+                    Grid_List.Columns["Price"].HeaderText = ItemType == Item.Type.Purchase ? "Prix d'achat" : "Prix de vente";
+                    foreach (DataRow Row in Query_List.DataSet.Tables[0].Rows) Row["Price"] = Row[PriceField];
+                    Query_List.DataSet.Tables[0].AcceptChanges();
+
                     Grid_List.Visible = true;
                     DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id);
                     if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id));
