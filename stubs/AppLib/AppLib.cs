@@ -197,19 +197,6 @@ namespace AppLib
     public static bool FirstLaunch = false;
   }
 
-  public static class DataBase
-  {
-    /// <summary>True when the open data base holds the demonstration data.</summary>
-    public static bool DM = false;
-    public static bool clem = false;
-
-    /// <summary>Makes sure the data folder exists before the data base is opened or created.</summary>
-    public static void Prepare()
-    {
-      Directory.CreateDirectory(AppData.DataDirectory);
-    }
-  }
-
   /// <summary>Use counters kept in the settings store.</summary>
   public static class Execute
   {

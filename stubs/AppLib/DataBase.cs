@@ -19,7 +19,7 @@ namespace AppLib
         /// </summary>
         public static void Prepare()
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(DataBaseLib.Location.DataBasePath())));
+            Directory.CreateDirectory(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(DataBaseLib.Location.DataBasePath())));
             DataBaseLib.Location.DataImagesPath();
             DataBaseLib.Location.DataFilesPath();
             DataBaseLib.Location.DataBackupPath();

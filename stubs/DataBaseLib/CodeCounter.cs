@@ -9,8 +9,8 @@ namespace DataBaseLib
 {
     public static class CodeCounter
     {
-        /// <summary>The open company file (AppLib.AppData.Id_File forwards here).</summary>
-        public static int Id_File { get; set; } = -1;
+        /// <summary>The open company file (AppLib.AppData.Id_File).</summary>
+        public static int Id_File { get { return AppLib.AppData.Id_File; } }
 
         public static bool Enabled(string _Name)
         {

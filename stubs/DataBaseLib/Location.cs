@@ -7,15 +7,18 @@ namespace DataBaseLib
 {
     public static class Location
     {
-        /// <summary>
-        /// The data folder. The start-up path sets it (AppLib.AppData.DataDirectory forwards here);
-        /// by default the user's local application data folder.
-        /// </summary>
-        public static string DataDirectory { get; set; } =
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "dordalio");
+        /// <summary>The data folder, as the start-up path sets it in AppLib.AppData.DataDirectory.</summary>
+        public static string DataDirectory
+        {
+            get { return AppLib.AppData.DataDirectory; }
+            set { AppLib.AppData.DataDirectory = value; }
+        }
 
-        /// <summary>File name of the database in the data folder.</summary>
-        public static string DataBaseFileName { get; set; } = "dordalio.db";
+        /// <summary>File name of the database in the data folder (AppLib.SoftwareDesc's, else dordalio.db).</summary>
+        public static string DataBaseFileName
+        {
+            get { return string.IsNullOrEmpty(AppLib.SoftwareDesc.DataBaseFileName) ? "dordalio.db" : AppLib.SoftwareDesc.DataBaseFileName; }
+        }
 
         public static string DataBasePath()
         {
