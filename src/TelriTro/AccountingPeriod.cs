@@ -11,7 +11,7 @@ using TelriTro;
 
 using DB = DataBaseLib.DB;
 using SQLiteDate = DataBaseLib.Sql.SQLite.Date;
-using PeriodCommand = Sql.Expression.AccountingPeriod.Command;
+using PeriodCommand = TelriTro.Sql.Expression.AccountingPeriod.Command;
 
 namespace TelriTro
 {

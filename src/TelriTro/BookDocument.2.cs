@@ -295,7 +295,7 @@ namespace TelriTro
                 {
                     // The period is inclusive at both ends. Unlike the string overload, Invoice
                     // here does not include AdvanceInvoice.
-                    string sExpression = "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() + " AND " + Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", ">=", _BeginDate) + " AND " + Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", "<=", _EndDate);
+                    string sExpression = "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", ">=", _BeginDate) + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", "<=", _EndDate);
                     return Count(sExpression, false);
                 }
 
@@ -394,17 +394,17 @@ namespace TelriTro
                     {
                         // -1 is passed as the rate whenever the caller gives none. None is passed
                         // as the activity type, and the permanent table is used.
-                        return HT(_BookDocumentId, -1, Activity.Type.None, false);
+                        return HT(_BookDocumentId, -1, Micro.Activity.Type.None, false);
                     }
 
                     public static decimal HT(int _BookDocumentId, decimal _VatRate)
                     {
-                        return HT(_BookDocumentId, _VatRate, Activity.Type.None, false);
+                        return HT(_BookDocumentId, _VatRate, Micro.Activity.Type.None, false);
                     }
 
                     public static decimal HT(int _BookDocumentId, decimal _VatRate, bool _TempTable)
                     {
-                        return HT(_BookDocumentId, _VatRate, Activity.Type.None, _TempTable);
+                        return HT(_BookDocumentId, _VatRate, Micro.Activity.Type.None, _TempTable);
                     }
 
                     public static decimal HT(int _BookDocumentId, decimal _VatRate, Micro.Activity.Type _ActivityType)
@@ -426,7 +426,7 @@ namespace TelriTro
                         // activity type. The table is either the permanent or the temporary
                         // document table, chosen by _TempTable, so the same Id may refer to a
                         // different row in each.
-                        sSQLDoc = "SELECT " + Sql.Expression.BookDocument.Sale.TotalHT.ToString(true, _ActivityType == Activity.Type.BIC1 || _ActivityType == Activity.Type.None, _ActivityType, _VatRate, _TempTable) + " FROM [" + TableName(_TempTable) + "] WHERE [" + TableName(_TempTable) + "].[Id]=" + _BookDocumentId.ToString();
+                        sSQLDoc = "SELECT " + Sql.Expression.BookDocument.Sale.TotalHT.ToString(true, _ActivityType == Micro.Activity.Type.BIC1 || _ActivityType == Micro.Activity.Type.None, _ActivityType, _VatRate, _TempTable) + " FROM [" + TableName(_TempTable) + "] WHERE [" + TableName(_TempTable) + "].[Id]=" + _BookDocumentId.ToString();
                         object oSQLReader = DataBaseLib.DB.Command.ExeScalar(sSQLDoc);
                         // A missing document or a NULL sum yields 0 rather than an exception.
                         if (!(oSQLReader == DBNull.Value))
@@ -438,47 +438,47 @@ namespace TelriTro
                     #region TTC
                     public static decimal TTC(int _BookDocumentId)
                     {
-                        return TTC(_BookDocumentId, -1, Activity.Type.None, false);
+                        return TTC(_BookDocumentId, -1, Micro.Activity.Type.None, false);
                     }
 
                     public static decimal TTC(int _BookDocumentId, bool _TempTable)
                     {
-                        return TTC(_BookDocumentId, -1, Activity.Type.None, _TempTable);
+                        return TTC(_BookDocumentId, -1, Micro.Activity.Type.None, _TempTable);
                     }
 
                     public static decimal TTC(int _BookDocumentId, decimal _VatRate)
                     {
-                        return TTC(_BookDocumentId, _VatRate, Activity.Type.None, false);
+                        return TTC(_BookDocumentId, _VatRate, Micro.Activity.Type.None, false);
                     }
 
                     public static decimal TTC(int _BookDocumentId, decimal _VatRate, bool _TempTable)
                     {
-                        return TTC(_BookDocumentId, _VatRate, Activity.Type.None, _TempTable);
+                        return TTC(_BookDocumentId, _VatRate, Micro.Activity.Type.None, _TempTable);
                     }
 
-                    public static decimal TTC(int _BookDocumentId, Activity.Type _ActivityType)
+                    public static decimal TTC(int _BookDocumentId, Micro.Activity.Type _ActivityType)
                     {
                         return TTC(_BookDocumentId, -1, _ActivityType, false);
                     }
 
-                    public static decimal TTC(int _BookDocumentId, decimal _VatRate, Activity.Type _ActivityType)
+                    public static decimal TTC(int _BookDocumentId, decimal _VatRate, Micro.Activity.Type _ActivityType)
                     {
                         return TTC(_BookDocumentId, _VatRate, _ActivityType, false);
                     }
 
-                    public static decimal TTC(int _BookDocumentId, Activity.Type _ActivityType, bool _TempTable)
+                    public static decimal TTC(int _BookDocumentId, Micro.Activity.Type _ActivityType, bool _TempTable)
                     {
                         return TTC(_BookDocumentId, -1, _ActivityType, _TempTable);
                     }
 
-                    public static decimal TTC(int _BookDocumentId, decimal _VatRate, Activity.Type _ActivityType, bool _TempTable)
+                    public static decimal TTC(int _BookDocumentId, decimal _VatRate, Micro.Activity.Type _ActivityType, bool _TempTable)
                     {
                         decimal dcTotalTTC = 0;
                         //Calcul total TTC
                         string sSQLDoc;
                         // TTC passes false as the first argument where HT passes true. Apart from
                         // that, the activity and temp-table handling is the same as for HT.
-                        sSQLDoc = "SELECT " + Sql.Expression.BookDocument.Sale.TotalTTC.ToString(false, _ActivityType == Activity.Type.BIC1 || _ActivityType == Activity.Type.None, _ActivityType, _VatRate, _TempTable) + " FROM [" + TableName(_TempTable) + "] WHERE [" + TableName(_TempTable) + "].[Id]=" + _BookDocumentId.ToString();
+                        sSQLDoc = "SELECT " + Sql.Expression.BookDocument.Sale.TotalTTC.ToString(false, _ActivityType == Micro.Activity.Type.BIC1 || _ActivityType == Micro.Activity.Type.None, _ActivityType, _VatRate, _TempTable) + " FROM [" + TableName(_TempTable) + "] WHERE [" + TableName(_TempTable) + "].[Id]=" + _BookDocumentId.ToString();
                         object oSQLReader = DataBaseLib.DB.Command.ExeScalar(sSQLDoc);
                         if (!(oSQLReader == DBNull.Value))
                             dcTotalTTC = Convert.ToDecimal(oSQLReader);
@@ -489,27 +489,27 @@ namespace TelriTro
                     #region TVA
                     public static decimal TVA(int _BookDocumentId)
                     {
-                        return TVA(_BookDocumentId, -1, Activity.Type.None);
+                        return TVA(_BookDocumentId, -1, Micro.Activity.Type.None);
                     }
 
                     public static decimal TVA(int _BookDocumentId, decimal _VatRate)
                     {
-                        return TVA(_BookDocumentId, _VatRate, Activity.Type.None);
+                        return TVA(_BookDocumentId, _VatRate, Micro.Activity.Type.None);
                     }
 
-                    public static decimal TVA(int _BookDocumentId, Activity.Type _ActivityType)
+                    public static decimal TVA(int _BookDocumentId, Micro.Activity.Type _ActivityType)
                     {
                         return TVA(_BookDocumentId, -1, _ActivityType);
                     }
 
-                    public static decimal TVA(int _BookDocumentId, decimal _VatRate, Activity.Type _ActivityType)
+                    public static decimal TVA(int _BookDocumentId, decimal _VatRate, Micro.Activity.Type _ActivityType)
                     {
                         decimal dcTotalTVA = 0;
                         //Calcul total TVA
                         string sSQLDoc;
                         // This always reads the permanent [BOOKDOCUMENT] table. The TVA overloads
                         // offer no temp-table choice.
-                        sSQLDoc = "SELECT " + Sql.Expression.BookDocument.Sale.TotalTVA.ToString(false, _ActivityType == Activity.Type.BIC1 || _ActivityType == Activity.Type.None, _ActivityType, _VatRate) + " FROM [BOOKDOCUMENT] WHERE [BOOKDOCUMENT].[Id]=" + _BookDocumentId.ToString();
+                        sSQLDoc = "SELECT " + Sql.Expression.BookDocument.Sale.TotalTVA.ToString(false, _ActivityType == Micro.Activity.Type.BIC1 || _ActivityType == Micro.Activity.Type.None, _ActivityType, _VatRate) + " FROM [BOOKDOCUMENT] WHERE [BOOKDOCUMENT].[Id]=" + _BookDocumentId.ToString();
                         object oSQLReader = DataBaseLib.DB.Command.ExeScalar(sSQLDoc);
                         if (!(oSQLReader == DBNull.Value))
                             dcTotalTVA = Convert.ToDecimal(oSQLReader);
@@ -530,7 +530,7 @@ namespace TelriTro
                         {
                             // Both date bounds are inclusive, using >= on the begin date and <= on
                             // the end date. Invoice is not widened here to include AdvanceInvoice.
-                            string sWhere = "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() + " AND " + Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", ">=", _BeginDate) + " AND " + Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", "<=", _EndDate);
+                            string sWhere = "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", ">=", _BeginDate) + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", "<=", _EndDate);
                             return HT(sWhere, Micro.Activity.Type.None, -1);
                         }
 
@@ -551,7 +551,7 @@ namespace TelriTro
                             return HT(_WhereExpression, Micro.Activity.Type.None, -1);
                         }
 
-                        public static decimal HT(string _WhereExpression, Activity.Type _ActivityType, decimal _VatRate)
+                        public static decimal HT(string _WhereExpression, Micro.Activity.Type _ActivityType, decimal _VatRate)
                         {
                             decimal dcTotal = 0;
 
@@ -578,7 +578,7 @@ namespace TelriTro
                         #region TVA
                         public static decimal TVA(BookDocument.Type _DocumentType, DateTime _BeginDate, DateTime _EndDate)
                         {
-                            string sWhere = "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() + " AND " + Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", ">=", _BeginDate) + " AND " + Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", "<=", _EndDate);
+                            string sWhere = "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", ">=", _BeginDate) + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", "<=", _EndDate);
                             return TVA(sWhere, Micro.Activity.Type.None, -1);
                         }
 
@@ -607,7 +607,7 @@ namespace TelriTro
                             return TVA(_WhereExpression, Micro.Activity.Type.None, -1);
                         }
 
-                        public static decimal TVA(string _WhereExpression, Activity.Type _ActivityType, decimal _VatRate)
+                        public static decimal TVA(string _WhereExpression, Micro.Activity.Type _ActivityType, decimal _VatRate)
                         {
                             decimal dcTotal = 0;
 
@@ -634,7 +634,7 @@ namespace TelriTro
                         {
                             // Both date bounds are inclusive, with no widening of Invoice to
                             // include AdvanceInvoice.
-                            string sWhere = "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() + " AND " + Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", ">=", _BeginDate) + " AND " + Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", "<=", _EndDate);
+                            string sWhere = "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", ">=", _BeginDate) + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[BOOKDOCUMENT].[DocumentDate]", "<=", _EndDate);
                             return TTC(sWhere, Micro.Activity.Type.None, -1);
                         }
                         #endregion

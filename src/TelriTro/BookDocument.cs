@@ -42,7 +42,7 @@ namespace TelriTro
                 // aWhere is appended as raw SQL and must already be a valid condition on
                 // [BOOKDOCUMENT].
                 if (aWhere != "") lWhere += " AND " + aWhere;
-                object lValue = TelriTro.DataBaseLib.DB.Command.ExeScalar("MIN([BOOKDOCUMENT].[DocumentDate])", "[BOOKDOCUMENT]", lWhere, "");
+                object lValue = DataBaseLib.DB.Command.ExeScalar("MIN([BOOKDOCUMENT].[DocumentDate])", "[BOOKDOCUMENT]", lWhere, "");
                 if (lValue != null && lValue != DBNull.Value) ret = Convert.ToDateTime(lValue);
                 return ret;
             }
@@ -73,7 +73,7 @@ namespace TelriTro
                     case Types.BookDocumentState.Item.Alarm: lWhere += " AND " + TelriTro.Sql.Expression.BookDocument.Sale.Where.Alarm.ToString(aDocumentType); break;
                 }
                 if (aWhere != "") lWhere += " AND " + aWhere;
-                object lValue = TelriTro.DataBaseLib.DB.Command.ExeScalar("MAX([BOOKDOCUMENT].[DocumentDate])", "[BOOKDOCUMENT]", lWhere, "");
+                object lValue = DataBaseLib.DB.Command.ExeScalar("MAX([BOOKDOCUMENT].[DocumentDate])", "[BOOKDOCUMENT]", lWhere, "");
                 if (lValue != null && lValue != DBNull.Value) ret = Convert.ToDateTime(lValue);
                 return ret;
             }
@@ -84,7 +84,7 @@ namespace TelriTro
             public static int GetCustomerId(Int32 _Id)
             {
                 Int32 aRet = -1;
-                object oVal = TelriTro.DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[Id_Ref]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
+                object oVal = DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[Id_Ref]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
                 if ((oVal != DBNull.Value) && (oVal != null)) aRet = Convert.ToInt32(oVal);
                 return aRet;
             }
@@ -97,7 +97,7 @@ namespace TelriTro
             {
                 Int32 ret = -1;
                 String aSql = "SELECT MAX([BOOKDOCUMENT].[Id]) FROM [BOOKDOCUMENT] WHERE [BOOKDOCUMENT].[Id_File]=" + AppLib.AppData.Id_File.ToString() + (_DocumentType != 0 ? " AND [BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(_DocumentType).ToString() : "");
-                object oValue = TelriTro.DataBaseLib.DB.Command.ExeScalar(aSql);
+                object oValue = DataBaseLib.DB.Command.ExeScalar(aSql);
                 // Only DBNull is tested here, so an empty result depends on ExeScalar returning
                 // DBNull rather than null.
                 if (oValue != DBNull.Value) ret = Convert.ToInt32(oValue);
@@ -107,7 +107,7 @@ namespace TelriTro
             public static String GetRef(Int32 _Id)
             {
                 String aRet = "";
-                object oVal = TelriTro.DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[DocumentRef]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
+                object oVal = DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[DocumentRef]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
                 if ((oVal != DBNull.Value) && (oVal != null)) aRet = oVal.ToString();
                 return aRet;
             }
@@ -115,7 +115,7 @@ namespace TelriTro
             public static String GetReference(Int32 _Id)
             {
                 String aRet = "";
-                object oVal = TelriTro.DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[Reference]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
+                object oVal = DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[Reference]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
                 if ((oVal != DBNull.Value) && (oVal != null)) aRet = oVal.ToString();
                 return aRet;
             }
@@ -123,7 +123,7 @@ namespace TelriTro
             public static String GetPaymentMode(Int32 _Id)
             {
                 String aRet = "";
-                object oVal = TelriTro.DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[TermsOfPayment]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
+                object oVal = DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[TermsOfPayment]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
                 if ((oVal != DBNull.Value) && (oVal != null)) aRet = oVal.ToString();
                 return aRet;
             }
@@ -131,21 +131,21 @@ namespace TelriTro
             public static decimal GetShippingCost(Int32 _Id)
             {
                 decimal aRet = 0m;
-                var oVal = TelriTro.DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "ShippingCost", _Id);
+                var oVal = DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "ShippingCost", _Id);
                 if ((oVal != DBNull.Value) && (oVal != null)) aRet = Convert.ToDecimal(oVal);
                 return aRet;
             }
             public static decimal GetShippingCostVatRate(Int32 aId)
             {
                 decimal aRet = 0m;
-                var oVal = TelriTro.DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "ShippingCostVatRate", aId);
+                var oVal = DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "ShippingCostVatRate", aId);
                 if ((oVal != DBNull.Value) && (oVal != null)) aRet = Convert.ToDecimal(oVal);
                 return aRet;
             }
             public static Int32 GetNo(Int32 _Id)
             {
                 Int32 aRet = 0;
-                object oVal = TelriTro.DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[DocumentNo]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
+                object oVal = DataBaseLib.DB.Command.ExeScalar("[BOOKDOCUMENT].[DocumentNo]", "[BOOKDOCUMENT]", "[BOOKDOCUMENT].[Id]=" + _Id.ToString(), "");
                 if ((oVal != DBNull.Value) && (oVal != null)) aRet = Convert.ToInt32(oVal);
                 return aRet;
             }
@@ -168,7 +168,7 @@ namespace TelriTro
             {
                 Int32 ret = 0;
                 String lSql = "SELECT MIN([DocumentNo]) FROM [BOOKDOCUMENT] WHERE [Id_File]=" + _FileId.ToString() + " AND strftime('%Y', [DocumentDate])='" + _Year.ToString() + "' AND [DocumentType]=" + Convert.ToInt32(_DocumentType).ToString();
-                object lValue = TelriTro.DataBaseLib.DB.Command.ExeScalar(lSql);
+                object lValue = DataBaseLib.DB.Command.ExeScalar(lSql);
                 if (lValue != null && lValue != DBNull.Value) ret = Convert.ToInt32(lValue);
                 return ret;
             }
@@ -190,7 +190,7 @@ namespace TelriTro
             {
                 Int32 ret = 0;
                 String lSql = "SELECT MAX([DocumentNo]) FROM [BOOKDOCUMENT] WHERE [Id_File]=" + _FileId.ToString() + " AND strftime('%Y', [DocumentDate])='" + _Year.ToString() + "' AND [DocumentType]=" + Convert.ToInt32(_DocumentType).ToString();
-                object lValue = TelriTro.DataBaseLib.DB.Command.ExeScalar(lSql);
+                object lValue = DataBaseLib.DB.Command.ExeScalar(lSql);
                 if (lValue != null && lValue != DBNull.Value) ret = Convert.ToInt32(lValue);
                 return ret;
             }
@@ -201,7 +201,7 @@ namespace TelriTro
             /// </summary>
             public static string GetFormatedRef(int AId)
             {
-                return CommonLib.Strings.FirstCharToUpper(TypeToString(GetType(AId))) + " N°" + TelriTro.DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentRef", AId).ToString();
+                return CommonLib.Strings.FirstCharToUpper(TypeToString(GetType(AId))) + " N°" + DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentRef", AId).ToString();
             }
 
             /// <summary>
@@ -211,12 +211,12 @@ namespace TelriTro
             public static Boolean UnLock(Int32 _Id, Boolean _ShowMsg)
             {
                 Boolean ret = false;
-                if (TelriTro.CommonForm.Dialog.WarningCheckYesMsg.Show("Confirmez-vous l'annulation de la validation de cette pièce ?", "ATTENTION !!", new Size(-1, TelriTro.GfxLib.Screen.Scale.Factor.ToInt(150))) == DialogResult.Yes)
+                if (CommonForm.Dialog.WarningCheckYesMsg.Show("Confirmez-vous l'annulation de la validation de cette pièce ?", "ATTENTION !!", new Size(-1, GfxLib.Screen.Scale.Factor.ToInt(150))) == DialogResult.Yes)
                 {
                     Type lDocumentType = GetType(_Id);
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT", "Close", _Id, false);
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT", "Close", _Id, false);
                     // CloseDate is stamped with the unlock time, not cleared.
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT", "CloseDate", _Id, DateTime.Now);
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT", "CloseDate", _Id, DateTime.Now);
                     // For a delivery note, stock is put back through IncStock, since unlocking it
                     // undoes the delivery.
                     if (lDocumentType == BookDocument.Type.Delivery)
@@ -236,10 +236,10 @@ namespace TelriTro
             public static string GetDesignation(Int32 AId)
             {
                 String ret = "";
-                ret = TelriTro.DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "Title", AId).ToString();
+                ret = DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "Title", AId).ToString();
                 if (ret == string.Empty)
                 {
-                    TelriTro.DataBaseLib.DB.QueryDataSet lQuery = new TelriTro.DataBaseLib.DB.QueryDataSet();
+                    DataBaseLib.DB.QueryDataSet lQuery = new DataBaseLib.DB.QueryDataSet();
                     lQuery.Sql.Lines.Add("SELECT [BOOKDOCUMENTDETAIL].[Id], [BOOKDOCUMENTDETAIL].[Description]");
                     lQuery.Sql.Lines.Add("FROM [BOOKDOCUMENTDETAIL]");
                     lQuery.Sql.Lines.Add("WHERE [BOOKDOCUMENTDETAIL].[Id_BookDocument]=" + AId.ToString());
@@ -319,43 +319,43 @@ namespace TelriTro
                         // TableName(_TempTable) decides whether the copy goes to the live table or
                         // to its temp counterpart. Every SetField on tId must use that same table,
                         // or it would update an unrelated row.
-                        int tId = TelriTro.DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENT", TableName(_TempTable), oId);
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Id_LifeCycle", tId, lLifeCycleId); // lie la nouvelle pièce au cycle
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Id_Credit", tId, -1); // supprime le lien avec la pièce à créditer
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Id_DocumentLink", tId, -1); // supprime le lien avec la pièce d'origine
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Close", tId, _Closing); // n'applique pas l'état close de la pièce d'origine
+                        int tId = DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENT", TableName(_TempTable), oId);
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Id_LifeCycle", tId, lLifeCycleId); // lie la nouvelle pièce au cycle
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Id_Credit", tId, -1); // supprime le lien avec la pièce à créditer
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Id_DocumentLink", tId, -1); // supprime le lien avec la pièce d'origine
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Close", tId, _Closing); // n'applique pas l'état close de la pièce d'origine
                         // CloseDate and ArchivedDate are only stamped when the matching flag is
                         // set, so an open copy keeps whatever date the source had.
-                        if (_Closing) TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "CloseDate", tId, DateTime.Now);
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Archived", tId, _Archiving); // n'applique pas l'état archive de la pièce d'origine
-                        if (_Archiving) TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "ArchivedDate", tId, DateTime.Now);
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "[Delete]", tId, false); // supprime le flag delete
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DocumentDate", tId, DateTime.Now); // défini une nouvelle date
+                        if (_Closing) DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "CloseDate", tId, DateTime.Now);
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Archived", tId, _Archiving); // n'applique pas l'état archive de la pièce d'origine
+                        if (_Archiving) DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "ArchivedDate", tId, DateTime.Now);
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "[Delete]", tId, false); // supprime le flag delete
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DocumentDate", tId, DateTime.Now); // défini une nouvelle date
                         // The due date is counted from now, e.g. 30 default days from a document
                         // made on the 1st gives the 31st.
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DeadLineDate", tId, DateTime.Now.AddDays(BookDocument.Default.GetDeadLineDays()));
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DocumentType", tId, _NewDocumentType); // défini le nouveau type
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Add_date", tId, DateTime.Now);
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Mod_date", tId, DateTime.Now);
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DeadLineDate", tId, DateTime.Now.AddDays(BookDocument.Default.GetDeadLineDays()));
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DocumentType", tId, _NewDocumentType); // défini le nouveau type
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Add_date", tId, DateTime.Now);
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Mod_date", tId, DateTime.Now);
                         // Payment-request state is per document and is reset so the copy does not
                         // look as if a request had already been sent.
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "UrssafApiPaymentRequest", tId, false);
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "UrssafApiIdDemandePaiement", tId, "");
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DocumentNo", tId, No); // défini un nouveau numéro de pièce
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "UrssafApiPaymentRequest", tId, false);
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "UrssafApiIdDemandePaiement", tId, "");
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DocumentNo", tId, No); // défini un nouveau numéro de pièce
                         // DocumentRef is formatted from the same No and type just stored in
                         // DocumentNo, so the two always agree for a produced document.
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DocumentRef", tId, BookDocument.Numbering.ToString(No, _NewDocumentType));
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "DocumentRef", tId, BookDocument.Numbering.ToString(No, _NewDocumentType));
                         // A fresh IdKey keeps the copy from sharing the source's unique key.
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "IdKey", tId, Guid.NewGuid().ToString());
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "IdKey", tId, Guid.NewGuid().ToString());
                         // Reference names the source as type, ref and short date, read from the
                         // live table by oId, so the new document points back to where it came
                         // from.
-                        String aRef = TypeToString(IntToType(Convert.ToInt32(TelriTro.DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentType", oId)))) + " N°" + TelriTro.DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentRef", oId).ToString() + " du " + Convert.ToDateTime(TelriTro.DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentDate", oId)).ToString("d");
+                        String aRef = TypeToString(IntToType(Convert.ToInt32(DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentType", oId)))) + " N°" + DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentRef", oId).ToString() + " du " + Convert.ToDateTime(DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentDate", oId)).ToString("d");
                         // Upper-cases the first character only. It assumes the text is not empty,
                         // which holds because " N°" is always appended.
                         aRef = aRef.Substring(0, 1).ToUpper() + aRef.Remove(0, 1);
-                        TelriTro.DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Reference", tId, aRef);
-                        TelriTro.DataBaseLib.DB.QueryDataSet lQuery = new TelriTro.DataBaseLib.DB.QueryDataSet();
+                        DataBaseLib.DB.Direct.SetField(TableName(_TempTable), "Reference", tId, aRef);
+                        DataBaseLib.DB.QueryDataSet lQuery = new DataBaseLib.DB.QueryDataSet();
                         lQuery.Sql.Lines.Add("SELECT [BOOKDOCUMENTDETAIL].[Id]");
                         lQuery.Sql.Lines.Add("FROM [BOOKDOCUMENTDETAIL]");
                         // Detail lines are read from the live detail table by the source id, even
@@ -367,13 +367,13 @@ namespace TelriTro
                             do
                             {
                                 Int32 olId = Convert.ToInt32(lQuery.GetField("Id"));
-                                Int32 ltId = TelriTro.DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENTDETAIL", BookDocument.Detail.TableName(_TempTable), olId);
+                                Int32 ltId = DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENTDETAIL", BookDocument.Detail.TableName(_TempTable), olId);
                                 // Re-parents each copied line to the new document. Without this
                                 // the line would stay attached to the source.
-                                TelriTro.DataBaseLib.DB.Direct.SetField(BookDocument.Detail.TableName(_TempTable), "Id_BookDocument", ltId, tId); // défini le nouveau numéro de document pour le détail de pièce
-                                TelriTro.DataBaseLib.DB.Direct.SetField(BookDocument.Detail.TableName(_TempTable), "Add_date", ltId, DateTime.Now);
-                                TelriTro.DataBaseLib.DB.Direct.SetField(BookDocument.Detail.TableName(_TempTable), "Mod_date", ltId, DateTime.Now);
-                                TelriTro.DataBaseLib.DB.Direct.SetField(BookDocument.Detail.TableName(_TempTable), "IdKey", ltId, Guid.NewGuid().ToString());
+                                DataBaseLib.DB.Direct.SetField(BookDocument.Detail.TableName(_TempTable), "Id_BookDocument", ltId, tId); // défini le nouveau numéro de document pour le détail de pièce
+                                DataBaseLib.DB.Direct.SetField(BookDocument.Detail.TableName(_TempTable), "Add_date", ltId, DateTime.Now);
+                                DataBaseLib.DB.Direct.SetField(BookDocument.Detail.TableName(_TempTable), "Mod_date", ltId, DateTime.Now);
+                                DataBaseLib.DB.Direct.SetField(BookDocument.Detail.TableName(_TempTable), "IdKey", ltId, Guid.NewGuid().ToString());
                                 lQuery.Next();
                             } while (lQuery.Eof != true);
                         }
@@ -382,7 +382,7 @@ namespace TelriTro
                         // source keeps its Close state.
                         if (_Editing)
                         {
-                            if (TelriTro.Sales.BookDocument.Dialog.BookDocumentForm.Show(ref tId, _NewDocumentType, -1, _Closing ? true : false, _TempTable))
+                            if (TelriTro.Dialog.BookDocumentForm.Show(ref tId, _NewDocumentType, -1, _Closing ? true : false, _TempTable))
                             {
                                 // The source's Close flag is changed only when the form reports
                                 // success. Cancelling the form leaves the source untouched, but
@@ -414,31 +414,31 @@ namespace TelriTro
                 if (lAction)
                 {
                     Int32 _Id = _BookDocumentId;
-                    Int32 tId = TelriTro.DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENT", "BOOKDOCUMENT_TEMP", _Id);
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Id_LifeCycle", tId, -1); // supprime le lien avec le cycle
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Id_Ref", tId, -1); // supprime le lien avec le client
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Id_Credit", tId, -1); // supprime le lien avec la pièce à créditer
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Id_DocumentLink", tId, -1); // supprime le lien avec la pièce d'origine
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Close", tId, false); // supprime le flag close
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Archived", tId, false); // supprime le flag archive
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "[Delete]", tId, false); // supprime le flag delete
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DocumentDate", tId, DateTime.Now); // défini une nouvelle date
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DeadLineDate", tId, DateTime.Now.AddDays(BookDocument.Default.GetDeadLineDays()));
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DocumentType", tId, TelriTro.DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentType", _Id));
+                    Int32 tId = DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENT", "BOOKDOCUMENT_TEMP", _Id);
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Id_LifeCycle", tId, -1); // supprime le lien avec le cycle
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Id_Ref", tId, -1); // supprime le lien avec le client
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Id_Credit", tId, -1); // supprime le lien avec la pièce à créditer
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Id_DocumentLink", tId, -1); // supprime le lien avec la pièce d'origine
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Close", tId, false); // supprime le flag close
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Archived", tId, false); // supprime le flag archive
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "[Delete]", tId, false); // supprime le flag delete
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DocumentDate", tId, DateTime.Now); // défini une nouvelle date
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DeadLineDate", tId, DateTime.Now.AddDays(BookDocument.Default.GetDeadLineDays()));
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DocumentType", tId, DataBaseLib.DB.Direct.GetField("BOOKDOCUMENT", "DocumentType", _Id));
                     // Add_date and Mod_date are set to null here, not to now as in Produce.
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Add_date", tId, null);
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Mod_date", tId, null);
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "UrssafApiPaymentRequest", tId, false);
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "UrssafApiIdDemandePaiement", tId, "");
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Add_date", tId, null);
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "Mod_date", tId, null);
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "UrssafApiPaymentRequest", tId, false);
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "UrssafApiIdDemandePaiement", tId, "");
                     // Unlike Produce, this overload of Numbering.New takes no year argument.
                     int No = BookDocument.Numbering.New(lDocumentType);
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DocumentNo", tId, No);
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DocumentRef", tId, BookDocument.Numbering.ToString(No, lDocumentType));
-                    TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "IdKey", tId, Guid.NewGuid().ToString());
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DocumentNo", tId, No);
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "DocumentRef", tId, BookDocument.Numbering.ToString(No, lDocumentType));
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "IdKey", tId, Guid.NewGuid().ToString());
 
                     if (_CopyDetail)
                     {
-                        TelriTro.DataBaseLib.DB.QueryDataSet lQuery = new TelriTro.DataBaseLib.DB.QueryDataSet();
+                        DataBaseLib.DB.QueryDataSet lQuery = new DataBaseLib.DB.QueryDataSet();
                         lQuery.Sql.Lines.Add("SELECT [BOOKDOCUMENTDETAIL].[Id]");
                         lQuery.Sql.Lines.Add("FROM [BOOKDOCUMENTDETAIL]");
                         lQuery.Sql.Lines.Add("WHERE [BOOKDOCUMENTDETAIL].[Id_BookDocument]=" + _Id.ToString());
@@ -448,11 +448,11 @@ namespace TelriTro
                             do
                             {
                                 Int32 lId = Convert.ToInt32(lQuery.GetField("Id"));
-                                Int32 ltId = TelriTro.DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENTDETAIL", "BOOKDOCUMENTDETAIL_TEMP", lId);
-                                TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "Id_BookDocument", ltId, tId); // défini le nouveau numéro de document pour le détail de pièce
-                                TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "Add_date", ltId, DateTime.Now);
-                                TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "Mod_date", ltId, DateTime.Now);
-                                TelriTro.DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "IdKey", ltId, Guid.NewGuid().ToString());
+                                Int32 ltId = DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENTDETAIL", "BOOKDOCUMENTDETAIL_TEMP", lId);
+                                DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "Id_BookDocument", ltId, tId); // défini le nouveau numéro de document pour le détail de pièce
+                                DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "Add_date", ltId, DateTime.Now);
+                                DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "Mod_date", ltId, DateTime.Now);
+                                DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "IdKey", ltId, Guid.NewGuid().ToString());
                                 lQuery.Next();
                             } while (lQuery.Eof != true);
                         }
@@ -461,7 +461,7 @@ namespace TelriTro
 
                     // The form is always opened on the temp tables (last argument true), matching
                     // where the copy was written.
-                    if (_ShowAfterCopy) BookDocument.Dialog.BookDocumentForm.Show(ref tId, lDocumentType, -1, false, true);
+                    if (_ShowAfterCopy) TelriTro.Dialog.BookDocumentForm.Show(ref tId, lDocumentType, -1, false, true);
                     ret = tId;
                 }
                 return ret;

@@ -4,7 +4,7 @@ using AppLib;
 using ConfigLib;
 using DataBaseLib;
 
-using Types;
+using static TelriTro.Types;
 
 namespace TelriTro
 {

@@ -54,24 +54,24 @@ namespace TelriTro {
     //---------------------------------------------------------------------------------------
     // GetLimitNoTVA
     //---------------------------------------------------------------------------------------
-    public static decimal GetLimitNoTVA(int _Year, TelriTro.Micro.Activity.Type _Activity, System.DateTime _BeginActivityDate, bool _Tolerance, bool _Prorata) {
+    public static decimal GetLimitNoTVA(int _Year, global::Micro.Activity.Type _Activity, System.DateTime _BeginActivityDate, bool _Tolerance, bool _Prorata) {
       decimal retVal;
 
       retVal = 0;
-      int aYear = TelriTro.Micro.Data.TestAndGetValidYear(_Year);
+      int aYear = global::Micro.Data.TestAndGetValidYear(_Year);
 
       string aValueName = string.Empty;
       switch (_Activity) {
-      case TelriTro.Micro.Activity.Type.BIC1:
+      case global::Micro.Activity.Type.BIC1:
         aValueName = "BIC1_Limit";
         break;
-      case TelriTro.Micro.Activity.Type.BIC2:
+      case global::Micro.Activity.Type.BIC2:
         aValueName = "BIC2_Limit";
         break;
-      case TelriTro.Micro.Activity.Type.BNC1:
+      case global::Micro.Activity.Type.BNC1:
         aValueName = "BNC1_Limit";
         break;
-      case TelriTro.Micro.Activity.Type.BNC2:
+      case global::Micro.Activity.Type.BNC2:
         aValueName = "BNC2_Limit";
         break;
       }
@@ -96,24 +96,24 @@ namespace TelriTro {
     //---------------------------------------------------------------------------------------
     // GetLimitMicro
     //---------------------------------------------------------------------------------------
-    public static decimal GetLimitMicro(int _Year, TelriTro.Micro.Activity.Type _Activity, System.DateTime _BeginActivityDate) {
+    public static decimal GetLimitMicro(int _Year, global::Micro.Activity.Type _Activity, System.DateTime _BeginActivityDate) {
       decimal retVal;
 
       retVal = 0;
-      int aYear = TelriTro.Micro.Data.TestAndGetValidYear(_Year);
+      int aYear = global::Micro.Data.TestAndGetValidYear(_Year);
 
       string aValueName = string.Empty;
       switch (_Activity) {
-      case TelriTro.Micro.Activity.Type.BIC1:
+      case global::Micro.Activity.Type.BIC1:
         aValueName = "BIC1_Limit_1";
         break;
-      case TelriTro.Micro.Activity.Type.BIC2:
+      case global::Micro.Activity.Type.BIC2:
         aValueName = "BIC2_Limit_1";
         break;
-      case TelriTro.Micro.Activity.Type.BNC1:
+      case global::Micro.Activity.Type.BNC1:
         aValueName = "BNC1_Limit_1";
         break;
-      case TelriTro.Micro.Activity.Type.BNC2:
+      case global::Micro.Activity.Type.BNC2:
         aValueName = "BNC2_Limit_1";
         break;
       }
@@ -131,24 +131,24 @@ namespace TelriTro {
     //---------------------------------------------------------------------------------------
     // GetTaxAbatement
     //---------------------------------------------------------------------------------------
-    public static decimal GetTaxAbatement(int AYear, TelriTro.Micro.Activity.Type AActivity) {
+    public static decimal GetTaxAbatement(int AYear, global::Micro.Activity.Type AActivity) {
       decimal retVal;
 
       retVal = 0;
-      int aYear = TelriTro.Micro.Data.TestAndGetValidYear(AYear);
+      int aYear = global::Micro.Data.TestAndGetValidYear(AYear);
 
       string aValueName = string.Empty;
       switch (AActivity) {
-      case TelriTro.Micro.Activity.Type.BIC1:
+      case global::Micro.Activity.Type.BIC1:
         aValueName = "BIC1_Tax_Abatement";
         break;
-      case TelriTro.Micro.Activity.Type.BIC2:
+      case global::Micro.Activity.Type.BIC2:
         aValueName = "BIC2_Tax_Abatement";
         break;
-      case TelriTro.Micro.Activity.Type.BNC1:
+      case global::Micro.Activity.Type.BNC1:
         aValueName = "BNC_Tax_Abatement";
         break;
-      case TelriTro.Micro.Activity.Type.BNC2:
+      case global::Micro.Activity.Type.BNC2:
         aValueName = "BNC2_Tax_Abatement";
         break;
       }
@@ -163,24 +163,24 @@ namespace TelriTro {
     //---------------------------------------------------------------------------------------
     // GetTaxRate
     //---------------------------------------------------------------------------------------
-    public static decimal GetTaxRate(int AYear, TelriTro.Micro.Activity.Type AActivity) {
+    public static decimal GetTaxRate(int AYear, global::Micro.Activity.Type AActivity) {
       decimal retVal;
 
       retVal = 0;
-      int aYear = TelriTro.Micro.Data.TestAndGetValidYear(AYear);
+      int aYear = global::Micro.Data.TestAndGetValidYear(AYear);
 
       string aValueName = string.Empty;
       switch (AActivity) {
-      case TelriTro.Micro.Activity.Type.BIC1:
+      case global::Micro.Activity.Type.BIC1:
         aValueName = "BIC1_Tax_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BIC2:
+      case global::Micro.Activity.Type.BIC2:
         aValueName = "BIC2_Tax_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BNC1:
+      case global::Micro.Activity.Type.BNC1:
         aValueName = "BNC_Tax_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BNC2:
+      case global::Micro.Activity.Type.BNC2:
         aValueName = "BNC2_Tax_Rate";
         break;
       }
@@ -195,7 +195,7 @@ namespace TelriTro {
     //---------------------------------------------------------------------------------------
     // GetSocialRate
     //---------------------------------------------------------------------------------------
-    public static decimal GetSocialRate(int _Year, int _Month, TelriTro.Micro.Activity.Type _Activity) {
+    public static decimal GetSocialRate(int _Year, int _Month, global::Micro.Activity.Type _Activity) {
       return GetSocialRate(_Year, _Month, _Activity, false);
     }
     /// <summary>
@@ -203,26 +203,26 @@ namespace TelriTro {
     /// the BIC3 column for BIC1, and a PLSS company, or a caller passing _IsPLSS, reads the BNC3
     /// column for BNC1.
     /// </summary>
-    public static decimal GetSocialRate(int _Year, int _Month, TelriTro.Micro.Activity.Type _Activity, bool _IsPLSS) {
+    public static decimal GetSocialRate(int _Year, int _Month, global::Micro.Activity.Type _Activity, bool _IsPLSS) {
       decimal retVal;
 
       retVal = 0;
-      int aYear = TelriTro.Micro.Data.TestAndGetValidYear(_Year);
+      int aYear = global::Micro.Data.TestAndGetValidYear(_Year);
 
       string aValueName = string.Empty;
       switch (_Activity) {
-      case TelriTro.Micro.Activity.Type.BIC1:
+      case global::Micro.Activity.Type.BIC1:
         aValueName = "BIC1_Social_Rate";
         if (Company.IsFurnishedRentalTourismListed()) aValueName = "BIC3_Social_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BIC2:
+      case global::Micro.Activity.Type.BIC2:
         aValueName = "BIC2_Social_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BNC1:
+      case global::Micro.Activity.Type.BNC1:
         aValueName = "BNC_Social_Rate";
         if (Company.IsPLSS() | _IsPLSS) aValueName = "BNC3_Social_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BNC2:
+      case global::Micro.Activity.Type.BNC2:
         aValueName = "BNC2_Social_Rate";
         break;
       }
@@ -235,14 +235,14 @@ namespace TelriTro {
         // table for these activities is not used. This is the only place where the month changes
         // the result.
         if (_Year == 2024 && _Month >= 7) {
-          if (_Activity == TelriTro.Micro.Activity.Type.BNC1) {
+          if (_Activity == global::Micro.Activity.Type.BNC1) {
             retVal = (decimal)23.2;
             if (Company.IsPLSS() | _IsPLSS) {
               retVal = (decimal)23.1;
             }
           }
 
-          if (_Activity == TelriTro.Micro.Activity.Type.BNC2) {
+          if (_Activity == global::Micro.Activity.Type.BNC2) {
             retVal = (decimal)23.2;
           }
         }
@@ -254,31 +254,31 @@ namespace TelriTro {
     //---------------------------------------------------------------------------------------
     // GetCFPRate
     //---------------------------------------------------------------------------------------
-    public static decimal GetCFPRate(int _Year, TelriTro.Micro.Activity.Type _Activity) {
+    public static decimal GetCFPRate(int _Year, global::Micro.Activity.Type _Activity) {
       decimal retVal;
 
       retVal = 0;
-      int aYear = TelriTro.Micro.Data.TestAndGetValidYear(_Year);
+      int aYear = global::Micro.Data.TestAndGetValidYear(_Year);
 
       string aValueName = string.Empty;
       switch (_Activity) {
-      case TelriTro.Micro.Activity.Type.BIC1:
+      case global::Micro.Activity.Type.BIC1:
         if (Company.IsArtisan())
           aValueName = "BIC22_CFP_Rate";
         else
           aValueName = "BIC1_CFP_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BIC2:
+      case global::Micro.Activity.Type.BIC2:
         if (Company.IsArtisan())
           aValueName = "BIC22_CFP_Rate";
         else
           aValueName = "BIC21_CFP_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BNC1:
+      case global::Micro.Activity.Type.BNC1:
         aValueName = "BNC1_CFP_Rate";
         if (Company.IsPLSS()) aValueName = "BNC3_CFP_Rate";
         break;
-      case TelriTro.Micro.Activity.Type.BNC2:
+      case global::Micro.Activity.Type.BNC2:
         aValueName = "BNC2_CFP_Rate";
         break;
       }
@@ -293,42 +293,42 @@ namespace TelriTro {
     //---------------------------------------------------------------------------------------
     // GetTFCRate
     //---------------------------------------------------------------------------------------
-    public static decimal GetTFCRate(int _Year, TelriTro.Micro.Activity.Type _Activity, bool _IsArtisan) {
+    public static decimal GetTFCRate(int _Year, global::Micro.Activity.Type _Activity, bool _IsArtisan) {
       decimal retVal;
 
       retVal = 0;
-      int aYear = TelriTro.Micro.Data.TestAndGetValidYear(_Year);
+      int aYear = global::Micro.Data.TestAndGetValidYear(_Year);
 
       string aValueName = string.Empty;
       switch (_Activity) {
-      case TelriTro.Micro.Activity.Type.BIC1:
+      case global::Micro.Activity.Type.BIC1:
         aValueName = "BIC11_TFC_Rate";
         if (_IsArtisan) {
           aValueName = "BIC12_TFC_Rate";
-          if (Company.Location() == TelriTro.Micro.Location.Type.alsace) {
+          if (Company.Location() == global::Micro.Location.Type.alsace) {
             aValueName = "BIC13_TFC_Rate";
           }
-          else if (Company.Location() == TelriTro.Micro.Location.Type.moselle) {
+          else if (Company.Location() == global::Micro.Location.Type.moselle) {
             aValueName = "BIC14_TFC_Rate";
           }
         }
         break;
-      case TelriTro.Micro.Activity.Type.BIC2:
+      case global::Micro.Activity.Type.BIC2:
         aValueName = "BIC21_TFC_Rate";
         if (_IsArtisan) {
           aValueName = "BIC22_TFC_Rate";
-          if (Company.Location() == TelriTro.Micro.Location.Type.alsace) {
+          if (Company.Location() == global::Micro.Location.Type.alsace) {
             aValueName = "BIC23_TFC_Rate";
           }
-          else if (Company.Location() == TelriTro.Micro.Location.Type.moselle) {
+          else if (Company.Location() == global::Micro.Location.Type.moselle) {
             aValueName = "BIC24_TFC_Rate";
           }
         }
         break;
-      case TelriTro.Micro.Activity.Type.BNC1:
+      case global::Micro.Activity.Type.BNC1:
         // No TFC for BNC
         break;
-      case TelriTro.Micro.Activity.Type.BNC2:
+      case global::Micro.Activity.Type.BNC2:
         // No TFC for BNC2
         break;
       }
@@ -356,7 +356,7 @@ namespace TelriTro {
         aYear = 2019;
       }
 
-      int aDBYear = TelriTro.Micro.Data.TestAndGetValidYear(aYear);
+      int aDBYear = global::Micro.Data.TestAndGetValidYear(aYear);
       int aQuarter = Company.GetAccreQuarterCount(_Quarter, _Year);
 
       if (aQuarter != -1) {
@@ -433,29 +433,29 @@ namespace TelriTro {
       // GetTotal
       //---------------------------------------------------------------------------------------
       static public decimal GetYearlyTotalHT(int aYear, bool aBookDocument) {
-        return GetTotal(TelriTro.Micro.Activity.Type.None, Types.Period.Yearly, -1, aYear, false, true, aBookDocument);
+        return GetTotal(global::Micro.Activity.Type.None, Types.Period.Yearly, -1, aYear, false, true, aBookDocument);
       }
       static public decimal GetQuarterlyTotalHT(int aYear, int aQuarter, bool aBookDocument) {
-        return GetTotal(TelriTro.Micro.Activity.Type.None, Types.Period.Quarterly, aQuarter, aYear, false, true, aBookDocument);
+        return GetTotal(global::Micro.Activity.Type.None, Types.Period.Quarterly, aQuarter, aYear, false, true, aBookDocument);
       }
       static public decimal GetMonthlyTotalHT(int aYear, int aMonth, bool aBookDocument) {
-        return GetTotal(TelriTro.Micro.Activity.Type.None, Types.Period.Monthly, aMonth, aYear, false, true, aBookDocument);
+        return GetTotal(global::Micro.Activity.Type.None, Types.Period.Monthly, aMonth, aYear, false, true, aBookDocument);
       }
 
       static public decimal GetTotalTTC(int AYear, bool aBookDocument) {
-        return GetTotal(TelriTro.Micro.Activity.Type.None, Types.Period.Yearly, -1, AYear, false, false, aBookDocument);
+        return GetTotal(global::Micro.Activity.Type.None, Types.Period.Yearly, -1, AYear, false, false, aBookDocument);
       }
-      static public decimal GetTotalTTC(TelriTro.Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear, bool AZeroLimit) {
+      static public decimal GetTotalTTC(global::Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear, bool AZeroLimit) {
         return GetTotal(AActivity, APeriod, AValue, AYear, AZeroLimit, false, false);
       }
-      static public decimal GetTotalHT(TelriTro.Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear, bool AZeroLimit) {
+      static public decimal GetTotalHT(global::Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear, bool AZeroLimit) {
         return GetTotal(AActivity, APeriod, AValue, AYear, AZeroLimit, true, false);
       }
       /// <summary>
       /// Sums the sales of the open file, leaving out deleted rows. Rows of type NOCA are always
       /// left out, even when no activity is given.
       /// </summary>
-      static public decimal GetTotal(TelriTro.Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear, bool AZeroLimit, bool AHTAmount, bool aBookDocument) {
+      static public decimal GetTotal(global::Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear, bool AZeroLimit, bool AHTAmount, bool aBookDocument) {
         decimal retVal;
 
         retVal = 0;
@@ -474,8 +474,8 @@ namespace TelriTro {
         // When aBookDocument is set, only rows linked to a document (Id_Document greater than -1)
         // are counted.
         if (aBookDocument) aWhere += " AND [JOURNAL].[Id_Document]>-1";
-        if (AActivity != TelriTro.Micro.Activity.Type.None) aWhere += " AND [JOURNAL].[RefType]=" + System.Convert.ToInt32(AActivity).ToString();
-        aWhere += " AND [JOURNAL].[RefType]!=" + System.Convert.ToInt32(TelriTro.Micro.Activity.Type.NOCA).ToString();
+        if (AActivity != global::Micro.Activity.Type.None) aWhere += " AND [JOURNAL].[RefType]=" + System.Convert.ToInt32(AActivity).ToString();
+        aWhere += " AND [JOURNAL].[RefType]!=" + System.Convert.ToInt32(global::Micro.Activity.Type.NOCA).ToString();
         
         // The HT amount of a journal row is the sum of its JOURNALVALUES lines. A row with no
         // lines counts as 0 instead of making the total null.
@@ -492,25 +492,25 @@ namespace TelriTro {
       // GetDaylyTotal
       //---------------------------------------------------------------------------------------
       static public decimal GetDaylyTotalHT(System.DateTime aDay) {
-        return GetDaylyTotal(TelriTro.Micro.Activity.Type.None, aDay,true);
+        return GetDaylyTotal(global::Micro.Activity.Type.None, aDay,true);
       }
 
-      static public decimal GetDaylyTotal(TelriTro.Micro.Activity.Type aActivity, System.DateTime aDay){
+      static public decimal GetDaylyTotal(global::Micro.Activity.Type aActivity, System.DateTime aDay){
         return GetDaylyTotal(aActivity, aDay, false);
       }
 
       /// <summary>
       /// Same filters as GetTotal, but on one exact payment day and without the document filter.
       /// </summary>
-      static public decimal GetDaylyTotal(TelriTro.Micro.Activity.Type aActivity, System.DateTime aDay, bool aHTAmount) {
+      static public decimal GetDaylyTotal(global::Micro.Activity.Type aActivity, System.DateTime aDay, bool aHTAmount) {
          decimal retVal;
       
         retVal = 0;
       
         string aWhere = "[JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [JOURNAL].[OperationType]=" + System.Convert.ToInt32(Journal.Type.Sale).ToString() + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[JOURNAL].[PaymentDate]", "=", aDay);
 
-        if (aActivity != TelriTro.Micro.Activity.Type.None) aWhere += " AND [JOURNAL].[RefType]=" + System.Convert.ToInt32(aActivity).ToString();
-        aWhere += " AND [JOURNAL].[RefType]!=" + System.Convert.ToInt32(TelriTro.Micro.Activity.Type.NOCA).ToString();
+        if (aActivity != global::Micro.Activity.Type.None) aWhere += " AND [JOURNAL].[RefType]=" + System.Convert.ToInt32(aActivity).ToString();
+        aWhere += " AND [JOURNAL].[RefType]!=" + System.Convert.ToInt32(global::Micro.Activity.Type.NOCA).ToString();
 
         object aRet = DataBaseLib.DB.Command.ExeScalar(aHTAmount? "SUM(COALESCE((SELECT SUM([JOURNALVALUES].[HTAmount]) FROM [JOURNALVALUES] WHERE [JOURNALVALUES].[Id_Journal] = [JOURNAL].[Id]), 0.00))": "SUM([JOURNAL].[PaymentAmount])", "[JOURNAL]", aWhere, "");
 
@@ -522,13 +522,13 @@ namespace TelriTro {
       //---------------------------------------------------------------------------------------
       // GetTaxAbatementAmount
       //---------------------------------------------------------------------------------------
-      static public decimal GetTaxAbatementAmount(TelriTro.Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear) {
+      static public decimal GetTaxAbatementAmount(global::Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear) {
         decimal retVal;
 
         retVal = 0;
 
-        if (AActivity == TelriTro.Micro.Activity.Type.None) {
-          retVal = GetTotalHT(TelriTro.Micro.Activity.Type.BIC1, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, TelriTro.Micro.Activity.Type.BIC1)) / 100 + GetTotalHT(TelriTro.Micro.Activity.Type.BIC2, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, TelriTro.Micro.Activity.Type.BIC2)) / 100 + GetTotalHT(TelriTro.Micro.Activity.Type.BNC1, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, TelriTro.Micro.Activity.Type.BNC1)) / 100 + GetTotalHT(TelriTro.Micro.Activity.Type.BNC2, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, TelriTro.Micro.Activity.Type.BNC2)) / 100;
+        if (AActivity == global::Micro.Activity.Type.None) {
+          retVal = GetTotalHT(global::Micro.Activity.Type.BIC1, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, global::Micro.Activity.Type.BIC1)) / 100 + GetTotalHT(global::Micro.Activity.Type.BIC2, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, global::Micro.Activity.Type.BIC2)) / 100 + GetTotalHT(global::Micro.Activity.Type.BNC1, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, global::Micro.Activity.Type.BNC1)) / 100 + GetTotalHT(global::Micro.Activity.Type.BNC2, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, global::Micro.Activity.Type.BNC2)) / 100;
         } else retVal = GetTotalHT(AActivity, APeriod, AValue, AYear, false) * (100 - Micro.GetTaxAbatement(AYear, AActivity)) / 100;
 
         // When the user option is set, the result is rounded to a whole number by RoundToInt.
@@ -542,13 +542,13 @@ namespace TelriTro {
       //---------------------------------------------------------------------------------------
       // GetTaxAmount
       //---------------------------------------------------------------------------------------
-      static public decimal GetTaxAmount(TelriTro.Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear) {
+      static public decimal GetTaxAmount(global::Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear) {
         decimal retVal;
 
         retVal = 0;
 
-        if (AActivity == TelriTro.Micro.Activity.Type.None) {
-          retVal = GetTotalHT(TelriTro.Micro.Activity.Type.BIC1, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, TelriTro.Micro.Activity.Type.BIC1) / 100 + GetTotalHT(TelriTro.Micro.Activity.Type.BIC2, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, TelriTro.Micro.Activity.Type.BIC2) / 100 + GetTotalHT(TelriTro.Micro.Activity.Type.BNC1, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, TelriTro.Micro.Activity.Type.BNC1) / 100 + GetTotalHT(TelriTro.Micro.Activity.Type.BNC2, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, TelriTro.Micro.Activity.Type.BNC2) / 100;
+        if (AActivity == global::Micro.Activity.Type.None) {
+          retVal = GetTotalHT(global::Micro.Activity.Type.BIC1, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, global::Micro.Activity.Type.BIC1) / 100 + GetTotalHT(global::Micro.Activity.Type.BIC2, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, global::Micro.Activity.Type.BIC2) / 100 + GetTotalHT(global::Micro.Activity.Type.BNC1, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, global::Micro.Activity.Type.BNC1) / 100 + GetTotalHT(global::Micro.Activity.Type.BNC2, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, global::Micro.Activity.Type.BNC2) / 100;
         } else retVal = GetTotalHT(AActivity, APeriod, AValue, AYear, false) * Micro.GetTaxRate(AYear, AActivity) / 100;
 
         if (Properties.Micro.Tax.Round.Get()) {
@@ -561,19 +561,19 @@ namespace TelriTro {
       //---------------------------------------------------------------------------------------
       // GetSocialAmount
       //---------------------------------------------------------------------------------------
-      static public decimal GetSocialAmount(TelriTro.Micro.Activity.Type aActivity, Types.Period aPeriod, int aValue, int aYear, int aMonth) {
+      static public decimal GetSocialAmount(global::Micro.Activity.Type aActivity, Types.Period aPeriod, int aValue, int aYear, int aMonth) {
         decimal retVal;
 
         retVal = 0;
 
-        decimal aBIC1Rate = Micro.GetSocialRate(aYear, aMonth, TelriTro.Micro.Activity.Type.BIC1) / 100;
-        decimal aBIC2Rate = Micro.GetSocialRate(aYear, aMonth, TelriTro.Micro.Activity.Type.BIC2) / 100;
-        decimal aBNC1Rate = Micro.GetSocialRate(aYear, aMonth, TelriTro.Micro.Activity.Type.BNC1) / 100;
-        decimal aBNC2Rate = Micro.GetSocialRate(aYear, aMonth, TelriTro.Micro.Activity.Type.BNC2) / 100;
+        decimal aBIC1Rate = Micro.GetSocialRate(aYear, aMonth, global::Micro.Activity.Type.BIC1) / 100;
+        decimal aBIC2Rate = Micro.GetSocialRate(aYear, aMonth, global::Micro.Activity.Type.BIC2) / 100;
+        decimal aBNC1Rate = Micro.GetSocialRate(aYear, aMonth, global::Micro.Activity.Type.BNC1) / 100;
+        decimal aBNC2Rate = Micro.GetSocialRate(aYear, aMonth, global::Micro.Activity.Type.BNC2) / 100;
 
         // A company whose main activity is BNC1 charges every activity at the BNC1 rate in the
         // summed branch. The single-activity branches look their own rate up again.
-        if (Company.GetActivity() == TelriTro.Micro.Activity.Type.BNC1) {
+        if (Company.GetActivity() == global::Micro.Activity.Type.BNC1) {
           aBIC1Rate = aBNC1Rate;
           aBIC2Rate = aBNC1Rate;
           aBNC2Rate = aBNC1Rate;
@@ -590,10 +590,10 @@ namespace TelriTro {
           case Types.Period.Monthly: {
             // A month is charged with the relief of the quarter that contains it.
             aAccreRate = decimal.One - Micro.GetACCREAbatement(CommonLib.DatesTimes.GetQuarter(aValue), aYear) / 100;
-            if (aActivity == TelriTro.Micro.Activity.Type.None) {
+            if (aActivity == global::Micro.Activity.Type.None) {
               // The reduced rate is rounded up as a percentage before it is applied. Example: 22 %
               // with a 50 % relief gives 11.00, which RoundUp keeps, so 0.11 is applied.
-              retVal = GetTotalHT(TelriTro.Micro.Activity.Type.BIC1, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBIC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BIC2, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBIC2Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC1, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBNC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC2, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBNC2Rate * aAccreRate * 100, 2)) / 100);
+              retVal = GetTotalHT(global::Micro.Activity.Type.BIC1, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBIC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BIC2, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBIC2Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BNC1, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBNC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BNC2, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBNC2Rate * aAccreRate * 100, 2)) / 100);
             }
             else {
               decimal aRateSelected = Micro.GetSocialRate(aYear, aMonth, aActivity) / 100;
@@ -603,8 +603,8 @@ namespace TelriTro {
           }
           case Types.Period.Quarterly: {
             aAccreRate = decimal.One - Micro.GetACCREAbatement(aValue, aYear) / 100;
-            if (aActivity == TelriTro.Micro.Activity.Type.None) {
-              retVal = GetTotalHT(TelriTro.Micro.Activity.Type.BIC1, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBIC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BIC2, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBIC2Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC1, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBNC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC2, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBNC2Rate * aAccreRate * 100, 2)) / 100);
+            if (aActivity == global::Micro.Activity.Type.None) {
+              retVal = GetTotalHT(global::Micro.Activity.Type.BIC1, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBIC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BIC2, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBIC2Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BNC1, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBNC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BNC2, aPeriod, aValue, aYear, false) * ((Calc.Math.RoundUp(aBNC2Rate * aAccreRate * 100, 2)) / 100);
             }
             else {
               decimal aRateSelected = Micro.GetSocialRate(aYear, aMonth, aActivity) / 100;
@@ -617,8 +617,8 @@ namespace TelriTro {
             // to the next.
             for (int i = 1; i <= 4; i++) {
               aAccreRate = decimal.One - Micro.GetACCREAbatement(i, aYear) / 100;
-              if (aActivity == TelriTro.Micro.Activity.Type.None) {
-                retVal = retVal + GetTotalHT(TelriTro.Micro.Activity.Type.BIC1, Types.Period.Quarterly, i, aYear, false) * ((Calc.Math.RoundUp(aBIC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BIC2, Types.Period.Quarterly, i, aYear, false) * ((Calc.Math.RoundUp(aBIC2Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC1, Types.Period.Quarterly, i, aYear, false) * ((Calc.Math.RoundUp(aBNC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC2, Types.Period.Quarterly, i, aYear, false) * ((Calc.Math.RoundUp(aBNC2Rate * aAccreRate * 100, 2)) / 100);
+              if (aActivity == global::Micro.Activity.Type.None) {
+                retVal = retVal + GetTotalHT(global::Micro.Activity.Type.BIC1, Types.Period.Quarterly, i, aYear, false) * ((Calc.Math.RoundUp(aBIC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BIC2, Types.Period.Quarterly, i, aYear, false) * ((Calc.Math.RoundUp(aBIC2Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BNC1, Types.Period.Quarterly, i, aYear, false) * ((Calc.Math.RoundUp(aBNC1Rate * aAccreRate * 100, 2)) / 100) + GetTotalHT(global::Micro.Activity.Type.BNC2, Types.Period.Quarterly, i, aYear, false) * ((Calc.Math.RoundUp(aBNC2Rate * aAccreRate * 100, 2)) / 100);
               }
               else {
                 decimal aRateSelected = Micro.GetSocialRate(aYear, aMonth, aActivity) / 100;
@@ -630,8 +630,8 @@ namespace TelriTro {
           }
         }
         else {
-          if (aActivity == TelriTro.Micro.Activity.Type.None) {
-            retVal = GetTotalHT(TelriTro.Micro.Activity.Type.BIC1, aPeriod, aValue, aYear, false) * aBIC1Rate + GetTotalHT(TelriTro.Micro.Activity.Type.BIC2, aPeriod, aValue, aYear, false) * aBIC2Rate + GetTotalHT(TelriTro.Micro.Activity.Type.BNC1, aPeriod, aValue, aYear, false) * aBNC1Rate + GetTotalHT(TelriTro.Micro.Activity.Type.BNC2, aPeriod, aValue, aYear, false) * aBNC2Rate;
+          if (aActivity == global::Micro.Activity.Type.None) {
+            retVal = GetTotalHT(global::Micro.Activity.Type.BIC1, aPeriod, aValue, aYear, false) * aBIC1Rate + GetTotalHT(global::Micro.Activity.Type.BIC2, aPeriod, aValue, aYear, false) * aBIC2Rate + GetTotalHT(global::Micro.Activity.Type.BNC1, aPeriod, aValue, aYear, false) * aBNC1Rate + GetTotalHT(global::Micro.Activity.Type.BNC2, aPeriod, aValue, aYear, false) * aBNC2Rate;
           }
           else retVal = GetTotalHT(aActivity, aPeriod, aValue, aYear, false) * (Micro.GetSocialRate(aYear, aMonth, aActivity) / 100);
         }
@@ -646,15 +646,15 @@ namespace TelriTro {
       //---------------------------------------------------------------------------------------
       // GetCFPAmount
       //---------------------------------------------------------------------------------------
-      static public decimal GetCFPAmount(TelriTro.Micro.Activity.Type _Activity, Types.Period _Period, int _Value, int _Year) {
+      static public decimal GetCFPAmount(global::Micro.Activity.Type _Activity, Types.Period _Period, int _Value, int _Year) {
         decimal retVal;
 
         retVal = 0;
         decimal h;
         h = 0;
 
-        if (_Activity == TelriTro.Micro.Activity.Type.None || _Activity == TelriTro.Micro.Activity.Type.BNC1) {
-          h = GetTotalHT(TelriTro.Micro.Activity.Type.BIC1, _Period, _Value, _Year, false) + GetTotalHT(TelriTro.Micro.Activity.Type.BIC2, _Period, _Value, _Year, false) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC1, _Period, _Value, _Year, false) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC2, _Period, _Value, _Year, false);
+        if (_Activity == global::Micro.Activity.Type.None || _Activity == global::Micro.Activity.Type.BNC1) {
+          h = GetTotalHT(global::Micro.Activity.Type.BIC1, _Period, _Value, _Year, false) + GetTotalHT(global::Micro.Activity.Type.BIC2, _Period, _Value, _Year, false) + GetTotalHT(global::Micro.Activity.Type.BNC1, _Period, _Value, _Year, false) + GetTotalHT(global::Micro.Activity.Type.BNC2, _Period, _Value, _Year, false);
         } else h = GetTotalHT(_Activity, _Period, _Value, _Year, false);
         retVal = h * Micro.GetCFPRate(_Year, _Activity) / 100;
 
@@ -668,15 +668,15 @@ namespace TelriTro {
       //---------------------------------------------------------------------------------------
       // GetTFCAmount
       //---------------------------------------------------------------------------------------
-      static public decimal GetTFCAmount(TelriTro.Micro.Activity.Type _Activity, bool _IsArtisan, Types.Period _Period, int _Value, int _Year) {
+      static public decimal GetTFCAmount(global::Micro.Activity.Type _Activity, bool _IsArtisan, Types.Period _Period, int _Value, int _Year) {
         decimal retVal;
 
         retVal = 0;
         decimal h;
         h = 0;
 
-        if (_Activity == TelriTro.Micro.Activity.Type.None) {
-          h = GetTotalHT(TelriTro.Micro.Activity.Type.BIC1, _Period, _Value, _Year, false) + GetTotalHT(TelriTro.Micro.Activity.Type.BIC2, _Period, _Value, _Year, false) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC1, _Period, _Value, _Year, false) + GetTotalHT(TelriTro.Micro.Activity.Type.BNC2, _Period, _Value, _Year, false);
+        if (_Activity == global::Micro.Activity.Type.None) {
+          h = GetTotalHT(global::Micro.Activity.Type.BIC1, _Period, _Value, _Year, false) + GetTotalHT(global::Micro.Activity.Type.BIC2, _Period, _Value, _Year, false) + GetTotalHT(global::Micro.Activity.Type.BNC1, _Period, _Value, _Year, false) + GetTotalHT(global::Micro.Activity.Type.BNC2, _Period, _Value, _Year, false);
         } else h = GetTotalHT(_Activity, _Period, _Value, _Year, false);
         retVal = h * Micro.GetTFCRate(_Year, _Activity, _IsArtisan) / 100;
 
@@ -707,7 +707,7 @@ namespace TelriTro {
 
         retVal = 0;
 
-        retVal = Sales.GetTotalHT(TelriTro.Micro.Activity.Type.None, APeriod, AValue, AYear, false) - Purchases.GetTotal(Types.Expenses.Item.None, APeriod, AValue, AYear);
+        retVal = Sales.GetTotalHT(global::Micro.Activity.Type.None, APeriod, AValue, AYear, false) - Purchases.GetTotal(Types.Expenses.Item.None, APeriod, AValue, AYear);
 
         return retVal;
       }
@@ -720,7 +720,7 @@ namespace TelriTro {
 
         retVal = 0;
 
-        retVal = GetGross(APeriod, AValue, AYear) - Sales.GetSocialAmount(TelriTro.Micro.Activity.Type.None, APeriod, AValue, AYear, AMonth) - Sales.GetTaxAmount(TelriTro.Micro.Activity.Type.None, APeriod, AValue, AYear) - Sales.GetCFPAmount(Company.GetActivity(), APeriod, AValue, AYear);
+        retVal = GetGross(APeriod, AValue, AYear) - Sales.GetSocialAmount(global::Micro.Activity.Type.None, APeriod, AValue, AYear, AMonth) - Sales.GetTaxAmount(global::Micro.Activity.Type.None, APeriod, AValue, AYear) - Sales.GetCFPAmount(Company.GetActivity(), APeriod, AValue, AYear);
 
         return retVal;
       }

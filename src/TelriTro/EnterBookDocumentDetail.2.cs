@@ -560,7 +560,7 @@ namespace TelriTro
 
         // Only activities whose remaining TTC balance on the parent is above zero are offered.
         // When editing, the line's stored activity is kept even at zero so it stays selectable.
-        foreach (Micro.Activity.Type ActivityItem in Sales.BookDocument.Activity.GetList(BookDocumentParentId, visible:true))
+        foreach (Micro.Activity.Type ActivityItem in Sales.BookDocument.Activity.GetList(BookDocumentParentId, true))
         {
           decimal OrderTTC = Sales.BookDocument.Calc.Total.TTC(BookDocumentId, ActivityItem, TempTable);
           decimal OutTTC   = Sales.BookDocument.Calc.Balance.TTC(BookDocumentParentId,  false, ActivityItem);
@@ -758,7 +758,7 @@ namespace TelriTro
       // This applies the same rule as the activity list, per VAT rate and for the current
       // activity. A rate is kept when the parent still has a positive balance for it, or when it
       // is the stored rate of an edited line.
-      foreach (decimal RateTVA in Sales.BookDocument.TVA.GetRateList(BookDocumentParentId, visible:true))
+      foreach (decimal RateTVA in Sales.BookDocument.TVA.GetRateList(BookDocumentParentId, true, true))
       {
         decimal OrderTTC = Sales.BookDocument.Calc.Total.TTC(BookDocumentId, RateTVA, ActivityType.Activity, TempTable);
         decimal OutTTC   = Sales.BookDocument.Calc.Balance.TTC(BookDocumentParentId,  false, RateTVA, ActivityType.Activity);

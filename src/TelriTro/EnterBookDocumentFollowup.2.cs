@@ -36,7 +36,7 @@ namespace TelriTro
         {
             InitializeComponent();
 
-            Scale.Factor.Controls.Set(Controls, components);
+            GfxLib.Screen.Scale.Factor.Controls.Set(Controls, components);
         }
         #endregion
 

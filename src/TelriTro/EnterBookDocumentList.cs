@@ -8,7 +8,7 @@ using ConfigLib;
 using DataBaseLib;
 using GfxLib.Screen;
 
-using Types;
+using static TelriTro.Types;
 
 
 namespace TelriTro

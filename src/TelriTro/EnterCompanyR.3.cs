@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.IO;
 using MiscCtrl;
-using Stock;
+using static TelriTro.Stock;
 using DataBaseLib;
 
 using Micro;

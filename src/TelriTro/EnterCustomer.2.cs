@@ -165,7 +165,7 @@ namespace TelriTro
                 // The code is pre-filled from the counter's current value, but the counter is only
                 // advanced after a successful OK. A cancelled add therefore leaves that code free
                 // for the next customer.
-                if (DataBaseLib.CodeCounter.Enabled(Types.Tags.ToString(Types.Tags.Tag.Customer)) == true) Query_Enter.SetField("Code", DataBaseLib.CodeCounter.CurrentString(Types.Tags.ToString(Types.Tags.Tag.Customer)));
+                if (DataBaseLib.CodeCounter.Enabled(Customer.ToString()) == true) Query_Enter.SetField("Code", DataBaseLib.CodeCounter.CurrentString(Customer.ToString()));
             }            
 
 			// Setting the text boxes here fires their TextChanged handlers. The code check in
@@ -177,17 +177,17 @@ namespace TelriTro
             Thumbs_Image.Tag = "";
             // Built from the customer tag and the final id, so this must come after a new row is
             // inserted.
-            ImgFileName = DataBaseLib.Location.ImageFileName(Types.Tags.ToString(Types.Tags.Tag.Customer), Id_Customer, false);
+            ImgFileName = DataBaseLib.Location.ImageFileName(Customer.ToString(), Id_Customer, false);
             Thumbs_Image.ImgFileName = ImgFileName;
 
-            GedTabsCtrl.DataTag = Types.Tags.Tag.Customer;
+            GedTabsCtrl.DataTag = Customer.Tag();
             GedTabsCtrl.Id_File = AppLib.AppData.Id_File;
             GedTabsCtrl.Id_Ref = Id_Customer;
             GedTabsCtrl.RefreshData();
             // Called after RefreshData, since choosing a non-empty tab needs the loaded content.
             GedTabsCtrl.SelectNoEmptyTab();
 
-            CustomFieldsPanel.DataTag = Types.Tags.ToString(Types.Tags.Tag.Customer);
+            CustomFieldsPanel.DataTag = Customer.ToString();
 
             // The sales documents and payment lists open on the current calendar year.
             BookDocumentListCtrl.Year = DateTime.Now.Year;
@@ -244,7 +244,7 @@ namespace TelriTro
 
             // The counter is incremented only after the post, and only for a new customer whose
             // code came from an enabled counter.
-            if (Add == true && DataBaseLib.CodeCounter.Enabled(Types.Tags.ToString(Types.Tags.Tag.Customer)) == true) DataBaseLib.CodeCounter.IncInDataBase(Types.Tags.ToString(Types.Tags.Tag.Customer));
+            if (Add == true && DataBaseLib.CodeCounter.Enabled(Customer.ToString()) == true) DataBaseLib.CodeCounter.IncInDataBase(Customer.ToString());
 
             DialogResult = System.Windows.Forms.DialogResult.OK;
 		}

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using CommonLib;
 using MiscCtrl;
-using TelriTro.Components.Common;
+// using TelriTro.Components.Common; // (unused; names nothing in the program)
 
 namespace TelriTro
 {

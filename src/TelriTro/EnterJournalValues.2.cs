@@ -16,7 +16,7 @@ using GfxLib.Screen.Scale;
 using Micro;
 
 using TelriTro.Components;
-using TelriTro.Properties;
+using static TelriTro.Properties;
 
 namespace TelriTro
 {

@@ -62,7 +62,7 @@ namespace TelriTro
             JournalValuesListCtrl.JournalId = Id_Journal;
             JournalValuesListCtrl.BookDocumentId = Id_BookDocument;
             JournalValuesListCtrl.Activity = ActivityType;
-            JournalValuesListCtrl.RefreshList();
+            JournalValuesListCtrl.RefreshList(-1);
 
             // Runs after RefreshList, so a read-only list still shows its rows but offers no way
             // to change them.

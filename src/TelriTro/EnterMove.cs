@@ -4,7 +4,7 @@ using AppLib;
 using ConfigLib;
 using DataBaseLib;
 
-using Stock;
+using static TelriTro.Stock;
 
 namespace TelriTro
 {

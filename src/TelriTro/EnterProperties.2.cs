@@ -332,7 +332,7 @@ namespace TelriTro
 			// Scaling runs right after InitializeComponent so every designer control, including
 			// those held in components, gets the screen factor before any size is read or copied
 			// below.
-			Scale.Factor.Controls.Set(this.Controls,components);
+			GfxLib.Screen.Scale.Factor.Controls.Set(this.Controls,components);
 
 			PageName = _PageName;
 
@@ -345,7 +345,7 @@ namespace TelriTro
 		{
 			// The host combo's item height is scaled separately in Load, because the control
 			// scaling in the constructor does not cover it.
-			Cb_Smtp_Host.ItemHeight = Scale.Factor.ToInt(Cb_Smtp_Host.ItemHeight);
+			Cb_Smtp_Host.ItemHeight = GfxLib.Screen.Scale.Factor.ToInt(Cb_Smtp_Host.ItemHeight);
 
 			// Each "next number" label takes the height of its counter edit. When the edit is
 			// hidden because documents exist, the label then lines up with the prefix and size

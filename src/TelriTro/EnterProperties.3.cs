@@ -209,7 +209,7 @@ namespace TelriTro {
 
 			// Every mode other than Advanced selects Simple. Setting one radio button clears the
 			// other only if both sit in the same container.
-			if (TelriTro.Properties.Interface.Display.MainForm.MainScreen.Mode.Get() == TelriTro.Properties.Interface.Display.MainForm.MainScreenMode.Advanced)
+			if (TelriTro.Properties.Interface.Display.MainForm.MainScreen.Mode.Get() == (int)App.MainScreenType.Advanced)
 				this.RB_MainScreen_Advanced.Checked = true;
 			else
 				this.RB_MainScreen_Simple.Checked = true;

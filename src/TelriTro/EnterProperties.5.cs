@@ -1,8 +1,8 @@
 using System;
 using System.Text;
-using static TelriTro.Parameters;
-using TelriTro.Res;
-using static TelriTro.Globals;
+// using static TelriTro.Parameters; // (unused; names nothing in the program)
+// using TelriTro.Res; // (unused; names nothing in the program)
+// using static TelriTro.Globals; // (unused; names nothing in the program)
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;

@@ -9,7 +9,7 @@ using PdfSharp.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using Uploader;
-using static TelriTro.MyFunctions;
+// using static TelriTro.MyFunctions; // (unused; names nothing in the program)
 
 namespace TelriTro
 {

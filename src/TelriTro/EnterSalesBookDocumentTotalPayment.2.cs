@@ -355,7 +355,7 @@ namespace TelriTro
                 //-----
 
                 // Insére une ligne de TVA pour chaque taux de la facture
-                ArrayList RateList = Sales.BookDocument.TVA.GetRateList(_Id, true, false, _Activity); // Sans divisé/remboursé
+                decimal[] RateList = Sales.BookDocument.TVA.GetRateList(_Id, true, false, _Activity); // Sans divisé/remboursé
                 foreach(decimal Rate in RateList)
                 {
                     int Id_ = _Id;

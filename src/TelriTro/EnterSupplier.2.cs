@@ -13,7 +13,7 @@ using GfxLib.Screen;
 using DataBaseLib.DB;
 
 using Equipments;
-using TelriTro.Reports;
+using static TelriTro.Reports;
 using TelriTro.Components;
 using CompanyConfig;
 using MiscCtrl;

@@ -8,7 +8,7 @@ using GlassCtrl;
 using DataBaseLib;
 using DataBaseLib.DB;
 using MiscCtrl;
-using Stock;
+using static TelriTro.Stock;
 
 namespace TelriTro {
 	/// <summary>

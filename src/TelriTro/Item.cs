@@ -423,7 +423,7 @@ namespace TelriTro
                                 QDS_Data.SetField("ItemType", Convert.ToInt32(_ItemType));
                                 QDS_Data.SetField("ExpensesType", Convert.ToInt32(TelriTro.Types.Expenses.Item.None));
                                 QDS_Data.SetField("IncomesType", Convert.ToInt32(TelriTro.Types.Incomes.Item.None));
-                                QDS_Data.SetField("ActivityType", Convert.ToInt32(TelriTro.Micro.Activity.Type.BIC1));
+                                QDS_Data.SetField("ActivityType", Convert.ToInt32(global::Micro.Activity.Type.BIC1));
                                 QDS_Data.SetField("Archived", false);
                                 // Although Archived is false, ArchivedDate is still filled with
                                 // the import time.

@@ -12,7 +12,7 @@ using DataBaseLib.DB;
 using Micro;
 
 using FastReport;
-using TelriTro.CommonForm.Dialog;
+using CommonForm.Dialog;
 
 namespace TelriTro
 {

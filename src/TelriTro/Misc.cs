@@ -6,7 +6,7 @@ using CommonLib;
 using DataBaseLib;
 using ExpressionLib;
 using SplashLib;
-using Sql;
+using static TelriTro.Sql;
 
 namespace TelriTro
 {
@@ -24,6 +24,15 @@ namespace TelriTro
             else if (AText == "DeliveryCivility") inText = "Civility";
 
             return inText;
+        }
+
+        /// <summary>
+        /// Trace de mise au point : écrit le message dans la sortie de débogage (rien n'est
+        /// affiché à l'utilisateur).
+        /// </summary>
+        public static void MyDebug(String AText)
+        {
+            System.Diagnostics.Debug.WriteLine(AText);
         }
     }
 }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using ConfigLib;
 using DataBaseLib;
 
-using Purchases;
+using static TelriTro.Purchases;
 
 namespace TelriTro
 {

@@ -8,11 +8,11 @@ using System.Linq;
 
 using DataBaseLib;
 using ReportLib;
-using Sql.Expression;
+using static TelriTro.Sql.Expression;
 using AppLib;
 using CommonLib;
 using Micro;
-using Types;
+using static TelriTro.Types;
 using CommonForm;
 using static CommonLib.Directories;
 using System.IO;
@@ -145,10 +145,10 @@ namespace TelriTro
             // The placeholders written as %Table_Field% are text replacements applied to the
             // template's SQL or expressions. Each key must match the token written in the .frx
             // file exactly, including its case.
-            dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalNetHT%", BookDocument.Sale.TotalHT.ToString(true, "BookdocumentTotalNetHT"));
+            dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalNetHT%", BookDocument.Sale.TotalHT.ToString("BookdocumentTotalNetHT"));
             dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalHT%", BookDocument.Sale.TotalHT.ToString("BookdocumentTotalHT"));
             dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalTTC%", BookDocument.Sale.TotalTTC.ToString("BookdocumentTotalTTC"));
-            dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalDetailTVA%", BookDocument.Sale.TotalTVA.ToString(true, "BookdocumentTotalDetailTVA"));
+            dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalDetailTVA%", BookDocument.Sale.TotalTVA.ToString("BookdocumentTotalDetailTVA"));
             dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalTVA%", BookDocument.Sale.TotalTVA.ToString("BookdocumentTotalTVA"));
             dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalGlobalDiscount%", BookDocument.Sale.Discount.TotalHT.ToString("BookdocumentTotalGlobalDiscount", true));            
             dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentPaymentAmount%", BookDocument.Sale.Payment.TotalTTC.ToString("BookdocumentPaymentAmount"));            
@@ -159,7 +159,7 @@ namespace TelriTro
             dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentShippingCostTVA%", BookDocument.Sale.ShippingCost.TVA.ToString("BookdocumentShippingCostTVA"));
 
             dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookDocumentDetailTotalHT%", BookDocument.Sale.Detail.TotalHT.ToString("BookDocumentDetailTotalHT"));
-            dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookDocumentVatDetailVatAmount%", BookDocument.Sale.Detail.TotalTVA.ToString(true, "VatAmount"));
+            dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookDocumentVatDetailVatAmount%", BookDocument.Sale.Detail.TotalTVA.ToString("VatAmount"));
 
             // The logo file is found from the last COMPANY row of the current file, not from a
             // fixed id.
@@ -309,10 +309,10 @@ namespace TelriTro
         dataExchange.AddInReport(jobSection, "Parameter", "CurrencySymbol", Culture.CurrencySymbolString);
         dataExchange.AddInReport(jobSection, "Parameter", "ProductInfos", ReportLib.Strings.ProductInfos);
 
-        dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalNetHT%", BookDocument.Sale.TotalHT.ToString(true, "BookdocumentTotalNetHT"));
+        dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalNetHT%", BookDocument.Sale.TotalHT.ToString("BookdocumentTotalNetHT"));
         dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalHT%", BookDocument.Sale.TotalHT.ToString("BookdocumentTotalHT"));
         dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalTTC%", BookDocument.Sale.TotalTTC.ToString("BookdocumentTotalTTC"));
-        dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalDetailTVA%", BookDocument.Sale.TotalTVA.ToString(true, "BookdocumentTotalDetailTVA"));
+        dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalDetailTVA%", BookDocument.Sale.TotalTVA.ToString("BookdocumentTotalDetailTVA"));
         dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalTVA%", BookDocument.Sale.TotalTVA.ToString("BookdocumentTotalTVA"));
         dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentTotalGlobalDiscount%", BookDocument.Sale.Discount.TotalHT.ToString("BookdocumentTotalGlobalDiscount", true));
         dataExchange.AddInReport(jobSection, "Replace", "%BookDocument_BookdocumentPaymentAmount%", BookDocument.Sale.Payment.TotalTTC.ToString("BookdocumentPaymentAmount"));
@@ -523,9 +523,9 @@ namespace TelriTro
         dataExchange.AddInReport(jobSection, "Parameter", "CurrencySymbol", Culture.CurrencySymbolString);
         dataExchange.AddInReport(jobSection, "Parameter", "ProductInfos", ReportLib.Strings.ProductInfos);
 
-        dataExchange.AddInReport(jobSection, "Replace", "%SaleBook_SaleBookTotalHT%", Journal.TotalHT.ToString("SaleBookTotalHT"));
-        dataExchange.AddInReport(jobSection, "Replace", "%SaleBook_SaleBookTotalTVA%", Journal.TotalTVA.ToString("SaleBookTotalTVA"));
-        dataExchange.AddInReport(jobSection, "Replace", "%SaleBook_SaleBookTotalTTC%", Journal.TotalTTC.ToString("SaleBookTotalTTC"));
+        dataExchange.AddInReport(jobSection, "Replace", "%SaleBook_SaleBookTotalHT%", Sql.Expression.Journal.TotalHT.ToString("SaleBookTotalHT"));
+        dataExchange.AddInReport(jobSection, "Replace", "%SaleBook_SaleBookTotalTVA%", Sql.Expression.Journal.TotalTVA.ToString("SaleBookTotalTVA"));
+        dataExchange.AddInReport(jobSection, "Replace", "%SaleBook_SaleBookTotalTTC%", Sql.Expression.Journal.TotalTTC.ToString("SaleBookTotalTTC"));
 
         string reportXML = dataExchange.XmlToString();
         dataExchange.Dispose();
@@ -567,9 +567,9 @@ namespace TelriTro
         dataExchange.AddInReport(jobSection, "Parameter", "CurrencySymbol", Culture.CurrencySymbolString);
         dataExchange.AddInReport(jobSection, "Parameter", "ProductInfos", ReportLib.Strings.ProductInfos);
 
-        dataExchange.AddInReport(jobSection, "Replace", "%PurchaseBook_PurchaseBookTotalHT%", Journal.TotalHT.ToString("PurchaseBookTotalHT"));
-        dataExchange.AddInReport(jobSection, "Replace", "%PurchaseBook_PurchaseBookTotalTVA%", Journal.TotalTVA.ToString("PurchaseBookTotalTVA"));
-        dataExchange.AddInReport(jobSection, "Replace", "%PurchaseBook_PurchaseBookTotalTTC%", Journal.TotalTTC.ToString("PurchaseBookTotalTTC"));
+        dataExchange.AddInReport(jobSection, "Replace", "%PurchaseBook_PurchaseBookTotalHT%", Sql.Expression.Journal.TotalHT.ToString("PurchaseBookTotalHT"));
+        dataExchange.AddInReport(jobSection, "Replace", "%PurchaseBook_PurchaseBookTotalTVA%", Sql.Expression.Journal.TotalTVA.ToString("PurchaseBookTotalTVA"));
+        dataExchange.AddInReport(jobSection, "Replace", "%PurchaseBook_PurchaseBookTotalTTC%", Sql.Expression.Journal.TotalTTC.ToString("PurchaseBookTotalTTC"));
 
         string reportXML = dataExchange.XmlToString();
         dataExchange.Dispose();

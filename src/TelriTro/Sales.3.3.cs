@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using AppTools;
 using DataBase;
-using TelriTro.Dialog;
+using static TelriTro.Dialog;
 using System.Windows.Forms;
 
 namespace TelriTro
@@ -115,7 +115,7 @@ namespace TelriTro
                             if (JournalIdList.Count == 1)
                             {
                                 // Payer la facture
-                                result = EnterSalesBookDocumentPayment.Show(
+                                result = TelriTro.Dialog.EnterSalesBookDocumentPayment.Show(
                                     JournalIdList[0],
                                     _Id,
                                     true,
@@ -125,7 +125,7 @@ namespace TelriTro
                             else
                             {
                                 // Payer la facture
-                                result = BookDocumentMultiActivityAdvancePayment.Show(JournalIdList.ToArray(), _Id);
+                                result = TelriTro.Dialog.BookDocumentMultiActivityAdvancePayment.Show(JournalIdList.ToArray(), _Id);
                             }
                         }
 

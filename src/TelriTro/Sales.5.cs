@@ -2,7 +2,7 @@ using System;
 using DataBaseLib.DB;
 using TelriTro;
 using static TelriTro.Sales.BookDocument;
-using static TelriTro.Purchase.BookDocument;
+// using static TelriTro.Purchase.BookDocument; // (unused; names nothing in the program)
 using static CommonLib.Strings;
 
 namespace TelriTro

@@ -4,7 +4,7 @@ using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using AppTools;
-using TelriTro.Dialog;
+using static TelriTro.Dialog;
 using FastReport.Data;
 using DataBase;
 
@@ -115,7 +115,7 @@ namespace TelriTro
                         // Only when the editor confirms is the order closed and an invoice
                         // ensured. An existing invoice in the life cycle is reused rather than
                         // duplicated.
-                        if (BookDocumentForm.Show(ref TemporayDocumentId, Type.Delivery, false, true))
+                        if (TelriTro.Dialog.BookDocumentForm.Show(ref TemporayDocumentId, Type.Delivery, false, true))
                         {
                             Close.Set(OrigineRecordId, false);
 

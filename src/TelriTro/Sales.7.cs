@@ -9,7 +9,7 @@ using CommonTools;
 using DataBase;
 using AppTools;
 using FastReport;
-using TelriTro.Dialog;
+using static TelriTro.Dialog;
 using FastReport.Data;
 
 namespace TelriTro
@@ -333,7 +333,7 @@ namespace TelriTro
                     {
                         if (_Edit)
                         {
-                            BookDocumentForm.Show(
+                            TelriTro.Dialog.BookDocumentForm.Show(
                                 ref NewRecordId,
                                 Type.AdvanceInvoice,
                                 -1,

@@ -518,7 +518,9 @@ namespace TelriTro
             Delivery, // Bon de livraison
             Credit, // Avoir
             AdvanceInvoice, // Factue d'acompte
-            AdvanceCredit // Facture d'avoir
+            AdvanceCredit, // Facture d'avoir
+            Cash, // Ticket de caisse
+            AllType // Tous les types (filtre)
             }
         }
 

@@ -2,7 +2,7 @@ namespace TelriTro
 {
     using FastReport.Table;
     using GlassCtrl;
-    using TelriTro.Sales;
+    using static TelriTro.Sales;
     using dordalio.Components;
     using MiscCtrl;
     using System;

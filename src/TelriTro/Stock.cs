@@ -3,7 +3,7 @@ using System;
 using AppLib;
 using DataBaseLib;
 using ExpressionLib;
-using Sql;
+using static TelriTro.Sql;
 using CommonLib;
 
 namespace TelriTro

@@ -6,7 +6,7 @@ using CommonLib;
 using DataBaseLib;
 using ExpressionLib;
 using SplashLib;
-using Sql;
+using static TelriTro.Sql;
 
 namespace TelriTro
 {

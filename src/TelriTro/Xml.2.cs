@@ -7,7 +7,7 @@ using System.IO;
 using CommonLib;
 using XmlConfigLib;
 using AppLib;
-using Sql;
+using static TelriTro.Sql;
 using DataBaseLib.QueryObject;
 using DataBaseLib;
 using CommonLib.Numeric;

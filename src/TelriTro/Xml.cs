@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using AppLib;
 using DataBaseLib;
-using Sql;
+using static TelriTro.Sql;
 using XmlLib;
 using XmlConfigLib;
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using AppLib;
 using NetLib;
 using SLib;
-using Types;
+using static TelriTro.Types;
 using CommonLib;
 
 namespace TelriTro

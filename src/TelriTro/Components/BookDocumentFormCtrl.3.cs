@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Sales;
+using static TelriTro.Sales;
 using Dbms;
 using Dbms.SqlStatement;
 using Tools;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using FastReport;
-using TelriTro.MiscCtrl;
+using MiscCtrl;
 
 namespace TelriTro.Components
 {
@@ -710,7 +710,7 @@ namespace TelriTro.Components
             this.Ed_Reference.TabIndex = 208;
             this.Ed_Reference.TextFont = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point);
             this.Ed_Reference.Value = "";
-            this.Ed_Reference.ValueChanged += new TelriTro.MiscCtrl.FormEditText.ValueChangedHandler(this.Ed_TextChanged);
+            this.Ed_Reference.ValueChanged += new MiscCtrl.FormEditText.ValueChangedHandler(this.Ed_TextChanged);
             // 
             // DateTime_DeadLineDate
             // 
@@ -728,7 +728,7 @@ namespace TelriTro.Components
             this.DateTime_DeadLineDate.Size = new System.Drawing.Size(305, 20);
             this.DateTime_DeadLineDate.TabIndex = 210;
             this.DateTime_DeadLineDate.Value = null;
-            this.DateTime_DeadLineDate.ValueChanged += new TelriTro.MiscCtrl.FormDateTimePicker.ValueChangedHandler(this.DateTime_DeadLineDate_ValueChanged);
+            this.DateTime_DeadLineDate.ValueChanged += new MiscCtrl.FormDateTimePicker.ValueChangedHandler(this.DateTime_DeadLineDate_ValueChanged);
             // 
             // Lab_DeadLineDate
             // 

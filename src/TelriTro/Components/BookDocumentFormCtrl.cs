@@ -7,14 +7,14 @@ using CommonLib;
 using DataBaseLib;
 using GfxLib;
 using ReportLib;
-using Sales;
+using static TelriTro.Sales;
 using AppLib;
-using Types;
+using static TelriTro.Types;
 using Micro;
 
 using MiscCtrl;
 
-using Set = Reports.Sales.BookDocument.Settings;
+// using Set = Reports.Sales.BookDocument.Settings; // (unused; names nothing in the program)
 
 namespace TelriTro.Components
 {

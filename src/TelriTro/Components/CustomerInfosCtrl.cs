@@ -124,7 +124,7 @@ namespace TelriTro.Components
             // Outside the designer and with an open database connection only; otherwise every
             // label keeps its previous text, so switching customer while disconnected leaves the
             // last customer's figures shown.
-            if (this.DesignMode == false && TelriTro.DataBaseLib.DB.Connection.DBIsOpen() == true)
+            if (this.DesignMode == false && DataBaseLib.DB.Connection.DBIsOpen() == true)
             {
                 // Only the Invoice type is passed here, so credit notes are counted below but are
                 // not part of this balance call.

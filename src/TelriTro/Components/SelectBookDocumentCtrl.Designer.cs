@@ -1,5 +1,7 @@
 namespace TelriTro.Components {
     partial class SelectBookDocumentCtrl {
+        private System.ComponentModel.IContainer components = null;
+
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>

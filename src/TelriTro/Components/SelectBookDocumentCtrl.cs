@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using CommonLib;
 using DataBaseLib;
 using GfxLib.Screen.Scale;
-using TelriTro.Properties;
+using static TelriTro.Properties;
 using MicroLib;
 using MiscCtrl;
 

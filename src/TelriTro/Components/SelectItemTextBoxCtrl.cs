@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GfxLib;
-using Dialog;
+using static TelriTro.Dialog;
 using DataBaseLib;
 using Screen = GfxLib.Screen;
 
@@ -276,8 +276,8 @@ namespace TelriTro.Components
             int         id     = -1;
             switch (ItemType)
             {
-                case Item.Type.Purchase: id = EnterItemList.Purchase.Show(Id); break;
-                case Item.Type.Sale:     id = EnterItemList.Sale.Show(Id);     break;
+                case Item.Type.Purchase: id = TelriTro.Dialog.EnterItemList.Purchase.Show(Id); break;
+                case Item.Type.Sale:     id = TelriTro.Dialog.EnterItemList.Sale.Show(Id);     break;
             }
 
             // -1 means no item was picked, and it is also what remains for an ItemType other than
@@ -302,8 +302,8 @@ namespace TelriTro.Components
             {
                 // Purchases are created with the expense type and sales with the activity type;
                 // any other ItemType leaves ok false and the selection untouched.
-                case Item.Type.Purchase: ok = EnterItem.Purchase.Show(ref id, ExpensesType); break;
-                case Item.Type.Sale:     ok = EnterItem.Sale.Show(ref id, ActivityType);     break;
+                case Item.Type.Purchase: ok = TelriTro.Dialog.EnterItem.Purchase.Show(ref id, ExpensesType); break;
+                case Item.Type.Sale:     ok = TelriTro.Dialog.EnterItem.Sale.Show(ref id, ActivityType);     break;
             }
 
             if (ok)
@@ -326,8 +326,8 @@ namespace TelriTro.Components
                     // The backing field is passed by ref, so the Id setter is skipped: no
                     // SelectionChanged is raised, which is why RefreshCtrl is called explicitly
                     // below.
-                    case Item.Type.Purchase: ok = EnterItem.Purchase.Show(ref _Id, ExpensesType); break;
-                    case Item.Type.Sale:     ok = EnterItem.Sale.Show(ref _Id); break;
+                    case Item.Type.Purchase: ok = TelriTro.Dialog.EnterItem.Purchase.Show(ref _Id, ExpensesType); break;
+                    case Item.Type.Sale:     ok = TelriTro.Dialog.EnterItem.Sale.Show(ref _Id); break;
                 }
 
                 if (ok)

@@ -17,9 +17,9 @@ using AppLib;
 using AppLib.GfxLib;
 
 using TelriTro;
-using TelriTro.Properties;
+using static TelriTro.Properties;
 
-using TelriTro.Dialog;
+using static TelriTro.Dialog;
 
 using GfxLib;
 
@@ -656,7 +656,7 @@ namespace dordalio.Components
         private void Menu_Add_Click(object sender, EventArgs e)
         {
             Int32 Id = -1;
-            if (EnterBookDocumentFollowup.Show(ref Id, BookDocumentId))
+            if (TelriTro.Dialog.EnterBookDocumentFollowup.Show(ref Id, BookDocumentId))
             {
                 RefreshList(Id);
             }
@@ -672,7 +672,7 @@ namespace dordalio.Components
                 Int32 Id = GetSelectedRowId(Grid_List);
 
                 // The list is only reloaded when the dialog reports a change.
-                if (EnterBookDocumentFollowup.Show(ref Id, BookDocumentId))
+                if (TelriTro.Dialog.EnterBookDocumentFollowup.Show(ref Id, BookDocumentId))
                 {
                     RefreshList(Id);
                 }

@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
 
-using TelriTro.Sales;
+using static TelriTro.Sales;
 
 namespace dordalio.Components
 {

@@ -8,7 +8,6 @@ namespace dordalio.Components
     public partial class BookDocumentListCtrl : UserControl
     {
         #region Add Control State
-        private Ctrls.Properties.ControlState _ControlEmailState = null;
 
         /// <summary>
         /// Content serialization makes the designer write the ControlState's own properties into
@@ -28,7 +27,6 @@ namespace dordalio.Components
             }
         }
 
-        private Ctrls.Properties.ControlState _ControlCopyState = null;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Ctrls.Properties.ControlState ControlCopyState
@@ -43,7 +41,6 @@ namespace dordalio.Components
             }
         }
 
-        private Ctrls.Properties.ControlState _ControlExportState = null;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Ctrls.Properties.ControlState ControlExportState
@@ -58,7 +55,6 @@ namespace dordalio.Components
             }
         }
 
-        private Ctrls.Properties.ControlState _ControlExportPdfState = null;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Ctrls.Properties.ControlState ControlExportPdfState
@@ -73,7 +69,6 @@ namespace dordalio.Components
             }
         }
 
-        private Ctrls.Properties.ControlState _ControlReportFichState = null;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Ctrls.Properties.ControlState ControlReportFichState
@@ -88,7 +83,6 @@ namespace dordalio.Components
             }
         }
 
-        private Ctrls.Properties.ControlState _ControlReportListState = null;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Ctrls.Properties.ControlState ControlReportListState

@@ -12,11 +12,11 @@ using DataBaseLib;
 using DataBaseLib.Sql.SQLite;
 using AppLib;
 
-using TelriTro.Sales;
-using TelriTro.Company;
-using TelriTro.Types;
-using TelriTro.Properties.Interface;
-using TelriTro.Common;
+using static TelriTro.Sales;
+using static TelriTro.Company;
+using static TelriTro.Types;
+using static TelriTro.Properties.Interface;
+// using TelriTro.Common; // (unused; names nothing in the program)
 
 using MiscCtrl;
 using SmartTabsControls;

@@ -8,10 +8,10 @@ using CommonLib;
 using DataBaseLib;
 using DataBaseLib.DB;
 
-using TelriTro.Sales;
+using static TelriTro.Sales;
 
-using TelriTro.Reports;
-using TelriTro.Types;
+using static TelriTro.Reports;
+using static TelriTro.Types;
 
 using DataGrid = DataBaseLib.DataGrid;
 

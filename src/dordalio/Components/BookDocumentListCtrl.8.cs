@@ -1,5 +1,5 @@
 using FastReport.SQLite;
-using TelriTro.Sales;
+using static TelriTro.Sales;
 using Newtonsoft.Json.Linq;
 using Saraff.Twain;
 using System;

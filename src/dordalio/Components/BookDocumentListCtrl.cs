@@ -7,8 +7,8 @@ using DataBaseLib.DB;
 using Ctrls.Properties;
 using GfxLib.Screen.Scale;
 using GlassCtrl;
-using TelriTro.Sales;
-using TelriTro.Types;
+using static TelriTro.Sales;
+using static TelriTro.Types;
 using MiscCtrl;
 using SmartTabsControls;
 
@@ -399,7 +399,7 @@ namespace dordalio.Components
 		private BookDocument.Type _BookDocumentType = BookDocument.Type.None;
 
 		[Description("Etat du document")]
-		private BookDocumentState.Item _BookDocumentState = BookDocumentState.Item.None;
+		private BookDocumentState.Item _BookDocumentState = TelriTro.Types.BookDocumentState.Item.None;
 
 		[Description("Menu")]
 		private bool _ShowContextMenuStrip = true;
@@ -530,7 +530,7 @@ namespace dordalio.Components
 		private int _LifeCycleId = -1;
 
 		[Description("Filtre 'Statut du paiement' ")]
-		private PaymentState.Item _PaymentState = PaymentState.Item.None;
+		private PaymentState.Item _PaymentState = TelriTro.Types.PaymentState.Item.None;
 
 		/// <summary>
 		/// When true, an unset customer id empties the list instead of showing every customer's

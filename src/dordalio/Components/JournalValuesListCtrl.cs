@@ -388,8 +388,8 @@ namespace dordalio.Components
         }
 
         [Description("Activité")]
-        private TelriTro.Micro.Activity.Type _Activity = TelriTro.Micro.Activity.Type.None;
-        public TelriTro.Micro.Activity.Type Activity
+        private global::Micro.Activity.Type _Activity = global::Micro.Activity.Type.None;
+        public global::Micro.Activity.Type Activity
         {
             get
             {
