@@ -102,7 +102,7 @@ namespace MiscCtrl
 		/// The date shown by the picker, whether or not it is checked.
 		/// </summary>
 		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public DateTime Date { get { return Dtp_Date.Value; } }
+		public DateTime Date { get { return Dtp_Date.Value; } set { Value = value; } }
 
 		public override bool Focused { get { return (Dtp_Date != null && Dtp_Date.Focused) || base.Focused; } }
 		#endregion

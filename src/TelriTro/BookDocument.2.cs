@@ -1,8 +1,7 @@
 using AppLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using DataBaseLib.Sql.SQLite;
-using Kernel.Utility;
-using Micro;
+using static Micro;
 using System;
 using System.Data;
 using System.Data.SQLite;

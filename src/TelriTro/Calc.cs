@@ -54,7 +54,7 @@ namespace TelriTro {
     //---------------------------------------------------------------------------------------
     // GetLimitNoTVA
     //---------------------------------------------------------------------------------------
-    public static decimal GetLimitNoTVA(int _Year, global::Micro.Activity.Type _Activity, System.DateTime _BeginActivityDate, bool _Tolerance, bool _Prorata) {
+    public static decimal GetLimitNoTVA(int _Year, global::Micro.Activity.Type _Activity, System.DateTime _BeginActivityDate, bool _Tolerance, bool _Prorata = false) {
       decimal retVal;
 
       retVal = 0;
@@ -448,8 +448,8 @@ namespace TelriTro {
       static public decimal GetTotalTTC(global::Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear, bool AZeroLimit) {
         return GetTotal(AActivity, APeriod, AValue, AYear, AZeroLimit, false, false);
       }
-      static public decimal GetTotalHT(global::Micro.Activity.Type AActivity, Types.Period APeriod, int AValue, int AYear, bool AZeroLimit) {
-        return GetTotal(AActivity, APeriod, AValue, AYear, AZeroLimit, true, false);
+      static public decimal GetTotalHT(global::Micro.Activity.Type type, Types.Period periodType, int accountGroupId, int year, bool NoDate = false) {
+        return GetTotal(type, periodType, accountGroupId, year, NoDate, true, false);
       }
       /// <summary>
       /// Sums the sales of the open file, leaving out deleted rows. Rows of type NOCA are always

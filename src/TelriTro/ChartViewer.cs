@@ -726,13 +726,13 @@ namespace TelriTro
             }
             // The node text, with special characters replaced by underscores, names the preview
             // document.
-            FastReportCtrl.ShowPreview(Image.FromStream(pStream), true, Strings.SpecCharReplaceByUnderScore(TreeView_Chart.SelectedNode.Text));
+            FastReportCtrl.ShowPreview(Image.FromStream(pStream), true, CommonLib.Strings.SpecCharReplaceByUnderScore(TreeView_Chart.SelectedNode.Text));
         }
 
         private void StatusBar_ContextMenu_Save_Click(object sender, EventArgs e)
         {
             // Proposes a .jpg name made from the node text in the Personal folder.
-            string pFileName = CommonLib.Dialog.SaveFile("Enregistrer le fichier sous ...", "Fichier image (JPEG)|*.jpg", System.Environment.GetFolderPath(Environment.SpecialFolder.Personal), Strings.SpecCharReplaceByUnderScore(TreeView_Chart.SelectedNode.Text) + ".jpg");
+            string pFileName = CommonLib.Dialog.SaveFile("Enregistrer le fichier sous ...", "Fichier image (JPEG)|*.jpg", System.Environment.GetFolderPath(Environment.SpecialFolder.Personal), CommonLib.Strings.SpecCharReplaceByUnderScore(TreeView_Chart.SelectedNode.Text) + ".jpg");
             // An empty name means the dialog was cancelled, and nothing is written.
             if (pFileName != string.Empty)
             {

@@ -7,7 +7,7 @@ using CommonLib;
 using ConfigLib;
 using DataBaseLib;
 using GfxLib.Screen;
-using Micro;
+using static Micro;
 
 namespace TelriTro
 {

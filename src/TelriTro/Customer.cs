@@ -275,7 +275,7 @@ namespace TelriTro
                                     {                                                                                 
                                     string tValue =  tTemp[tIndxInSource];
 
-                                    Type tDataType =  DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "DataType", tFieldName));                        
+                                    System.Type tDataType =  DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "DataType", tFieldName));                        
                                     if 
                                         (
                                         DataBaseLib.IO.Text.Import.CheckDataType(tDataType, tValue)

@@ -1,6 +1,6 @@
 using System;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using TelriTro;
 using System.Data.SQLite;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using GlassCtrl;
 using GfxLib;
-using VELRIVAN;
 using System.Windows.Forms.DataVisualization.Charting;
 using dordalio.Components;
 

@@ -7,11 +7,9 @@ using System.Drawing.Imaging;
 
 using SmartTabsControls;
 
-using Tools;
 using MiscCtrl;
 using Microsoft.Win32;
 using CommonLib;
-using CommonDialog;
 
 namespace TelriTro
 {

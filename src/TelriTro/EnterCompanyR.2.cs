@@ -1,7 +1,7 @@
 using CrossCompany;
 using DataBaseLib;
 using GfxLib;
-using Micro;
+using static Micro;
 using Saraff.Twain;
 using System;
 using System.ComponentModel;
@@ -11,7 +11,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 
-using static AppLib.AppLib;
 namespace TelriTro
 {
   /// <summary>Classe définissant la Form EnterCompnayR</summary>

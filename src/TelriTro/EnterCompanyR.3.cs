@@ -7,7 +7,7 @@ using MiscCtrl;
 using static TelriTro.Stock;
 using DataBaseLib;
 
-using Micro;
+using static Micro;
 
 namespace TelriTro
 {

@@ -2,7 +2,7 @@ using System;
 using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
-using CommonLib.Culture;
+using static CommonLib.Culture;
 
 using MiscCtrl;
 using SmartTabsControls;

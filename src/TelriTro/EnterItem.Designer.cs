@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PdfLib;
 using System.Data;
 using SmartTabsControls;
 using ColorLib;
@@ -9,18 +8,12 @@ using CommonLib;
 using System.Drawing;
 using TabTools;
 using System.Diagnostics;
-using SystemTools;
 using DataBaseLib;
 using System.IO;
-using Printer;
 using MiscCtrl;
-using TextFilesTools;
-using FilesTools;
 using ComponentsLib;
-using MiscTools;
 using System.Threading;
 using TelriTro.Components;
-using BarCodeLib;
 using AppLib;
 namespace TelriTro
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GlassCtrl;
-using StdPlusDotNetLib;
 using GfxLib.Screen;
 
 namespace TelriTro

@@ -8,12 +8,10 @@ using AppLib;
 using AppLib.Resources.Icons;
 using CommonLib;
 using CommonLib.Extension;
-using DataBaseLib.DB;
-using DataBaseLib.DB.SQLite;
-using DataBaseLib.Registery;
+using static DataBaseLib.DB;
 using GfxLib.Screen;
-using GfxLib.Screen.Scale;
-using Micro;
+using static GfxLib.Screen.Scale;
+using static Micro;
 
 using TelriTro.Components;
 using static TelriTro.Properties;

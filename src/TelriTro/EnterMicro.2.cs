@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DataBaseLib.DB;
-using DataBaseLib.Data;
+using static DataBaseLib.DB;
 using GlassCtrl;
 
 namespace  TelriTro

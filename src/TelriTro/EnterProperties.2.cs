@@ -6,10 +6,8 @@ using System.Net.NetworkInformation;
 
 using GfxLib;
 using GfxLib.Screen;
-using DataBase;
-using MiscLib;
 using NetLib;
-using NetLib.Email.Smtp;
+using static NetLib.Email.Smtp;
 
 namespace TelriTro
 {

@@ -11,7 +11,6 @@ using PdfSharp.Pdf.Content.Objects;
 using FastReport.Preview;
 using FastReport;
 using Microsoft.Identity.Client;
-using static MiscCtrl.Forms.Notification;
 using System.Net.NetworkInformation;
 using System.Runtime.Remoting.Contexts;
 

@@ -8,7 +8,6 @@ using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using Uploader;
 // using static TelriTro.MyFunctions; // (unused; names nothing in the program)
 
 namespace TelriTro

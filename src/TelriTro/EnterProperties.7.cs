@@ -10,7 +10,6 @@ using System.Data.SQLite;
 using System.Xml.Serialization;
 using Microsoft.Win32;
 using System.Resources;
-using MiscFunc;
 using MimeKit;
 
 namespace TelriTro

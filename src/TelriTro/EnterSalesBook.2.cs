@@ -5,7 +5,7 @@ namespace TelriTro {
     using System.Drawing;
     using System.Reflection;
     using System.Windows.Forms;
-    using DataBaseLib.DB;
+    using static DataBaseLib.DB;
     using TelriTro;
 
     /// <summary>

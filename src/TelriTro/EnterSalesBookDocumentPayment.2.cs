@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using CommonLib;
 using DataBaseLib;
-using ReposLib;
-using SearchLib;
 using System.Drawing.Drawing2D;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -5,7 +5,7 @@ using AppLib;
 using ConfigLib;
 using DataBaseLib;
 using GfxLib.Screen;
-using Micro;
+using static Micro;
 using SharewareLib;
 
 namespace TelriTro

@@ -10,16 +10,14 @@ using AppLib;
 
 using GfxLib.Screen;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
-using Equipments;
 using static TelriTro.Reports;
 using TelriTro.Components;
-using CompanyConfig;
 using MiscCtrl;
 using GlassCtrl;
 using SmartTabsControls;
-using GfxLib.Screen.Scale;
+using static GfxLib.Screen.Scale;
 using Ctrls;
 using System.Drawing.Drawing2D;
 

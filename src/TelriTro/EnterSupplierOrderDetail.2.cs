@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GfxLib.Screen;
 
 namespace TelriTro

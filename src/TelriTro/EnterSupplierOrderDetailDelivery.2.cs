@@ -6,7 +6,7 @@ using CommonLib;
 using GfxLib.Screen;
 using GlassCtrl;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using MiscCtrl;
 using static TelriTro.Stock;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using TelriTro.Components;
 using CommonLib;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using CommonLib;
 using HtmlLib;
-using ConstsLib;
 
 
 

@@ -10,7 +10,6 @@ using AppLib;
 using XmlLib;
 using DataBaseLib;
 using MiscCtrl;
-using MiscForm;
 
 namespace TelriTro
 {

@@ -7,12 +7,12 @@ using System.Xml;
 
 using AppLib;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
-using Micro;
+using static Micro;
 
 using FastReport;
-using CommonForm.Dialog;
+using static CommonForm.Dialog;
 
 namespace TelriTro
 {
@@ -368,7 +368,7 @@ namespace TelriTro
                     f.ProgressBar1.Value = 0;
                     f.Show();
                     f.Refresh();
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     System.Xml.XmlDocument xd = new System.Xml.XmlDocument();
                     xd.Load(new System.Xml.XmlTextReader(new System.IO.StringReader(_XmlImportModel)));
@@ -382,7 +382,7 @@ namespace TelriTro
                             ExportModel = string.Empty;
 
                             if (f.ProgressBar1.Value < f.ProgressBar1.Maximum) f.ProgressBar1.Value++;
-                            Application.DoEvents();
+                            System.Windows.Forms.Application.DoEvents();
 
                             // Every character of _Separator acts as a separator on its own, so a
                             // separator of two characters splits on either one.

@@ -12,7 +12,7 @@ namespace TelriTro
             string selectedFilename = string.Empty;
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.Title = "Enregistrer le fichier au format Json sous ...";
-            sfd.InitialDirectory = Application.StartupPath;
+            sfd.InitialDirectory = System.Windows.Forms.Application.StartupPath;
             sfd.Filter = "Fichier JSON|*.json";
             sfd.FileName = fileName;
             sfd.FilterIndex = 1;

@@ -1,7 +1,6 @@
 using AppLib;
 using CommonLib;
-using CommonLib.Files;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -160,7 +159,7 @@ namespace TelriTro
                 gaugeForm.Show();
                 gaugeForm.Refresh();
                 // Lets the form paint before the first database lookup blocks the UI thread.
-                Application.DoEvents();
+                System.Windows.Forms.Application.DoEvents();
 
                 //variables
                 String s = "";
@@ -186,7 +185,7 @@ namespace TelriTro
                     // The guard keeps Value within Maximum, because setting Value above Maximum on
                     // a ProgressBar throws.
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     //Get...
                     String r = Tables.UserFile.Json.Get(TableList[k].Rows[i].IdKey);
@@ -208,7 +207,7 @@ namespace TelriTro
                 for (int i = 0; i < TableList[k].Rows.Count; i++)
                 {
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     //Get...
                     String r = Tables.Company.Json.Get(TableList[k].Rows[i].IdKey);
@@ -228,7 +227,7 @@ namespace TelriTro
                 for (int i = 0; i < TableList[k].Rows.Count; i++)
                 {
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     //Get...
                     String r = Tables.Customer.Json.Get(TableList[k].Rows[i].IdKey);
@@ -249,7 +248,7 @@ namespace TelriTro
                 {
                     //Get...
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
                     String r = Tables.Supplier.Json.Get(TableList[k].Rows[i].IdKey);
                     if (i < TableList[k].Rows.Count - 1)
                     {
@@ -267,7 +266,7 @@ namespace TelriTro
                 for (int i = 0; i < TableList[k].Rows.Count; i++)
                 {
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     //Get...
                     String r = Tables.Item.Json.Get(TableList[k].Rows[i].IdKey);
@@ -289,7 +288,7 @@ namespace TelriTro
                 for (int i = 0; i < TableList[k].Rows.Count; i++)
                 {
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     //Get...
                     String r = Tables.BookDocument.Json.Get(TableList[k].Rows[i].IdKey);
@@ -310,7 +309,7 @@ namespace TelriTro
                 for (int i = 0; i < TableList[k].Rows.Count; i++)
                 {
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     //Get...
                     String r = Tables.BookDocumentDetail.Json.Get(TableList[k].Rows[i].IdKey);
@@ -330,7 +329,7 @@ namespace TelriTro
                 for (int i = 0; i < TableList[k].Rows.Count; i++)
                 {
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     //Get...
                     String r = Tables.Journal.Json.Get(TableList[k].Rows[i].IdKey);
@@ -350,7 +349,7 @@ namespace TelriTro
                 for (int i = 0; i < TableList[k].Rows.Count; i++)
                 {
                     if (gaugeForm.ProgressBar1.Value < gaugeForm.ProgressBar1.Maximum) gaugeForm.ProgressBar1.Value += 1;
-                    Application.DoEvents();
+                    System.Windows.Forms.Application.DoEvents();
 
                     //Get...
                     String r = Tables.JournalValues.Json.Get(TableList[k].Rows[i].IdKey);

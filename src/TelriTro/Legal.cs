@@ -311,7 +311,7 @@ namespace TelriTro
                                     _ProgressBar.Value += 1;
                                     // Lets the progress bar repaint during a long export on the UI
                                     // thread. Other UI events can run here too.
-                                    Application.DoEvents();
+                                    System.Windows.Forms.Application.DoEvents();
                                 }
                             }
                             else
@@ -353,7 +353,7 @@ namespace TelriTro
                             XmlLines.Lines.Add("</comptabilite>");
                             // The progress bar is reset after the export so that it shows idle.
                             _ProgressBar.Value = 0;
-                            Application.DoEvents();
+                            System.Windows.Forms.Application.DoEvents();
                             return XmlLines.ToString();
                         }
                     }
@@ -646,7 +646,7 @@ namespace TelriTro
                                         XmlLines.Lines.Add("</ecriture>");
                                     }
                                     _ProgressBar.Value += 1;
-                                    Application.DoEvents();
+                                    System.Windows.Forms.Application.DoEvents();
                                 }
                             }
                             else
@@ -680,7 +680,7 @@ namespace TelriTro
                             XmlLines.Lines.Add("</exercice>");
                             XmlLines.Lines.Add("</comptabilite>");
                             _ProgressBar.Value = 0;
-                            Application.DoEvents();
+                            System.Windows.Forms.Application.DoEvents();
                             return XmlLines.ToString();
                         }
                     }

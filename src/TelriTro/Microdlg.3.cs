@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using SDB;
 
 namespace TelriTro {
 	public partial class MicroDlg : Form {

@@ -25,17 +25,17 @@ namespace TelriTro
 				                        "dordalio.db", "", version, "54,90", "", "", TLicence.Shareware, "https://www.editeur.example/fiche-logiciel", "contact@editeur.example");
 				AppLib.SoftwareDesc.MicrosoftClientId = "YOUR_MICROSOFT_CLIENT_ID";
 				AppLib.SoftwareDesc.SoftDataDirName = "LorsaTec Compta";
-				GfxLib.Screen.InitScaleFactor();
+				GfxLib.Screen.Scale.InitScaleFactor();
 
 				// Both calls must come before the first window is created, or
 				// SetCompatibleTextRenderingDefault throws.
-				Application.EnableVisualStyles();
-				Application.SetCompatibleTextRenderingDefault(false);
+				System.Windows.Forms.Application.EnableVisualStyles();
+				System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 
 				Splasher.Show(typeof(Splash));
 
 				new fMain();
-				Application.Run(new fMain());
+				System.Windows.Forms.Application.Run(new fMain());
 			}
 		}
 	}

@@ -2,8 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CommonLib;
-using GfxLib.Screen.Scale;
-using SysLib;
+using static GfxLib.Screen.Scale;
 
 namespace TelriTro
 {

@@ -11,7 +11,7 @@ using ReportLib;
 using static TelriTro.Sql.Expression;
 using AppLib;
 using CommonLib;
-using Micro;
+using Activity = Micro.Activity;
 using static TelriTro.Types;
 using CommonForm;
 using static CommonLib.Directories;
@@ -233,7 +233,7 @@ namespace TelriTro
               // A path with no file name part, such as a folder ending in a backslash, gets a name
               // built from the report title plus an extension matching the format. A full file
               // path is used unchanged.
-              if (Path.GetFileName(fileName) == string.Empty)
+              if (System.IO.Path.GetFileName(fileName) == string.Empty)
               {
                 // The report title has its special characters replaced by underscores so it can be
                 // used as a file name. For example, "Facture N°12" loses the "°" symbol.
@@ -264,7 +264,7 @@ namespace TelriTro
               // Only exports outside the system temp folder are logged against the document. A
               // file written under the temp path, for example for a mail attachment, is not
               // recorded. An unknown format also leaves exportFileType at None and skips the log.
-              if (fileName.IndexOf(Path.GetTempPath()) == -1 && exportFileType != ReportLib.Type.Value.None)
+              if (fileName.IndexOf(System.IO.Path.GetTempPath()) == -1 && exportFileType != ReportLib.Type.Value.None)
               {
                 Sales.BookDocument.Inssuance.Add(_Id, exportFileType, fileName);
               }
@@ -423,7 +423,7 @@ namespace TelriTro
         else
         {
           string fileName = AExportFileName;
-          if (Path.GetFileName(fileName) == string.Empty)
+          if (System.IO.Path.GetFileName(fileName) == string.Empty)
           {
             fileName = fileName.AddAntiSlashAtEndPath() + reportName.SpecCharReplaceByUnderScore();
             switch (AExportFormat)

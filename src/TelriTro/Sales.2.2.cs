@@ -1,9 +1,8 @@
 using System;
 using System.Drawing;
 using DataBaseLib;
-using DataBaseLib.Query;
 using System.Windows.Forms;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System.Data.SQLite;
 using DataBaseLib.Sql.SQLite;
 using TelriTro;

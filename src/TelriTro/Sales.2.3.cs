@@ -3,8 +3,6 @@ using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using FastReport.Design;
-using AppTools;
-using DataBase;
 
 namespace TelriTro
 {

@@ -11,10 +11,8 @@ using System.Windows.Forms;
 using AppLib;
 using CommonForm;
 using CommonLib;
-using CommonLib.Numeric;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.XMLReq;
+using static DataBaseLib.DB;
 using MailKitLib;
 using TelriTro;
 using ReportLib;
@@ -93,7 +91,7 @@ namespace TelriTro
 
                         // The document type is looked up again here to build its display label,
                         // with its first letter in upper case.
-                        string BookDocumentType = Strings.FirstCharToUpper(BookDocument.TypeToString(BookDocument.GetType(_Id)));
+                        string BookDocumentType = CommonLib.Strings.FirstCharToUpper(BookDocument.TypeToString(BookDocument.GetType(_Id)));
                         string BookDocumentNo = "N°" + BookDocument.GetRef(_Id);
                         DateTime BookDocumentDate = BookDocument.GetDate(_Id);
                         decimal BookDocumentTotalTTC = BookDocument.Calc.Total.TTC(_Id);

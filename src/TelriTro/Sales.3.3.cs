@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using AppTools;
-using DataBase;
 using static TelriTro.Dialog;
 using System.Windows.Forms;
 

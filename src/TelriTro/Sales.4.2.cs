@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SQLite;
-using DataBase;
 
 namespace TelriTro
 {

@@ -1,6 +1,7 @@
 using TelriTro;
 using System;
-using DataBaseLib.DB;
+using DataBaseLib;
+using static DataBaseLib.DB;
 using System.Windows.Forms;
 using System.Data.SQLite;
 

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Linq;
-using AppTools;
-using CommonTools;
-using DataBase;
 
 namespace TelriTro
 {

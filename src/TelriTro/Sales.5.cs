@@ -1,5 +1,5 @@
 using System;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using TelriTro;
 using static TelriTro.Sales.BookDocument;
 // using static TelriTro.Purchase.BookDocument; // (unused; names nothing in the program)

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
-using AppTools;
 using static TelriTro.Dialog;
 using FastReport.Data;
-using DataBase;
 
 namespace TelriTro
 {

@@ -1,4 +1,4 @@
-using Micro;
+using static Micro;
 using System.Collections.Generic;
 using System.Data;
 

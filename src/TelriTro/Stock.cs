@@ -2,7 +2,6 @@ using System;
 
 using AppLib;
 using DataBaseLib;
-using ExpressionLib;
 using static TelriTro.Sql;
 using CommonLib;
 

@@ -1,6 +1,6 @@
 using System;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using NetLib;
 
 namespace TelriTro

@@ -2,7 +2,7 @@ using System;
 using System.Data.OleDb;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using Micro;
+using static Micro;
 
 namespace TelriTro
 {

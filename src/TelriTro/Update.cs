@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using CommonLib;
 using DataBaseLib;
-using ExpressionLib;
 using SplashLib;
 using static TelriTro.Sql;
 

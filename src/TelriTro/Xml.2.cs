@@ -8,9 +8,7 @@ using CommonLib;
 using XmlConfigLib;
 using AppLib;
 using static TelriTro.Sql;
-using DataBaseLib.QueryObject;
 using DataBaseLib;
-using CommonLib.Numeric;
 using FastReport;
 
 namespace TelriTro

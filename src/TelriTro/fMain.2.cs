@@ -7,7 +7,7 @@ using CommonForm;
 using CommonLib;
 using DataBaseLib;
 
-using ReportLib.FastReportCtrl;
+using static ReportLib.FastReportCtrl;
 
 namespace TelriTro
 {
@@ -299,7 +299,7 @@ namespace TelriTro
 				private void Timer_Opacity_Tick(object sender, EventArgs e)
 				{
 						// DoEvents lets the form repaint between opacity steps.
-						Application.DoEvents();
+						System.Windows.Forms.Application.DoEvents();
 						Opacity += 0.2;
 						// Opacity is capped at 1 by WinForms, so the >= test stops the timer once
 						// fully shown.

@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using myChart;
 using System.Collections.Generic;
 
 namespace TelriTro

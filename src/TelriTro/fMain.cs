@@ -9,13 +9,13 @@ using MiscCtrl;
 using System.Windows.Forms;
 using AppLib;
 using SharewareLib;
+using ConfigLib;
 using TelriTro.Components;
 using dordalio.Components;
 using RegistryLib;
 using System.ComponentModel;
-using GfxLib.Screen.Scale.Factor;
+using static GfxLib.Screen.Scale.Factor;
 using System.Threading;
-using DataBaseLib.Model.AAA.Book;
 using dordalio;
 using System.Management;
 
@@ -35,7 +35,7 @@ namespace TelriTro
       SplashLib.Splasher.GaugeValue = SplashGaugeValue++;
       // The scale factor must be known before InitializeComponent creates the controls that are
       // then rescaled.
-      GfxLib.Screen.InitScaleFactor();
+      GfxLib.Screen.Scale.InitScaleFactor();
       InitializeComponent();
       GfxLib.Screen.Scale.Factor.Controls.Set(Controls ,components);      
       }

@@ -78,6 +78,13 @@ namespace CommonLib
       return new string((_Value ?? "").Select(c => char.IsLetterOrDigit(c) || c == '-' || c == '_' || c == '.' ? c : '_').ToArray());
     }
 
+    /// <summary>The path with a folder separator at its end (added only when missing).</summary>
+    public static string AddAntiSlashAtEndPath(this string _Path)
+    {
+      string p = _Path ?? "";
+      return p.EndsWith("\\") || p.EndsWith("/") ? p : p + System.IO.Path.DirectorySeparatorChar;
+    }
+
     /// <summary>Reverse of StringsArray.ToString: the items of a ';'-separated list.</summary>
     public static string[] ToArray(string _Value)
     {

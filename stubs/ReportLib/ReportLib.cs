@@ -88,7 +88,7 @@ namespace ReportLib
         public void Dispose() { }
     }
 
-    public static class FastReportCtrl
+    public static partial class FastReportCtrl
     {
         /// <summary>Folder of the .frx templates: Reports beside the program.</summary>
         public static string ReportsDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");

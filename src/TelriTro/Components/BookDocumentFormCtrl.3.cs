@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using static TelriTro.Sales;
-using Dbms;
-using Dbms.SqlStatement;
-using Tools;
 using Ctrls.Panel;
 using Ctrls.GroupBox;
 using Ctrls.Labels;

@@ -10,7 +10,7 @@ using ReportLib;
 using static TelriTro.Sales;
 using AppLib;
 using static TelriTro.Types;
-using Micro;
+using static Micro;
 
 using MiscCtrl;
 

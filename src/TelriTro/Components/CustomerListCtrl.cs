@@ -1,6 +1,6 @@
 #region Using Directives
 
-using CommonForm.Dialog;
+using static CommonForm.Dialog;
 
 using System;
 using System.Collections.Generic;

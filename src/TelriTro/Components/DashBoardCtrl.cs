@@ -4,7 +4,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
+using Ctrls.Properties;
 
 namespace TelriTro.Components
 {

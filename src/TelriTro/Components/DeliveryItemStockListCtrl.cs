@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using CommonLib;
 using CustomGrid;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace TelriTro.Components
 {

@@ -7,9 +7,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using CommonLib;
 using DataBaseLib;
-using GfxLib.Screen.Scale;
+using static GfxLib.Screen.Scale;
 using static TelriTro.Properties;
-using MicroLib;
 using MiscCtrl;
 
 #endregion

@@ -7,11 +7,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 
 using CommonLib.Windows;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 using AppLib;
 using AppLib.GfxLib;
@@ -24,8 +24,6 @@ using static TelriTro.Dialog;
 using GfxLib;
 
 using static DataBaseLib.DataGrid;
-using static GfxLib.Icon;
-using static GfxLib.Image;
 
 using static TelriTro.Sales.BookDocument.Followup;
 

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using System.Linq;
 
 using CommonLib.Extension;
-using CommonLib.DataList;
-using CommonLib.Culture;
+using DataList = CommonLib.DataList;
+using static CommonLib.Culture;
 
 using DataBaseLib;
 using DataBaseLib.Sql.SQLite;

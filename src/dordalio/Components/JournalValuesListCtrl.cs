@@ -4,8 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using GfxLib.Screen;
 using CustomGrid;
-using CommonLib.WinForm;
-using DataBaseLib.DB;
+using static CommonLib.WinForm;
+using static DataBaseLib.DB;
 
 namespace dordalio.Components
 {
