@@ -1,4 +1,3 @@
-#if MAILKITLIB_EMAIL
 using System;
 using System.IO;
 using System.Linq;
@@ -53,4 +52,3 @@ namespace dordalio.Tests
         }
     }
 }
-#endif

@@ -1,4 +1,3 @@
-#if REPORTS
 using System;
 using System.Data.SQLite;
 using System.IO;
@@ -97,4 +96,3 @@ namespace dordalio.Tests
         }
     }
 }
-#endif

@@ -1,7 +1,6 @@
 // Tests of the list controls through the calls their screens make (CreateDataSet, the filter
 // properties, RefreshList, Id / RowCount). Built once the list controls are in the program's
 // build: define LISTS_TESTS in the test project.
-#if LISTS_TESTS
 using System;
 using System.IO;
 using System.Windows.Forms;
@@ -252,4 +251,3 @@ namespace dordalio.Tests
         }
     }
 }
-#endif

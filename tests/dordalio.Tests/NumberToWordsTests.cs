@@ -1,4 +1,3 @@
-#if COMMONFORM
 using Xunit;
 
 namespace dordalio.Tests
@@ -35,4 +34,3 @@ namespace dordalio.Tests
         }
     }
 }
-#endif

@@ -20,7 +20,7 @@ namespace dordalio.Tests
             public static void Open()
             {
                 if (opened) return;
-                DataBase.Prepare();
+                AppLib.DataBase.Prepare();
                 DataBaseLib.DB.Initialization();
                 opened = true;
             }

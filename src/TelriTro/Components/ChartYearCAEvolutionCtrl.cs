@@ -1,21 +1,22 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Charting = System.Windows.Forms.DataVisualization.Charting;
 
 namespace TelriTro.Components
 {
     /// <summary>
     /// Graphique de l'évolution des recettes : une courbe par année (l'année en cours et les
-    /// précédentes), un point par mois.
+    /// précédentes), un point par mois. Dessiné ici même, sans contrôle de graphique.
     /// </summary>
     public class ChartYearCAEvolutionCtrl : System.Windows.Forms.UserControl
     {
-        private System.ComponentModel.IContainer components = null;
-        private Charting.Chart Chart_Data;
+        private static readonly Color[] YearColors = { Color.Silver, Color.SteelBlue, Color.SeaGreen, Color.DarkOrange, Color.Firebrick };
 
         private bool _HTAmount = false;
         private string _Title = "Evolution des recettes";
+        private decimal[][] Values = new decimal[0][];
+        private int FirstYear = DateTime.Now.Year;
 
         /// <summary>
         /// Nombre d'années affichées, l'année en cours comprise.
@@ -24,7 +25,10 @@ namespace TelriTro.Components
 
         public ChartYearCAEvolutionCtrl()
         {
-            InitializeComponent();
+            DoubleBuffered = true;
+            ResizeRedraw = true;
+            Name = "ChartYearCAEvolutionCtrl";
+            Size = new Size(700, 150);
         }
 
         /// <summary>
@@ -39,7 +43,7 @@ namespace TelriTro.Components
         public string Title
         {
             get { return _Title; }
-            set { _Title = value; Chart_Data.Titles[0].Text = value; }
+            set { _Title = value; Invalidate(); }
         }
 
         /// <summary>
@@ -57,74 +61,53 @@ namespace TelriTro.Components
         }
 
         /// <summary>
-        /// Rebuilds the series: the oldest year first, the current year last and drawn thicker.
+        /// Reads the years again: the oldest year first, the current year last and drawn thicker.
         /// </summary>
         public void RefreshChart()
         {
             if (DesignMode || !DataBaseLib.DB.Connection.DBIsOpen()) return;
 
-            Chart_Data.Series.Clear();
-            int current = DateTime.Now.Year;
-            for (int y = current - YearCount + 1; y <= current; y++)
-            {
-                Charting.Series s = new Charting.Series(y.ToString());
-                s.ChartType = Charting.SeriesChartType.Line;
-                s.BorderWidth = (y == current) ? 3 : 1;
-                s.MarkerStyle = Charting.MarkerStyle.Circle;
-                s.ToolTip = "#SERIESNAME - #AXISLABEL : #VALY{N2}";
-                decimal[] values = GetMonthlyTurnover(y);
-                for (int m = 1; m <= 12; m++)
+            FirstYear = DateTime.Now.Year - YearCount + 1;
+            Values = new decimal[YearCount][];
+            for (int i = 0; i < YearCount; i++) Values[i] = GetMonthlyTurnover(FirstYear + i);
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            using (Font titleFont = new Font("Arial", 9F, FontStyle.Bold))
+                g.DrawString(_Title, titleFont, Brushes.Black, 4, 2);
+
+            Rectangle area = new Rectangle(50, 20, Math.Max(10, Width - 140), Math.Max(10, Height - 40));
+            decimal max = 0;
+            foreach (decimal[] y in Values) foreach (decimal v in y) max = Math.Max(max, v);
+            if (max <= 0) max = 1;
+
+            using (Pen grid = new Pen(Color.Gainsboro))
+                for (int i = 0; i <= 4; i++)
                 {
-                    s.Points.AddXY(System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.GetAbbreviatedMonthName(m), (double)values[m - 1]);
+                    int yPos = area.Bottom - area.Height * i / 4;
+                    g.DrawLine(grid, area.Left, yPos, area.Right, yPos);
+                    g.DrawString((max * i / 4).ToString("N0"), Font, Brushes.Gray, 0, yPos - 7);
                 }
-                Chart_Data.Series.Add(s);
-            }
-        }
+            for (int m = 0; m < 12; m++)
+                g.DrawString(System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.GetAbbreviatedMonthName(m + 1), Font, Brushes.Gray, area.Left + area.Width * m / 11 - 10, area.Bottom + 2);
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
+            for (int i = 0; i < Values.Length; i++)
             {
-                components.Dispose();
+                Color c = YearColors[Math.Max(0, YearColors.Length - Values.Length + i) % YearColors.Length];
+                using (Pen pen = new Pen(c, i == Values.Length - 1 ? 3 : 1))
+                {
+                    PointF[] pts = new PointF[12];
+                    for (int m = 0; m < 12; m++)
+                        pts[m] = new PointF(area.Left + area.Width * m / 11f, area.Bottom - (float)(Values[i][m] / max) * area.Height);
+                    g.DrawLines(pen, pts);
+                    using (Brush b = new SolidBrush(c)) g.DrawString((FirstYear + i).ToString(), Font, b, area.Right + 10, area.Top + i * 16);
+                }
             }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.Chart_Data = new Charting.Chart();
-            Charting.ChartArea area = new Charting.ChartArea("Main");
-            Charting.Legend legend = new Charting.Legend("Legend");
-            Charting.Title title = new Charting.Title(_Title);
-            ((System.ComponentModel.ISupportInitialize)(this.Chart_Data)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // Chart_Data
-            // 
-            area.BackColor = Color.Transparent;
-            area.AxisX.Interval = 1;
-            area.AxisX.MajorGrid.LineColor = Color.Gainsboro;
-            area.AxisY.MajorGrid.LineColor = Color.Gainsboro;
-            area.AxisY.LabelStyle.Format = "N0";
-            legend.Docking = Charting.Docking.Right;
-            legend.BackColor = Color.Transparent;
-            title.Font = new Font("Arial", 9F, FontStyle.Bold);
-            this.Chart_Data.BackColor = Color.Transparent;
-            this.Chart_Data.ChartAreas.Add(area);
-            this.Chart_Data.Legends.Add(legend);
-            this.Chart_Data.Titles.Add(title);
-            this.Chart_Data.Dock = DockStyle.Fill;
-            this.Chart_Data.Name = "Chart_Data";
-            this.Chart_Data.TabIndex = 0;
-            // 
-            // ChartYearCAEvolutionCtrl
-            // 
-            this.Controls.Add(this.Chart_Data);
-            this.Name = "ChartYearCAEvolutionCtrl";
-            this.Size = new Size(700, 150);
-            ((System.ComponentModel.ISupportInitialize)(this.Chart_Data)).EndInit();
-            this.ResumeLayout(false);
         }
     }
 }

@@ -1,0 +1,202 @@
+// Tests of the sales document editor (BookDocumentForm hosting BookDocumentFormCtrl), opened
+// through the program's launcher Dialog.BookDocumentForm.Show. Built once the editor is in the
+// program's build: define BOOKDOCUMENTFORM_TESTS in the test project.
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DataBaseLib;
+using TelriTro;
+using TelriTro.Components;
+using Xunit;
+
+namespace dordalio.Tests
+{
+    [Collection("DataBase")]
+    public class BookDocumentFormTests
+    {
+        /// <summary>
+        /// A new database made by the start-up path, in a new data folder, file 1 open, with a
+        /// company that charges VAT and one customer. Gives the customer's id.
+        /// </summary>
+        static int NewDataBase()
+        {
+            Location.DataDirectory = Path.Combine(Path.GetTempPath(), "dordalio_bdform_" + Guid.NewGuid().ToString("N"));
+            AppLib.DataBase.Prepare();
+            DB.Initialization();
+            UpDate.Execute();
+            TelriTro.Update.Execute();
+            AppLib.AppData.Id_File = 1;
+
+            Exec("INSERT INTO [COMPANY] ([Id_File], [CompanyName], [City], [TVA]) VALUES (@p0, @p1, @p2, 1)", 1, "Atelier Dupont", "Paris");
+            Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [City]) VALUES (@p0, @p1, @p2, @p3, @p4)", 1, "C01", "Boulangerie Martin", "Martin", "Lyon");
+            return Convert.ToInt32(DB.Command.ExeScalar("SELECT last_insert_rowid()"));
+        }
+
+        static void Exec(string _Sql, params object[] _Values)
+        {
+            using (SQLiteCommand cmd = new SQLiteCommand(_Sql, DB.Connection.DBConnection))
+            {
+                for (int i = 0; i < _Values.Length; i++) cmd.Parameters.AddWithValue("@p" + i.ToString(), _Values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static int Count(string _Sql, params object[] _Values)
+        {
+            using (SQLiteCommand cmd = new SQLiteCommand(_Sql, DB.Connection.DBConnection))
+            {
+                for (int i = 0; i < _Values.Length; i++) cmd.Parameters.AddWithValue("@p" + i.ToString(), _Values[i]);
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        static object Private(object _Object, string _Name)
+        {
+            return _Object.GetType().GetField(_Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(_Object);
+        }
+
+        static void Call(object _Object, string _Name, params object[] _Args)
+        {
+            _Object.GetType().GetMethod(_Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(_Object, _Args);
+        }
+
+        /// <summary>
+        /// A line as the line editor posts it (EnterBookDocumentDetail), on the temporary table of
+        /// the document being edited.
+        /// </summary>
+        static void AddLine(int _BookDocumentId, int _Pos, string _Description, decimal _Quantity, decimal _Price)
+        {
+            Exec("INSERT INTO [BOOKDOCUMENTDETAIL_TEMP] ([Id_File], [Id_BookDocument], [Id_Item], [Id_Link], [Add_Date], [Mod_Date], [Reference], [Description], [Quantity], [Price], [Delivered], [DiscountPercent], [VatRate], [VatRound], [Unit], [ActivityType], [Pos]) " +
+                 "VALUES (1, @p0, -1, -1, @p1, @p1, @p2, @p3, @p4, @p5, 0, 0, 20, 10000, '', @p6, @p7)",
+                 _BookDocumentId, DateTime.Now, "REF" + _Pos.ToString(), _Description, _Quantity, _Price, Convert.ToInt32(Company.GetActivity()), _Pos);
+        }
+
+        static Exception Failure = null;
+
+        /// <summary>
+        /// Runs _Edit on the editor once it is open, answers the confirmation messages it raises
+        /// on closing, and closes whatever is still open after 30 seconds.
+        /// </summary>
+        static Timer Driver(Action<TelriTro.BookDocumentForm> _Edit)
+        {
+            Failure = null;
+            Timer t = new Timer();
+            t.Interval = 200;
+            bool Done = false;
+            int Ticks = 0;
+            t.Tick += delegate
+            {
+                Ticks++;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is CommonForm.WarningMsg)
+                        f.DialogResult = DialogResult.Yes;
+                    else if (f is TelriTro.BookDocumentForm && f.Visible && !Done)
+                    {
+                        Done = true;
+                        try
+                        {
+                            _Edit((TelriTro.BookDocumentForm)f);
+                        }
+                        catch (Exception ex)
+                        {
+                            // Reported after the editor is closed.
+                            Failure = ex;
+                            f.DialogResult = DialogResult.Cancel;
+                        }
+                        break;
+                    }
+                    else if (Ticks > 150)
+                        f.DialogResult = DialogResult.Cancel;
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void NewInvoiceWithTwoLinesIsSavedWithNumberLinesAndTotal()
+        {
+            int Customer = NewDataBase();
+            int Year = DateTime.Now.Year;
+            // A previous invoice of this year: the new one takes the next number without asking.
+            Exec("INSERT INTO [BOOKDOCUMENT] ([Id_File], [Id_Ref], [DocumentType], [DocumentNo], [DocumentRef], [DocumentDate], [Delete], [Close], [TVA]) VALUES (1, @p0, @p1, 41, 'F-41', @p2, 0, 1, 1)",
+                 Customer, (int)Sales.BookDocument.Type.Invoice, DateTime.Now);
+
+            bool OkEnabled = false;
+            Timer t = Driver(delegate (TelriTro.BookDocumentForm f)
+            {
+                BookDocumentFormCtrl Ctrl = (BookDocumentFormCtrl)Private(f, "BookDocumentFormCtrl");
+                AddLine(Ctrl.BookDocumentId, 1, "Pain de campagne", 2m, 100m);
+                AddLine(Ctrl.BookDocumentId, 2, "Livraison", 1m, 50m);
+                // As after the line editor: the list reloads and tells the editor.
+                Ctrl.RefreshDetail(-1);
+                BookDocumentFormDetailListCtrl List = (BookDocumentFormDetailListCtrl)Private(Ctrl, "BookDocumentFormDetailListCtrl");
+                Call(List, "OnAfterAdd", new BookDocumentFormDetailListCtrl.ListEventArgs(-1));
+
+                Control Ok = (Control)Private(f, "Btn_Ok");
+                OkEnabled = Ok.Enabled;
+                Call(f, "Btn_Ok_Click", Ok, EventArgs.Empty);
+            });
+
+            int Id = -1;
+            bool Saved = TelriTro.Dialog.BookDocumentForm.Show(ref Id, Sales.BookDocument.Type.Invoice, Customer);
+            t.Stop();
+            t.Dispose();
+            if (Failure != null) throw new Exception("Editeur : " + Failure.Message, Failure);
+
+            Assert.True(OkEnabled);
+            Assert.True(Saved);
+            Assert.NotEqual(-1, Id);
+            Assert.Equal(42, Convert.ToInt32(DB.Direct.GetField("BOOKDOCUMENT", "DocumentNo", Id)));
+            Assert.Equal(Sales.BookDocument.Numbering.ToString(42, Sales.BookDocument.Type.Invoice, Year, DateTime.Now.Month), Sales.BookDocument.GetRef(Id));
+            Assert.Equal(Sales.BookDocument.Type.Invoice, Sales.BookDocument.GetType(Id));
+            Assert.Equal(Customer, Sales.BookDocument.GetCustomerId(Id));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM [BOOKDOCUMENTDETAIL] WHERE [Id_BookDocument]=@p0", Id));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM [BOOKDOCUMENTDETAIL] WHERE [Id_BookDocument]=@p0 AND [Description]='Livraison' AND [Pos]=2", Id));
+            // 2 x 100.00 + 50.00 = 250.00 HT, 50.00 of VAT at 20 %, 300.00 TTC
+            Assert.Equal(250m, Sales.BookDocument.Detail.GetTotalHT(Id, false, false, false));
+            Assert.Equal(300m, Sales.BookDocument.Detail.GetTotalTTC(Id, false));
+            // Closing empties the temporary tables.
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM [BOOKDOCUMENT_TEMP]"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM [BOOKDOCUMENTDETAIL_TEMP]"));
+        }
+
+        [Fact]
+        public void InvoiceWithoutCustomerCannotBeSaved()
+        {
+            NewDataBase();
+            Exec("INSERT INTO [BOOKDOCUMENT] ([Id_File], [Id_Ref], [DocumentType], [DocumentNo], [DocumentRef], [DocumentDate], [Delete], [Close], [TVA]) VALUES (1, -1, @p0, 7, 'F-7', @p1, 0, 1, 1)",
+                 (int)Sales.BookDocument.Type.Invoice, DateTime.Now);
+            int Before = Count("SELECT COUNT(*) FROM [BOOKDOCUMENT]");
+
+            bool OkEnabled = true;
+            Timer t = Driver(delegate (TelriTro.BookDocumentForm f)
+            {
+                BookDocumentFormCtrl Ctrl = (BookDocumentFormCtrl)Private(f, "BookDocumentFormCtrl");
+                AddLine(Ctrl.BookDocumentId, 1, "Pain de campagne", 1m, 10m);
+                Ctrl.RefreshDetail(-1);
+                BookDocumentFormDetailListCtrl List = (BookDocumentFormDetailListCtrl)Private(Ctrl, "BookDocumentFormDetailListCtrl");
+                Call(List, "OnAfterAdd", new BookDocumentFormDetailListCtrl.ListEventArgs(-1));
+
+                Control Ok = (Control)Private(f, "Btn_Ok");
+                OkEnabled = Ok.Enabled;
+                Call(f, "Btn_Cancel_Click", Private(f, "Btn_Cancel"), EventArgs.Empty);
+            });
+
+            int Id = -1;
+            bool Saved = TelriTro.Dialog.BookDocumentForm.Show(ref Id, Sales.BookDocument.Type.Invoice);
+            t.Stop();
+            t.Dispose();
+            if (Failure != null) throw new Exception("Editeur : " + Failure.Message, Failure);
+
+            Assert.False(OkEnabled);
+            Assert.False(Saved);
+            Assert.Equal(-1, Id);
+            Assert.Equal(Before, Count("SELECT COUNT(*) FROM [BOOKDOCUMENT]"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM [BOOKDOCUMENT_TEMP]"));
+        }
+    }
+}
