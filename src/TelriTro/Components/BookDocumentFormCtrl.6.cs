@@ -1,219 +1,375 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.IO;
 using System.Windows.Forms;
-using static TelriTro.Sales;
+
+using DataBaseLib;
 
 namespace TelriTro.Components
 {
+    /// <summary>
+    /// Données et événements de l'éditeur de pièce comptable : chargement depuis BOOKDOCUMENT(_TEMP),
+    /// enregistrement de l'entête et des lignes, gestion des modifications.
+    /// </summary>
     public partial class BookDocumentFormCtrl : UserControl
     {
-        #region Evénements
-
-        [System.ComponentModel.Description("Modification des données de la pièce")]
+        #region "EVENEMENTS"
+        [System.ComponentModel.Description("Modification de la pièce comptable")]
         public event EventHandler Change;
 
         protected virtual void OnChange(EventArgs e)
         {
-            Change?.Invoke(this, e);
+            if (Change != null)
+                Change(this, e);
         }
-
         #endregion
 
-        #region Chargement / enregistrement
-
+        #region "DONNEES"
         /// <summary>
-        /// Remplit le contrôle depuis la pièce BookDocumentId, lue dans la table normale ou
-        /// temporaire selon TempTable. Une pièce à créer (Id -1) est d'abord ajoutée vide dans
-        /// BOOKDOCUMENT_TEMP avec les valeurs par défaut de son type.
+        /// Fills the editor from the document's row and lines. A document id of -1 means a new
+        /// document: its row is first created in BOOKDOCUMENT_TEMP, numbered and given the file's
+        /// defaults, and Add is set so that the form copies it on save and empties the temporary
+        /// tables on close.
         /// </summary>
         public void LoadData()
         {
             Loading = true;
 
-            if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
+            if (!DesignMode && DB.Connection.DBIsOpen())
             {
                 CompanyId = Company.GetId();
 
                 if (BookDocumentId == -1)
+                    NewDocument();
+
+                // A type given by the caller wins, the stored one is read only when none was given.
+                if (BookDocumentType == Sales.BookDocument.Type.None)
+                    BookDocumentType = Sales.BookDocument.GetType(BookDocumentId, TempTable);
+
+                DB.QueryDataSet Query_Enter = new DB.QueryDataSet();
+                Query_Enter.Sql.Lines.Add("SELECT * FROM [" + TableName + "] WHERE [" + TableName + "].[Id]=" + BookDocumentId.ToString());
+                Query_Enter.Open();
+
+                if (!Query_Enter.IsEmpty())
                 {
-                    Add = true;
-                    TempTable = true;
-                    BookDocumentId = NewTempDocument();
+                    DateTime DocumentDate = Convert.ToDateTime(DB.Tools.GetObject(Query_Enter.GetField("DocumentDate"), DateTime.Now));
+                    DateTime_DocumentDate.Value = DocumentDate;
+                    DateTime_DeadLineDate.Value = Convert.ToDateTime(DB.Tools.GetObject(Query_Enter.GetField("DeadLineDate"), DocumentDate));
+                    BookDocumentYear = DocumentDate.Year;
+
+                    Ed_Reference.Value = DB.Tools.GetObject(Query_Enter.GetField("Reference"), "").ToString();
+
+                    // A customer stored on the document wins over the one preset by the caller.
+                    int Customer = Convert.ToInt32(DB.Tools.GetObject(Query_Enter.GetField("Id_Ref"), -1));
+                    if (Customer != -1)
+                        SelectCustomerCtrl.Id = Customer;
+                    SelectCompanyCtrl.Id = CompanyId;
+
+                    Ed_Title.Text = DB.Tools.GetObject(Query_Enter.GetField("Title"), "").ToString();
+                    CheckBox_PrintTitle.Checked = Convert.ToBoolean(DB.Tools.GetObject(Query_Enter.GetField("PrintTitle"), true));
+                    Ed_Comment.Text = DB.Tools.GetObject(Query_Enter.GetField("Comment"), "").ToString();
+                    CheckBox_PrintComment.Checked = Convert.ToBoolean(DB.Tools.GetObject(Query_Enter.GetField("PrintComment"), true));
+
+                    Ed_AdvancePercent.Value = Convert.ToDecimal(DB.Tools.GetObject(Query_Enter.GetField("AdvancePercent"), 0m));
+                    Ed_GlobalDiscountPercent.Value = Convert.ToDecimal(DB.Tools.GetObject(Query_Enter.GetField("DiscountPercent"), 0m));
+                    Ed_ShippingCost.Value = Convert.ToDecimal(DB.Tools.GetObject(Query_Enter.GetField("ShippingCost"), 0m));
+                    Ed_ShippingCostVatRate.Value = Convert.ToDecimal(DB.Tools.GetObject(Query_Enter.GetField("ShippingCostVatRate"), 0m));
+                    Ed_TotalWeight.Value = Convert.ToDecimal(DB.Tools.GetObject(Query_Enter.GetField("TotalWeight"), 0m));
+
+                    Cb_Delay.Text = DB.Tools.GetObject(Query_Enter.GetField("Delay"), "").ToString();
+                    // One column holds the terms of an estimate or order and the payment mode of
+                    // an invoice, credit note or advance invoice.
+                    if (PaymentModeDocument())
+                        Cb_PaymentMode.Text = DB.Tools.GetObject(Query_Enter.GetField("TermsOfPayment"), "").ToString();
+                    else
+                        Cb_TermsOfPayment.Text = DB.Tools.GetObject(Query_Enter.GetField("TermsOfPayment"), "").ToString();
+                    Cb_Transporter.Text = DB.Tools.GetObject(Query_Enter.GetField("Transporter"), "").ToString();
+                    Cb_DiscountTerms.Text = DB.Tools.GetObject(Query_Enter.GetField("DiscountTerms"), "").ToString();
+                    Cb_LatePaymentCharges.Text = DB.Tools.GetObject(Query_Enter.GetField("LatePaymentCharges"), "").ToString();
+                    Cb_CollectingCharges.Text = DB.Tools.GetObject(Query_Enter.GetField("CollectingCharges"), "").ToString();
+
+                    byte[] Sign = Query_Enter.GetField("CompanySignImg") as byte[];
+                    SignViewerCtrl_Company.Image = ToBitmap(Sign);
+                    CheckBox_PrintCompanySign.Checked = Convert.ToBoolean(DB.Tools.GetObject(Query_Enter.GetField("PrintCompanySign"), false));
+
+                    CreditId = Convert.ToInt32(DB.Tools.GetObject(Query_Enter.GetField("Id_Credit"), -1));
+                    DocumentLinkId = Convert.ToInt32(DB.Tools.GetObject(Query_Enter.GetField("Id_DocumentLink"), -1));
+
+                    BookDocumentLocked = Convert.ToBoolean(DB.Tools.GetObject(Query_Enter.GetField("Close"), false));
                 }
+                Query_Enter.Close();
+                Query_Enter.Dispose();
 
-                string Table = BookDocument.TableName(TempTable);
+                RefreshBookDocumentTitle();
 
-                // en-tête de la pièce
-                int RefId = ToInt(GetField(Table, "Id_Ref"), -1);
-                if (RefId != -1) SelectCustomerCtrl.Id = RefId;
-                SelectCompanyCtrl.Id = CompanyId;
-
-                DateTime_DocumentDate.Date = ToDate(GetField(Table, "DocumentDate"), DateTime.Now);
-                DateTime_DeadLineDate.Date = ToDate(GetField(Table, "DeadLineDate"), DateTime.Now);
-                BookDocumentYear = DateTime_DocumentDate.Date.Year;
-
-                Ed_Reference.Value = ToText(GetField(Table, "Reference"));
-                Ed_Title.Text = ToText(GetField(Table, "Title"));
-                Ed_Comment.Text = ToText(GetField(Table, "Comment"));
-                CheckBox_PrintTitle.Checked = ToBool(GetField(Table, "PrintTitle"));
-                CheckBox_PrintComment.Checked = ToBool(GetField(Table, "PrintComment"));
-                CheckBox_PrintCompanySign.Checked = ToBool(GetField(Table, "PrintCompanySign"));
-
-                // Une seule colonne [TermsOfPayment] : le mode de paiement pour les factures et
-                // avoirs, les conditions de paiement pour les autres pièces.
-                Cb_Delay.Text = ToText(GetField(Table, "Delay"));
-                Cb_TermsOfPayment.Text = ToText(GetField(Table, "TermsOfPayment"));
-                Cb_PaymentMode.Text = ToText(GetField(Table, "TermsOfPayment"));
-                Cb_Transporter.Text = ToText(GetField(Table, "Transporter"));
-                Cb_DiscountTerms.Text = ToText(GetField(Table, "DiscountTerms"));
-                Cb_LatePaymentCharges.Text = ToText(GetField(Table, "LatePaymentCharges"));
-                Cb_CollectingCharges.Text = ToText(GetField(Table, "CollectingCharges"));
-
-                Ed_AdvancePercent.Value = ToDecimal(GetField(Table, "AdvancePercent"));
-                Ed_GlobalDiscountPercent.Value = ToDecimal(GetField(Table, "DiscountPercent"));
-                Ed_ShippingCost.Value = ToDecimal(GetField(Table, "ShippingCost"));
-                Ed_ShippingCostVatRate.Value = ToDecimal(GetField(Table, "ShippingCostVatRate"));
-                Ed_TotalWeight.Value = ToDecimal(GetField(Table, "TotalWeight"));
-
-                SignViewerCtrl_Company.Image = ToBitmap(GetField(Table, "CompanySignImg"));
-
-                CreditId = ToInt(GetField(Table, "Id_Credit"), -1);
-                DocumentLinkId = ToInt(GetField(Table, "Id_DocumentLink"), -1);
-                BookDocumentLocked = ToBool(GetField(Table, "Close"));
-
-                RefreshTitle();
-
-                // mention de franchise en base de TVA
+                // La mention de franchise en base de TVA n'apparait que sans TVA
                 FranchiseTVAMention = Company.Desc.FranchiseTVAMention(CompanyId);
-                Lab_FranchiseTVA.Text = FranchiseTVAMention + " ";
-                Lab_FranchiseTVA.Visible = !TVA && FranchiseTVAMention != "";
+                Lab_FranchiseTVA.Text = FranchiseTVAMention;
+                Lab_FranchiseTVA.Visible = !TVA && FranchiseTVAMention != string.Empty;
 
-                // pièce annulée par un avoir
-                Lab_CreditInfo.Visible = CreditId != -1;
-                if (CreditId != -1)
-                    Lab_CreditInfo.Text = "Annulé le " + BookDocument.GetDate(CreditId).ToShortDateString() + " par l'avoir N°" + BookDocument.GetRef(CreditId);
+                CreditInfo();
 
-                // Seule la dernière pièce numérotée d'une facture ou d'un avoir peut changer de
-                // date, pour garder la numérotation chronologique.
-                bool DateLocked = !TempTable && !BookDocumentLocked && IsPaymentDocument() &&
-                                  !BookDocument.Numbering.IsLastDocument(BookDocumentId, BookDocumentYear);
-                DateTime_DocumentDate.ReadOnly = DateLocked;
-                Img_DocumentDate_Info.Visible = DateLocked;
-                Lab_DocumentDate_Info.Visible = DateLocked;
-                if (DateLocked)
-                    Lab_DocumentDate_Info.Text = Lab_DocumentDate_Info.Text.Replace("%piece%", "de la dernière " + BookDocument.TypeToString(BookDocumentType));
+                // Le n° de la première pièce d'un type peut être choisi tant qu'elle n'est pas enregistrée
+                Btn_ChangeNumber.Visible = TempTable && !BookDocumentLocked && Sales.BookDocument.Calc.Count(BookDocumentType) == 0;
+                Btn_CompanySign.Visible = !BookDocumentLocked && !ReadOnly;
 
-                // Le numéro de la toute première pièce de ce type peut être choisi.
-                Btn_ChangeNumber.Visible = Add && !BookDocumentLocked && BookDocument.Numbering.Last(BookDocumentType, BookDocumentYear) == 0;
+                DocumentDateInfo();
 
-                // détail
-                BookDocumentFormDetailListCtrl.TVA = TVA;
-                RefreshDetail(-1);
-
-                if (BookDocumentLocked)
-                {
+                if (BookDocumentLocked || ReadOnly)
                     ReadOnlyControlsState();
-                    ReadOnly = true;
-                }
 
+                BookDocumentFormDetailListCtrl.TVA = TVA;
                 BookDocumentVisibleControls();
+                RefreshDetail(-1);
                 RefreshAmount();
-                FormSize();
             }
 
-            ControlsState();
-
-            Mod = false;
             Loading = false;
+            Mod = false;
+
+            ControlsState();
+            FormSize();
         }
 
         /// <summary>
-        /// Ecrit l'en-tête de la pièce dans sa table (normale ou _TEMP). Les lignes sont écrites
-        /// dans BOOKDOCUMENTDETAIL(_TEMP) au fil de la saisie du détail (ajout, modification,
-        /// suppression, déplacement). Sales.BookDocument.TempTable.ToTable copie ensuite les deux
-        /// depuis les tables _TEMP.
+        /// Writes the editor's header back to the document's row (BOOKDOCUMENT_TEMP for a new or
+        /// temporary document) and renumbers its lines 1..n in their displayed order. The lines
+        /// themselves are written by the line editor; the totals are computed from them.
         /// </summary>
         public void SaveData()
         {
-            if (DesignMode || !DataBaseLib.DB.Connection.DBIsOpen() || BookDocumentId == -1)
+            if (DesignMode || !DB.Connection.DBIsOpen() || BookDocumentId == -1)
                 return;
 
-            string Table = BookDocument.TableName(TempTable);
+            DB.QueryDataSet Query_Enter = new DB.QueryDataSet();
+            Query_Enter.Sql.Lines.Add("SELECT * FROM [" + TableName + "] WHERE [" + TableName + "].[Id]=" + BookDocumentId.ToString());
+            Query_Enter.Open();
 
-            // Une pièce verrouillée ne reçoit que le mode de paiement, quand il est forcé.
-            if (BookDocumentLocked)
+            if (!Query_Enter.IsEmpty())
             {
-                if (ForcePaymentMode)
-                {
-                    SetField(Table, "TermsOfPayment", Cb_PaymentMode.Text);
-                    SetField(Table, "Mod_date", DateTime.Now);
-                }
-                Mod = false;
-                return;
-            }
+                Query_Enter.SetField("Mod_Date", DateTime.Now);
+                Query_Enter.SetField("Id_File", AppLib.AppData.Id_File);
+                Query_Enter.SetField("Id_Ref", CustomerId);
+                Query_Enter.SetField("DocumentDate", DateTime_DocumentDate.Date);
+                Query_Enter.SetField("DeadLineDate", DateTime_DeadLineDate.Date);
+                Query_Enter.SetField("Reference", Ed_Reference.Value);
 
-            SetField(Table, "Mod_date", DateTime.Now);
-            SetField(Table, "Id_File", AppLib.AppData.Id_File);
-            SetField(Table, "Id_Ref", SelectCustomerCtrl.Id);
-            SetField(Table, "DocumentType", Convert.ToInt32(BookDocumentType));
-            SetField(Table, "TVA", TVA);
-            SetField(Table, "DocumentDate", DateTime_DocumentDate.Date);
-            SetField(Table, "DeadLineDate", DateTime_DeadLineDate.Date);
-            SetField(Table, "Reference", Ed_Reference.Value);
-            SetField(Table, "Title", Ed_Title.Text);
-            SetField(Table, "Comment", Ed_Comment.Text);
-            SetField(Table, "PrintTitle", CheckBox_PrintTitle.Checked);
-            SetField(Table, "PrintComment", CheckBox_PrintComment.Checked);
-            SetField(Table, "PrintCompanySign", CheckBox_PrintCompanySign.Checked);
-            SetField(Table, "Delay", Cb_Delay.Text);
-            SetField(Table, "TermsOfPayment", IsPaymentDocument() ? Cb_PaymentMode.Text : Cb_TermsOfPayment.Text);
-            SetField(Table, "Transporter", Cb_Transporter.Text);
-            SetField(Table, "DiscountTerms", Cb_DiscountTerms.Text);
-            SetField(Table, "LatePaymentCharges", Cb_LatePaymentCharges.Text);
-            SetField(Table, "CollectingCharges", Cb_CollectingCharges.Text);
-            SetField(Table, "AdvancePercent", Ed_AdvancePercent.Value);
-            SetField(Table, "DiscountPercent", Ed_GlobalDiscountPercent.Value);
-            SetField(Table, "ShippingCost", Ed_ShippingCost.Value);
-            SetField(Table, "ShippingCostVatRate", Ed_ShippingCostVatRate.Value);
-            SetField(Table, "TotalWeight", Ed_TotalWeight.Value);
-            SetField(Table, "CompanySignImg", ToBytes(SignViewerCtrl_Company.Image));
+                Query_Enter.SetField("Title", Ed_Title.Text);
+                Query_Enter.SetField("PrintTitle", CheckBox_PrintTitle.Checked);
+                Query_Enter.SetField("Comment", Ed_Comment.Text);
+                Query_Enter.SetField("PrintComment", CheckBox_PrintComment.Checked);
+
+                Query_Enter.SetField("AdvancePercent", Ed_AdvancePercent.Value);
+                Query_Enter.SetField("DiscountPercent", Ed_GlobalDiscountPercent.Value);
+                Query_Enter.SetField("ShippingCost", Ed_ShippingCost.Value);
+                Query_Enter.SetField("ShippingCostVatRate", Ed_ShippingCostVatRate.Value);
+                Query_Enter.SetField("TotalWeight", Ed_TotalWeight.Value);
+
+                Query_Enter.SetField("Delay", Cb_Delay.Text);
+                Query_Enter.SetField("TermsOfPayment", PaymentModeDocument() ? Cb_PaymentMode.Text : Cb_TermsOfPayment.Text);
+                Query_Enter.SetField("Transporter", Cb_Transporter.Text);
+                Query_Enter.SetField("DiscountTerms", Cb_DiscountTerms.Text);
+                Query_Enter.SetField("LatePaymentCharges", Cb_LatePaymentCharges.Text);
+                Query_Enter.SetField("CollectingCharges", Cb_CollectingCharges.Text);
+
+                Query_Enter.SetField("CompanySignImg", SignViewerCtrl_Company.Image != null ? DBImage.ImgToByteArray(SignViewerCtrl_Company.Image, ImageFormat.Png) : null);
+                Query_Enter.SetField("PrintCompanySign", CheckBox_PrintCompanySign.Checked && SignViewerCtrl_Company.Image != null);
+
+                Query_Enter.Post();
+            }
+            Query_Enter.Close();
+            Query_Enter.Dispose();
+
+            // Lignes : positions continues dans l'ordre affiché
+            string DetailTable = Sales.BookDocument.Detail.TableName(TempTable);
+            DB.QueryDataSet Query_Line = new DB.QueryDataSet();
+            Query_Line.Sql.Lines.Add("SELECT [Id], [Id_File], [Pos] FROM [" + DetailTable + "] WHERE [" + DetailTable + "].[Id_BookDocument]=" + BookDocumentId.ToString());
+            Query_Line.Sql.Lines.Add("ORDER BY [" + DetailTable + "].[Pos], [" + DetailTable + "].[Id]");
+            Query_Line.Open();
+            if (!Query_Line.IsEmpty())
+            {
+                int Pos = 1;
+                do
+                {
+                    Query_Line.SetField("Pos", Pos++);
+                    Query_Line.SetField("Id_File", AppLib.AppData.Id_File);
+                    Query_Line.Next();
+                } while (Query_Line.Eof != true);
+                Query_Line.Post();
+            }
+            Query_Line.Close();
+            Query_Line.Dispose();
 
             Mod = false;
         }
 
         /// <summary>
-        /// Ouvre la saisie de la ligne sélectionnée du détail.
+        /// Creates the row of a new document in BOOKDOCUMENT_TEMP with its number, its dates and the
+        /// file's defaults for its type.
         /// </summary>
+        private void NewDocument()
+        {
+            TempTable = true;
+            Add = true;
+
+            DateTime Now = DateTime.Now;
+            // The number may come from the first-number dialog when it is the first of its type.
+            int No = Sales.BookDocument.Numbering.New(Now.Year, BookDocumentType);
+
+            BookDocumentId = DB.Tools.AddNewEmptyRecord("[" + TableName + "]");
+
+            DB.QueryDataSet Query_Enter = new DB.QueryDataSet();
+            Query_Enter.Sql.Lines.Add("SELECT * FROM [" + TableName + "] WHERE [" + TableName + "].[Id]=" + BookDocumentId.ToString());
+            Query_Enter.Open();
+
+            Query_Enter.SetField("IdKey", Guid.NewGuid().ToString());
+            Query_Enter.SetField("Add_Date", Now);
+            Query_Enter.SetField("Mod_Date", Now);
+            Query_Enter.SetField("Id_File", AppLib.AppData.Id_File);
+            Query_Enter.SetField("Id_Ref", CustomerId);
+            Query_Enter.SetField("Id_LifeCycle", -1);
+            Query_Enter.SetField("Id_Credit", -1);
+            Query_Enter.SetField("Id_DocumentLink", -1);
+            Query_Enter.SetField("DocumentType", Convert.ToInt32(BookDocumentType));
+            Query_Enter.SetField("DocumentNo", No);
+            Query_Enter.SetField("DocumentRef", Sales.BookDocument.Numbering.ToString(No, BookDocumentType, Now.Year, Now.Month));
+            Query_Enter.SetField("DocumentDate", Now);
+            Query_Enter.SetField("DeadLineDate", Now.AddDays(Sales.BookDocument.Default.GetDeadLineDays()));
+            Query_Enter.SetField("TVA", TVA);
+            Query_Enter.SetField("Close", false);
+            Query_Enter.SetField("Archived", false);
+            Query_Enter.SetField("Delete", false);
+            Query_Enter.SetField("ActivityType", 0);
+            Query_Enter.SetField("AdvancePercent", 0);
+            Query_Enter.SetField("DiscountPercent", 0);
+            Query_Enter.SetField("ShippingCost", 0);
+            Query_Enter.SetField("ShippingCostVatRate", TVA ? Sales.BookDocument.Data.Default.VatRate() : 0m);
+            Query_Enter.SetField("TotalWeight", 0);
+
+            Query_Enter.SetField("Title", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Title", ""));
+            Query_Enter.SetField("PrintTitle", true);
+            Query_Enter.SetField("Comment", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Comment", ""));
+            Query_Enter.SetField("PrintComment", true);
+
+            // Conditions par défaut du type de pièce (menu Propriétés)
+            switch (BookDocumentType)
+            {
+                case Sales.BookDocument.Type.Estimate:
+                    Query_Enter.SetField("Delay", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Estimate_Delay", ""));
+                    Query_Enter.SetField("TermsOfPayment", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Estimate_TermsOfPayment", ""));
+                    break;
+                case Sales.BookDocument.Type.Order:
+                    Query_Enter.SetField("Delay", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Order_Delay", ""));
+                    Query_Enter.SetField("TermsOfPayment", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Order_TermsOfPayment", ""));
+                    break;
+                case Sales.BookDocument.Type.Invoice:
+                case Sales.BookDocument.Type.AdvanceInvoice:
+                    Query_Enter.SetField("TermsOfPayment", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Invoice_PaymentType", ""));
+                    Query_Enter.SetField("DiscountTerms", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Invoice_DiscountTerms", Sales.BookDocument.Default.GetDiscountTermsString()));
+                    Query_Enter.SetField("LatePaymentCharges", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Invoice_LatePaymentCharges", Sales.BookDocument.Default.GetLatePaymentChargesString()));
+                    Query_Enter.SetField("CollectingCharges", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Invoice_CollectingCharges", Sales.BookDocument.Default.GetCollectingChargesString()));
+                    break;
+                case Sales.BookDocument.Type.Delivery:
+                    Query_Enter.SetField("Transporter", BDObject.GetStringValue(AppLib.AppData.Id_File, "SaleBookDocument", "Delivery_Transporter", ""));
+                    break;
+            }
+
+            // Signature de l'entreprise
+            object Sign = Company.GetSignObject(CompanyId);
+            Query_Enter.SetField("CompanySignImg", Sign as byte[]);
+            Query_Enter.SetField("PrintCompanySign", Sign is byte[] && Company.PrintSign(CompanyId));
+
+            Query_Enter.Post();
+            Query_Enter.Close();
+            Query_Enter.Dispose();
+        }
+
+        /// <summary>
+        /// Invoices, advance invoices and credit notes keep their payment mode in TermsOfPayment;
+        /// estimates and orders keep their terms of payment there.
+        /// </summary>
+        private bool PaymentModeDocument()
+        {
+            return BookDocumentType == Sales.BookDocument.Type.Invoice ||
+                   BookDocumentType == Sales.BookDocument.Type.AdvanceInvoice ||
+                   BookDocumentType == Sales.BookDocument.Type.Credit;
+        }
+
+        private static Bitmap ToBitmap(byte[] _Bytes)
+        {
+            if (_Bytes == null || _Bytes.Length == 0)
+                return null;
+            Image Img = DBImage.ByteArrayToImg(_Bytes);
+            return Img != null ? new Bitmap(Img) : null;
+        }
+
+        /// <summary>
+        /// The title shows the type and the number, e.g. "Facture N° F2024-0012".
+        /// </summary>
+        private void RefreshBookDocumentTitle()
+        {
+            string Ref = DB.Tools.GetObject(DB.Direct.GetField(TableName, "DocumentRef", BookDocumentId), "").ToString();
+            Lab_BookDocumentType.Text = CommonLib.Strings.FirstCharToUpper(Sales.BookDocument.TypeToString(BookDocumentType)) + (Ref != string.Empty ? " N° " + Ref : "");
+        }
+
+        /// <summary>
+        /// An invoice cancelled by a credit note shows the date of the credit note; a credit note
+        /// shows the document it credits.
+        /// </summary>
+        private void CreditInfo()
+        {
+            Lab_CreditInfo.Visible = false;
+            if (CreditId != -1)
+            {
+                Lab_CreditInfo.Text = "Annulé le " + Sales.BookDocument.GetDate(CreditId).ToShortDateString();
+                Lab_CreditInfo.Visible = true;
+            }
+            else if (BookDocumentType == Sales.BookDocument.Type.Credit && DocumentLinkId != -1)
+            {
+                Lab_CreditInfo.Text = "Avoir sur " + Sales.BookDocument.GetTypeNoDate(DocumentLinkId, false);
+                Lab_CreditInfo.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Invoices, advance invoices and credit notes are numbered in date order: once saved, only
+        /// the last one of its type may change its date.
+        /// </summary>
+        private void DocumentDateInfo()
+        {
+            bool Fixed = !TempTable && !BookDocumentLocked && PaymentModeDocument() && !Sales.BookDocument.Numbering.IsLastDocument(BookDocumentId);
+            if (Fixed)
+            {
+                DateTime_DocumentDate.ReadOnly = true;
+                Lab_DocumentDate_Info.Text = Lab_DocumentDate_Info.Text.Replace("%piece%",
+                    (Sales.BookDocument.TypeIsFemale(BookDocumentType) ? "de la dernière " : "du dernier ") + Sales.BookDocument.TypeToString(BookDocumentType));
+            }
+            Lab_DocumentDate_Info.Visible = Fixed;
+            Img_DocumentDate_Info.Visible = Fixed;
+        }
+
+        private void SetMod()
+        {
+            // Values set while the document loads are not changes.
+            if (Loading)
+                return;
+
+            Mod = true;
+            ControlsState();
+            RefreshAmount();
+            OnChange(EventArgs.Empty);
+        }
+
         public void EditDetailSelectedLine()
         {
             BookDocumentFormDetailListCtrl.EditSelectedLine();
         }
-
-        /// <summary>
-        /// Marque la pièce comme modifiée (hors chargement), met à jour les totaux et prévient la
-        /// fenêtre hôte.
-        /// </summary>
-        public void SetMod()
-        {
-            if (!Loading)
-            {
-                Mod = true;
-                if (BookDocumentId != -1 && !DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-                    RefreshAmount();
-                ControlsState();
-                OnChange(EventArgs.Empty);
-            }
-        }
-
         #endregion
 
-        #region Gestionnaires
-
+        #region "GESTIONNAIRES"
         private void BookDocumentFormDetailListCtrl_RefreshGrid(object sender, BookDocumentFormDetailListCtrl.ListEventArgs e)
         {
-            // la hauteur du détail suit la grille à chaque rafraîchissement de la liste
+            // Le détail prend la hauteur de toutes ses lignes, la pièce suit
             this.Pan_Form_Detail.Height =
                 (Lab_TopGridComment.Visible ? Lab_TopGridComment.Height : 0) +
                 BookDocumentFormDetailListCtrl.GridHeight +
@@ -226,12 +382,33 @@ namespace TelriTro.Components
             SetMod();
         }
 
-        private void SelectCustomerCtrl_AfterMod(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
-            SetMod();
+            RefreshDetail(BookDocumentFormDetailListCtrl.Id);
+            RefreshAmount();
         }
 
-        private void DateTime_DocumentDate_ValueChanged(object sender, EventArgs e)
+        /// <summary>
+        /// Choice of the number of the first document of a type, kept on the temporary row until
+        /// the document is saved.
+        /// </summary>
+        private void Btn_ChangeNumber_Click(object sender, EventArgs e)
+        {
+            int No = Convert.ToInt32(DB.Tools.GetObject(DB.Direct.GetField(TableName, "DocumentNo", BookDocumentId), 1));
+            if (No < 1)
+                No = 1;
+
+            if (TelriTro.Dialog.fWarningBookDocumentFirstNumberMsg.Show(ref No, BookDocumentType, true, true) == DialogResult.Yes)
+            {
+                DateTime Date = DateTime_DocumentDate.Date;
+                DB.Direct.SetField(TableName, "DocumentNo", BookDocumentId, No);
+                DB.Direct.SetField(TableName, "DocumentRef", BookDocumentId, Sales.BookDocument.Numbering.ToString(No, BookDocumentType, Date.Year, Date.Month));
+                RefreshBookDocumentTitle();
+                SetMod();
+            }
+        }
+
+        private void SelectCustomerCtrl_AfterMod(object sender, EventArgs e)
         {
             SetMod();
         }
@@ -242,62 +419,44 @@ namespace TelriTro.Components
         }
 
         /// <summary>
-        /// Une pièce pas encore enregistrée qui change d'année reçoit le numéro suivant de sa
-        /// nouvelle année.
+        /// A document date moved past the due date carries the due date along, by the default
+        /// number of days.
         /// </summary>
-        private void DateTime_DocumentDate_YearChanged(object sender, EventArgs e)
+        private void DateTime_DocumentDate_ValueChanged(object sender, EventArgs e)
         {
-            if (Loading || BookDocumentLocked || !(Add || TempTable) || BookDocumentId == -1)
+            if (Loading)
                 return;
 
-            int Year = DateTime_DocumentDate.Date.Year;
-            if (Year != BookDocumentYear)
-            {
-                int No = BookDocument.Numbering.New(Year, BookDocumentType);
-                SetNumber(No, Year, DateTime_DocumentDate.Date.Month);
-                BookDocumentYear = Year;
-                SetMod();
-            }
-        }
+            if (DateTime_DeadLineDate.Date.Date < DateTime_DocumentDate.Date.Date)
+                DateTime_DeadLineDate.Value = DateTime_DocumentDate.Date.AddDays(Sales.BookDocument.Default.GetDeadLineDays());
 
-        private void Btn_ChangeNumber_Click(object sender, EventArgs e)
-        {
-            string Table = BookDocument.TableName(TempTable);
-            int No = ToInt(GetField(Table, "DocumentNo"), 1);
-
-            if (Dialog.fWarningBookDocumentFirstNumberMsg.Show(ref No, BookDocumentType, true, true) == DialogResult.Yes)
-            {
-                SetNumber(No, DateTime_DocumentDate.Date.Year, DateTime_DocumentDate.Date.Month);
-                SetMod();
-            }
-        }
-
-        /// <summary>
-        /// Reprend la signature enregistrée sur la fiche de l'entreprise.
-        /// </summary>
-        private void Btn_CompanySign_Click(object sender, EventArgs e)
-        {
-            SignViewerCtrl_Company.Image = ToBitmap(Company.GetSignObject(CompanyId));
             SetMod();
         }
 
         /// <summary>
-        /// Ouvre la fiche de l'entreprise pour éditer sa signature, puis la reprend.
+        /// A new document dated in another year takes the next number of that year.
         /// </summary>
-        private void SignViewerCtrl_Company_DoubleClick(object sender, EventArgs e)
+        private void DateTime_DocumentDate_YearChanged(object sender, EventArgs e)
         {
-            if (ReadOnly || BookDocumentLocked)
+            if (Loading)
                 return;
 
-            int Id = CompanyId;
-            bool Ok = App.NotMicroForce ? Dialog.EnterCompanyR.Show(ref Id) : Dialog.EnterCompany.Show(ref Id);
-            if (Ok)
-                Btn_CompanySign_Click(sender, e);
+            DateTime Date = DateTime_DocumentDate.Date;
+            if (TempTable && Date.Year != BookDocumentYear)
+            {
+                int No = Sales.BookDocument.Numbering.New(Date.Year, BookDocumentType);
+                DB.Direct.SetField(TableName, "DocumentNo", BookDocumentId, No);
+                DB.Direct.SetField(TableName, "DocumentRef", BookDocumentId, Sales.BookDocument.Numbering.ToString(No, BookDocumentType, Date.Year, Date.Month));
+                RefreshBookDocumentTitle();
+            }
+            BookDocumentYear = Date.Year;
+
+            SetMod();
         }
 
         private void vScrollBar1_Scroll(object sender, ScrollEventArgs e)
         {
-            Pan_BackGround.Top = -e.NewValue;
+            this.Pan_BackGround.Top = -e.NewValue;
         }
 
         private void Form_MouseWheel(object sender, MouseEventArgs e)
@@ -305,180 +464,40 @@ namespace TelriTro.Components
             if (vScrollBar1.Maximum <= 0)
                 return;
 
-            int Value = vScrollBar1.Value - e.Delta / 2;
-            if (Value < 0) Value = 0;
-            if (Value > vScrollBar1.Maximum) Value = vScrollBar1.Maximum;
+            int Value = vScrollBar1.Value - Math.Sign(e.Delta) * GfxLib.Screen.Scale.Factor.ToInt(60);
+            if (Value < 0)
+                Value = 0;
+            if (Value > vScrollBar1.Maximum)
+                Value = vScrollBar1.Maximum;
 
             vScrollBar1.Value = Value;
-            Pan_BackGround.Top = -Value;
-        }
-
-        private void button1_Click(object sender, EventArgs e)
-        {
-            // Bouton de mise au point masqué (Visible = false) : aucune action.
-        }
-
-        #endregion
-
-        #region Outils
-
-        /// <summary>
-        /// Crée l'en-tête vide d'une nouvelle pièce dans BOOKDOCUMENT_TEMP, numérotée et remplie
-        /// avec les valeurs par défaut des propriétés de l'application.
-        /// </summary>
-        private int NewTempDocument()
-        {
-            string Table = BookDocument.TableName(true);
-            int Id = DataBaseLib.DB.Tools.AddNewEmptyRecord("[" + Table + "]");
-            int IdFile = AppLib.AppData.Id_File;
-            DateTime Now = DateTime.Now;
-
-            int No = BookDocument.Numbering.New(BookDocumentType);
-
-            DataBaseLib.DB.Direct.SetField(Table, "IdKey", Id, Guid.NewGuid().ToString());
-            DataBaseLib.DB.Direct.SetField(Table, "Add_date", Id, Now);
-            DataBaseLib.DB.Direct.SetField(Table, "Mod_date", Id, Now);
-            DataBaseLib.DB.Direct.SetField(Table, "Id_File", Id, IdFile);
-            DataBaseLib.DB.Direct.SetField(Table, "Id_Ref", Id, SelectCustomerCtrl.Id);
-            DataBaseLib.DB.Direct.SetField(Table, "Id_Credit", Id, -1);
-            DataBaseLib.DB.Direct.SetField(Table, "Id_DocumentLink", Id, -1);
-            DataBaseLib.DB.Direct.SetField(Table, "Id_LifeCycle", Id, -1);
-            DataBaseLib.DB.Direct.SetField(Table, "DocumentType", Id, Convert.ToInt32(BookDocumentType));
-            DataBaseLib.DB.Direct.SetField(Table, "TVA", Id, TVA);
-            DataBaseLib.DB.Direct.SetField(Table, "Close", Id, false);
-            DataBaseLib.DB.Direct.SetField(Table, "Archived", Id, false);
-            DataBaseLib.DB.Direct.SetField(Table, "[Delete]", Id, false);
-            DataBaseLib.DB.Direct.SetField(Table, "DocumentDate", Id, Now);
-            DataBaseLib.DB.Direct.SetField(Table, "DeadLineDate", Id, Now.AddDays(BookDocument.Default.GetDeadLineDays()));
-            DataBaseLib.DB.Direct.SetField(Table, "DocumentNo", Id, No);
-            DataBaseLib.DB.Direct.SetField(Table, "DocumentRef", Id, BookDocument.Numbering.ToString(No, BookDocumentType));
-            DataBaseLib.DB.Direct.SetField(Table, "Reference", Id, "");
-            DataBaseLib.DB.Direct.SetField(Table, "Title", Id, DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Title", ""));
-            DataBaseLib.DB.Direct.SetField(Table, "Comment", Id, DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Comment", ""));
-            DataBaseLib.DB.Direct.SetField(Table, "PrintTitle", Id, true);
-            DataBaseLib.DB.Direct.SetField(Table, "PrintComment", Id, true);
-            DataBaseLib.DB.Direct.SetField(Table, "PrintCompanySign", Id, false);
-            DataBaseLib.DB.Direct.SetField(Table, "AdvancePercent", Id, 0);
-            DataBaseLib.DB.Direct.SetField(Table, "DiscountPercent", Id, 0);
-            DataBaseLib.DB.Direct.SetField(Table, "ShippingCost", Id, 0);
-            DataBaseLib.DB.Direct.SetField(Table, "ShippingCostVatRate", Id, TVA ? DataBaseLib.BDObject.GetFloatValue(IdFile, "SaleBookDocument", "VatRate", 20m) : 0m);
-            DataBaseLib.DB.Direct.SetField(Table, "TotalWeight", Id, 0);
-            DataBaseLib.DB.Direct.SetField(Table, "ActivityType", Id, 0);
-            DataBaseLib.DB.Direct.SetField(Table, "UrssafApiPaymentRequest", Id, false);
-            DataBaseLib.DB.Direct.SetField(Table, "UrssafApiIdDemandePaiement", Id, "");
-
-            // conditions par défaut du type de pièce (menu [Fichier] => [Propriétés])
-            string Delay = "";
-            string Terms = "";
-            switch (BookDocumentType)
-            {
-                case BookDocument.Type.Estimate:
-                    Delay = DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Estimate_Delay", "");
-                    Terms = DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Estimate_TermsOfPayment", "");
-                    break;
-                case BookDocument.Type.Order:
-                    Delay = DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Order_Delay", "");
-                    Terms = DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Order_TermsOfPayment", "");
-                    break;
-                case BookDocument.Type.Invoice:
-                case BookDocument.Type.AdvanceInvoice:
-                case BookDocument.Type.Credit:
-                case BookDocument.Type.AdvanceCredit:
-                    Terms = DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Invoice_PaymentType", "");
-                    DataBaseLib.DB.Direct.SetField(Table, "DiscountTerms", Id, DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Invoice_DiscountTerms", BookDocument.Default.GetDiscountTermsString()));
-                    DataBaseLib.DB.Direct.SetField(Table, "LatePaymentCharges", Id, DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Invoice_LatePaymentCharges", BookDocument.Default.GetLatePaymentChargesString()));
-                    DataBaseLib.DB.Direct.SetField(Table, "CollectingCharges", Id, DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Invoice_CollectingCharges", BookDocument.Default.GetCollectingChargesString()));
-                    break;
-                case BookDocument.Type.Delivery:
-                    DataBaseLib.DB.Direct.SetField(Table, "Transporter", Id, DataBaseLib.BDObject.GetStringValue(IdFile, "SaleBookDocument", "Delivery_Transporter", ""));
-                    break;
-            }
-            DataBaseLib.DB.Direct.SetField(Table, "Delay", Id, Delay);
-            DataBaseLib.DB.Direct.SetField(Table, "TermsOfPayment", Id, Terms);
-
-            return Id;
+            this.Pan_BackGround.Top = -Value;
         }
 
         /// <summary>
-        /// Les factures, factures d'acompte et avoirs portent un mode de paiement ; les autres
-        /// pièces des conditions de paiement.
+        /// [Rafraichir la signature de l'entreprise] : reprend la signature de la fiche entreprise.
         /// </summary>
-        private bool IsPaymentDocument()
+        private void Btn_CompanySign_Click(object sender, EventArgs e)
         {
-            return BookDocumentType == BookDocument.Type.Invoice ||
-                   BookDocumentType == BookDocument.Type.AdvanceInvoice ||
-                   BookDocumentType == BookDocument.Type.Credit ||
-                   BookDocumentType == BookDocument.Type.AdvanceCredit;
+            object Sign = Company.GetSignObject(CompanyId);
+            SignViewerCtrl_Company.Image = ToBitmap(Sign as byte[]);
+            CheckBox_PrintCompanySign.Checked = SignViewerCtrl_Company.Image != null && Company.PrintSign(CompanyId);
+
+            ControlsState();
+            SetMod();
         }
 
-        private void SetNumber(int _No, int _Year, int _Month)
+        /// <summary>
+        /// Double-click on the signature opens the company's signature page, then takes it back.
+        /// </summary>
+        private void SignViewerCtrl_Company_DoubleClick(object sender, EventArgs e)
         {
-            string Table = BookDocument.TableName(TempTable);
-            SetField(Table, "DocumentNo", _No);
-            SetField(Table, "DocumentRef", BookDocument.Numbering.ToString(_No, BookDocumentType, _Year, _Month));
-            RefreshTitle();
-        }
+            if (BookDocumentLocked || ReadOnly || CompanyId == -1)
+                return;
 
-        private void RefreshTitle()
-        {
-            string Ref = ToText(GetField(BookDocument.TableName(TempTable), "DocumentRef"));
-            Lab_BookDocumentType.Text = CommonLib.Strings.FirstCharToUpper(BookDocument.TypeToString(BookDocumentType)) + (Ref != "" ? " N°" + Ref : "");
+            if (TelriTro.Dialog.EnterCompany.Show(CompanyId, "sign"))
+                Btn_CompanySign_Click(sender, e);
         }
-
-        private object GetField(string _Table, string _Field)
-        {
-            return DataBaseLib.DB.Direct.GetField(_Table, _Field, BookDocumentId);
-        }
-
-        private void SetField(string _Table, string _Field, object _Value)
-        {
-            DataBaseLib.DB.Direct.SetField(_Table, _Field, BookDocumentId, _Value);
-        }
-
-        private static int ToInt(object _Value, int _Default)
-        {
-            return (_Value == null || _Value == DBNull.Value) ? _Default : Convert.ToInt32(_Value);
-        }
-
-        private static decimal ToDecimal(object _Value)
-        {
-            return (_Value == null || _Value == DBNull.Value) ? 0m : Convert.ToDecimal(_Value);
-        }
-
-        private static bool ToBool(object _Value)
-        {
-            return (_Value != null && _Value != DBNull.Value) && Convert.ToBoolean(_Value);
-        }
-
-        private static string ToText(object _Value)
-        {
-            return (_Value == null || _Value == DBNull.Value) ? "" : _Value.ToString();
-        }
-
-        private static DateTime ToDate(object _Value, DateTime _Default)
-        {
-            return (_Value == null || _Value == DBNull.Value) ? _Default : Convert.ToDateTime(_Value);
-        }
-
-        private static Bitmap ToBitmap(object _Value)
-        {
-            byte[] Bytes = _Value as byte[];
-            if (Bytes == null || Bytes.Length == 0)
-                return null;
-            return (Bitmap)Image.FromStream(new MemoryStream(Bytes));
-        }
-
-        private static byte[] ToBytes(Image _Image)
-        {
-            if (_Image == null)
-                return null;
-            using (MemoryStream Stream = new MemoryStream())
-            {
-                _Image.Save(Stream, ImageFormat.Png);
-                return Stream.ToArray();
-            }
-        }
-
         #endregion
     }
 }
