@@ -177,7 +177,7 @@ namespace MiscCtrl
 			string Current = Cb_List.Text;
 			try
 			{
-				DataTable Table = DataTools.Query("SELECT [Value] FROM [COMBOITEMS] WHERE [FieldName]=@Field AND [Id_File]=@Id_File ORDER BY [Value]",
+				DataTable Table = DataTools.Query("SELECT [Value] FROM [COMBOITEMS] WHERE [ComboBoxName]=@Field AND [Id_File]=@Id_File ORDER BY [Value]",
 					"@Field", ListField(), "@Id_File", UseFileId ? DataTools.FileId() : -1);
 				Cb_List.BeginUpdate();
 				Cb_List.Items.Clear();
@@ -210,7 +210,7 @@ namespace MiscCtrl
 				return;
 			try
 			{
-				DataTools.Execute("INSERT INTO [COMBOITEMS] ([IdKey], [Id_File], [FieldName], [Value]) VALUES (@IdKey, @Id_File, @Field, @Value)",
+				DataTools.Execute("INSERT INTO [COMBOITEMS] ([IdKey], [Id_File], [ComboBoxName], [Value]) VALUES (@IdKey, @Id_File, @Field, @Value)",
 					"@IdKey", Guid.NewGuid().ToString(), "@Id_File", UseFileId ? DataTools.FileId() : -1, "@Field", ListField(), "@Value", V);
 			}
 			catch (Exception)

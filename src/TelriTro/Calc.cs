@@ -418,7 +418,7 @@ namespace TelriTro {
         aWhere += " AND strftime('%Y', [JOURNAL].[PaymentDate])='" + AYear.ToString("0000") + "'";
         if (AExpensesType != Types.Expenses.Item.None) aWhere += " AND [JOURNAL].[RefType]=" + System.Convert.ToInt32(AExpensesType).ToString();
 
-        object aRet = DataBaseLib.DB.Command.ExeScalar(AHTAmount ? "COALESCE((SELECT SUM([JOURNALVALUES].[HTAmount]) FROM [JOURNALVALUES] WHERE [JOURNALVALUES].[Id_Journal] = [JOURNAL].[Id]), 0.00)" : "SUM([JOURNAL].[PaymentAmount])", "[JOURNAL]", aWhere, "");
+        object aRet = DataBaseLib.DB.Command.ExeScalar(AHTAmount ? "SUM(COALESCE((SELECT SUM([JOURNALVALUES].[HTAmount]) FROM [JOURNALVALUES] WHERE [JOURNALVALUES].[Id_Journal] = [JOURNAL].[Id]), 0.00))" : "SUM([JOURNAL].[PaymentAmount])", "[JOURNAL]", aWhere, "");
         if (aRet != System.DBNull.Value) retVal = System.Convert.ToDecimal(aRet);
         return retVal;
       }

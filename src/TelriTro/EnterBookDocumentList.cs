@@ -66,6 +66,7 @@ namespace TelriTro
 
                 d.DocumentType = _DocumentType;
                 d.DocumentState = _DocumentState;
+                d.PaymentState = _PaymentState;
                 
                 d.ListType = ListForm.Type.Selection;
                 d.BookDocumentListCtrl.LegendVisible = _LegendVisible;
