@@ -80,12 +80,21 @@ namespace dordalio.Tests
             Timer.Dispose();
         }
 
+        /// <summary>
+        /// Clicks _Button from the window's own message loop, after the tick: a window that the
+        /// click opens is then answered by the next ticks.
+        /// </summary>
+        public static void ClickLater(Control _Button)
+        {
+            _Button.BeginInvoke((MethodInvoker)delegate { ((IButtonControl)_Button).PerformClick(); });
+        }
+
         /// <summary>Answers Mono's open/save file window with _FileName.</summary>
         public static bool AnswerFileDialog(Form _Dialog, string _FileName)
         {
             foreach (Control c in _Dialog.Controls)
                 if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = _FileName;
-            ((Button)_Dialog.AcceptButton).PerformClick();
+            ClickLater((Button)_Dialog.AcceptButton);
             return true;
         }
 
