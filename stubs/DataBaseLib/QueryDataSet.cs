@@ -185,6 +185,7 @@ namespace DataBaseLib
             /// </summary>
             public void Post()
             {
+                ColumnNames.Clear();
                 DataTable t = Table;
                 if (t == null) return;
                 string TableName = BaseTable();
@@ -193,10 +194,16 @@ namespace DataBaseLib
                 List<string> TableFields = Columns(TableName);
                 List<DataColumn> Fields = new List<DataColumn>();
                 DataColumn IdColumn = null;
+                // A field read as "[TABLE].[Column] as Alias" is written back to its column.
+                Dictionary<string, string> Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                foreach (Match m in Regex.Matches(Sql.ToString(), @"\[?(\w+)\]?\.\[?(\w+)\]?\s+as\s+\[?(\w+)\]?", RegexOptions.IgnoreCase))
+                    if (m.Groups[1].Value.Equals(TableName, StringComparison.OrdinalIgnoreCase)) Aliases[m.Groups[3].Value] = m.Groups[2].Value;
                 foreach (DataColumn c in t.Columns)
                 {
-                    string f = TableFields.Find(x => x.Equals(c.ColumnName, StringComparison.OrdinalIgnoreCase));
+                    string a;
+                    string f = TableFields.Find(x => x.Equals(Aliases.TryGetValue(c.ColumnName, out a) ? a : c.ColumnName, StringComparison.OrdinalIgnoreCase));
                     if (f == null) continue;
+                    ColumnNames[c] = f;
                     if (f.Equals("Id", StringComparison.OrdinalIgnoreCase)) IdColumn = c;
                     else Fields.Add(c);
                 }
@@ -213,7 +220,9 @@ namespace DataBaseLib
                 t.AcceptChanges();
             }
 
-            private static void PostInsert(string _TableName, DataRow _Row, List<DataColumn> _Fields, DataColumn _IdColumn)
+            private readonly Dictionary<DataColumn, string> ColumnNames = new Dictionary<DataColumn, string>();
+
+            private void PostInsert(string _TableName, DataRow _Row, List<DataColumn> _Fields, DataColumn _IdColumn)
             {
                 List<string> Names = new List<string>();
                 List<object> Values = new List<object>();
@@ -225,7 +234,7 @@ namespace DataBaseLib
                 foreach (DataColumn c in _Fields)
                 {
                     if (_Row[c] == DBNull.Value) continue;
-                    Names.Add("[" + c.ColumnName + "]");
+                    Names.Add("[" + ColumnNames[c] + "]");
                     Values.Add(_Row[c]);
                 }
                 string Sql = Names.Count == 0
@@ -241,14 +250,14 @@ namespace DataBaseLib
                 }
             }
 
-            private static void PostUpdate(string _TableName, DataRow _Row, List<DataColumn> _Fields, DataColumn _IdColumn)
+            private void PostUpdate(string _TableName, DataRow _Row, List<DataColumn> _Fields, DataColumn _IdColumn)
             {
                 List<string> Sets = new List<string>();
                 List<object> Values = new List<object> { _Row[_IdColumn, DataRowVersion.Original] };
                 foreach (DataColumn c in _Fields)
                 {
                     if (Equals(_Row[c, DataRowVersion.Original], _Row[c, DataRowVersion.Current])) continue;
-                    Sets.Add("[" + c.ColumnName + "]=@p" + Values.Count.ToString());
+                    Sets.Add("[" + ColumnNames[c] + "]=@p" + Values.Count.ToString());
                     Values.Add(_Row[c]);
                 }
                 if (Sets.Count == 0) return;

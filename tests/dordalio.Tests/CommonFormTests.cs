@@ -71,6 +71,60 @@ namespace dordalio.Tests
             Assert.Equal(Id, AppLib.AppData.Id_File);
         }
 
+        /// <summary>
+        /// Outils ▸ Exportation ▸ Clients writes the file's customers to a CSV file; Outils ▸
+        /// Importation ▸ Clients reads it into another company file, where a second import of the
+        /// same file adds nothing.
+        /// </summary>
+        [Fact]
+        public void CustomersExportedToCsvAreImportedIntoAnotherFileOnce()
+        {
+            FormDriver.NewDataBase();
+            FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [City]) VALUES (1, 'C01', 'Boulangerie Martin', 'Martin', 'Lyon')");
+            FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [City]) VALUES (1, 'C02', '', 'Durand', 'Paris')");
+            FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [City]) VALUES (2, 'X09', '', 'Autre', 'Nice')");
+            string Csv = Path.Combine(DataBaseLib.Location.DataDirectory, "clients.csv");
+
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
+                FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Ok"));
+                return true;
+            }))
+            {
+                Assert.True(TelriTro.Customer.Data.Export.Dialog.Show("[CUSTOMER].[Id_File]=" + AppLib.AppData.Id_File.ToString(), ""));
+                d.Check();
+                Assert.Equal(new[] { "Exportation" }, d.Messages);
+            }
+            string[] Lines = File.ReadAllLines(Csv);
+            Assert.Equal(3, Lines.Length);
+            Assert.StartsWith("Code;Société;", Lines[0]);
+            Assert.StartsWith("C01;Boulangerie Martin;", Lines[1]);
+
+            AppLib.AppData.Id_File = 3;
+            for (int i = 0; i < 2; i++)
+            {
+                using (FormDriver d = new FormDriver(delegate (Form f)
+                {
+                    if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
+                    if (!(f is CommonForm.DataImportSelectFieldsList)) return true;
+                    Button Ok = FormDriver.Get<Button>(f, "Btn_Ok");
+                    // Once the file is read, its columns are matched to the fields by their titles.
+                    if (Ok.Enabled) { FormDriver.ClickLater(Ok); return true; }
+                    if (FormDriver.Get<TextBox>(f, "TextBox_File").Text == "") FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_File"));
+                    return false;
+                }))
+                {
+                    Assert.True(TelriTro.Customer.Data.Import.Dialog.Show());
+                    d.Check();
+                    Assert.Equal(new[] { "Information" }, d.Messages);
+                }
+            }
+            Assert.Equal(2, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [CUSTOMER] WHERE [Id_File]=3")));
+            Assert.Equal("Boulangerie Martin", Convert.ToString(FormDriver.Exec("SELECT [CompanyName] FROM [CUSTOMER] WHERE [Id_File]=3 AND [Code]='C01'")));
+            Assert.Equal("Paris", Convert.ToString(FormDriver.Exec("SELECT [City] FROM [CUSTOMER] WHERE [Id_File]=3 AND [Name]='Durand'")));
+        }
+
         [Fact]
         public void CompanyFileCannotTakeTheNameOfAnother()
         {
