@@ -1,0 +1,154 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace dordalio.Tests
+{
+    /// <summary>
+    /// The common windows of CommonForm, opened through their launchers as the menus open them:
+    /// company files (Fichier), CSV export and import of customers, data location (Outils).
+    /// </summary>
+    [Collection("DataBase")]
+    public class CommonFormTests
+    {
+        static string Title(int _Id)
+        {
+            return Convert.ToString(FormDriver.Exec("SELECT [Title] FROM [USERFILE] WHERE [Id]=@p0", _Id));
+        }
+
+        /// <summary>Types a name into the company file window and clicks OK.</summary>
+        static Func<Form, bool> EnterName(string _Name, Action<string> _Loaded = null)
+        {
+            return delegate (Form f)
+            {
+                if (!(f is CommonForm.EnterUserFile)) return true;
+                TextBox Box = FormDriver.Get<TextBox>(f, "TextBox_Title");
+                _Loaded?.Invoke(Box.Text);
+                Box.Text = _Name;
+                FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Ok"));
+                return true;
+            };
+        }
+
+        [Fact]
+        public void CompanyFileIsCreatedRenamedAndOpened()
+        {
+            FormDriver.NewDataBase();
+            AppLib.AppData.Id_File = -1;
+
+            int Id = -1;
+            using (FormDriver d = new FormDriver(EnterName("Boulangerie")))
+            {
+                Assert.True(CommonForm.Dialog.EnterUserFile.Show(ref Id));
+                d.Check();
+            }
+            Assert.Equal("Boulangerie", Title(Id));
+
+            string Loaded = null;
+            int Same = Id;
+            using (FormDriver d = new FormDriver(EnterName("Boulangerie Martin", s => Loaded = s)))
+            {
+                Assert.True(CommonForm.Dialog.EnterUserFile.Show(ref Same));
+                d.Check();
+            }
+            Assert.Equal("Boulangerie", Loaded);
+            Assert.Equal(Id, Same);
+            Assert.Equal("Boulangerie Martin", Title(Id));
+            Assert.Equal(1, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [USERFILE]")));
+
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                ListView List = FormDriver.Get<ListView>(f, "ListView_Files");
+                Assert.Equal("Boulangerie Martin", List.SelectedItems[0].Text);
+                FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Ok"));
+                return true;
+            }))
+            {
+                Assert.True(CommonForm.Dialog.OpenUserFile.Show());
+                d.Check();
+            }
+            Assert.Equal(Id, AppLib.AppData.Id_File);
+        }
+
+        /// <summary>
+        /// Outils ▸ Exportation ▸ Clients writes the file's customers to a CSV file; Outils ▸
+        /// Importation ▸ Clients reads it into another company file, where a second import of the
+        /// same file adds nothing.
+        /// </summary>
+        [Fact]
+        public void CustomersExportedToCsvAreImportedIntoAnotherFileOnce()
+        {
+            FormDriver.NewDataBase();
+            FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [City]) VALUES (1, 'C01', 'Boulangerie Martin', 'Martin', 'Lyon')");
+            FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [City]) VALUES (1, 'C02', '', 'Durand', 'Paris')");
+            FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [City]) VALUES (2, 'X09', '', 'Autre', 'Nice')");
+            string Csv = Path.Combine(DataBaseLib.Location.DataDirectory, "clients.csv");
+
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
+                FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Ok"));
+                return true;
+            }))
+            {
+                Assert.True(TelriTro.Customer.Data.Export.Dialog.Show("[CUSTOMER].[Id_File]=" + AppLib.AppData.Id_File.ToString(), ""));
+                d.Check();
+                Assert.Equal(new[] { "Exportation" }, d.Messages);
+            }
+            string[] Lines = File.ReadAllLines(Csv);
+            Assert.Equal(3, Lines.Length);
+            Assert.StartsWith("Code;Société;", Lines[0]);
+            Assert.StartsWith("C01;Boulangerie Martin;", Lines[1]);
+
+            AppLib.AppData.Id_File = 3;
+            for (int i = 0; i < 2; i++)
+            {
+                using (FormDriver d = new FormDriver(delegate (Form f)
+                {
+                    if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
+                    if (!(f is CommonForm.DataImportSelectFieldsList)) return true;
+                    Button Ok = FormDriver.Get<Button>(f, "Btn_Ok");
+                    // Once the file is read, its columns are matched to the fields by their titles.
+                    if (Ok.Enabled) { FormDriver.ClickLater(Ok); return true; }
+                    if (FormDriver.Get<TextBox>(f, "TextBox_File").Text == "") FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_File"));
+                    return false;
+                }))
+                {
+                    Assert.True(TelriTro.Customer.Data.Import.Dialog.Show());
+                    d.Check();
+                    Assert.Equal(new[] { "Information" }, d.Messages);
+                }
+            }
+            Assert.Equal(2, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [CUSTOMER] WHERE [Id_File]=3")));
+            Assert.Equal("Boulangerie Martin", Convert.ToString(FormDriver.Exec("SELECT [CompanyName] FROM [CUSTOMER] WHERE [Id_File]=3 AND [Code]='C01'")));
+            Assert.Equal("Paris", Convert.ToString(FormDriver.Exec("SELECT [City] FROM [CUSTOMER] WHERE [Id_File]=3 AND [Name]='Durand'")));
+        }
+
+        [Fact]
+        public void CompanyFileCannotTakeTheNameOfAnother()
+        {
+            FormDriver.NewDataBase();
+            int First = -1, Second = -1;
+            using (FormDriver d = new FormDriver(EnterName("Boulangerie"))) CommonForm.Dialog.EnterUserFile.Show(ref First);
+            using (FormDriver d = new FormDriver(EnterName("Epicerie"))) CommonForm.Dialog.EnterUserFile.Show(ref Second);
+
+            bool Typed = false;
+            FormDriver Driver = null;
+            using (Driver = new FormDriver(delegate (Form f)
+            {
+                // Refused with a message, the window stays open: it is then cancelled.
+                if (!Typed) { Typed = true; EnterName("Boulangerie")(f); return false; }
+                if (Driver.Messages.Count == 0) return false;
+                f.DialogResult = DialogResult.Cancel;
+                return true;
+            }))
+            {
+                Assert.False(CommonForm.Dialog.EnterUserFile.Show(ref Second));
+                Driver.Check();
+                Assert.Equal(new[] { "Information" }, Driver.Messages);
+            }
+            Assert.Equal("Epicerie", Title(Second));
+        }
+    }
+}
