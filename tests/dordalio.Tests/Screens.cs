@@ -1,53 +1,47 @@
 using System;
 using System.Data.SQLite;
+using System.IO;
 using Xunit;
 
 namespace dordalio.Tests
 {
     /// <summary>
-    /// Screens and main-screen controls, driven as the program drives them, on the database that
-    /// the start-up path opens (ScreensDb.Open).
+    /// Screens and main-screen controls, driven as the program drives them, each test on a new
+    /// database made by the start-up path in a new data folder.
     /// </summary>
+    [Collection("DataBase")]
     public class Screens
     {
         /// <summary>
-        /// Opens the program's database the way the start does. The data layer's own test fixture
-        /// may replace this body.
+        /// A new database made by the start-up calls (as DataBaseTests does), file 1 open.
         /// </summary>
-        static class ScreensDb
+        static void NewDataBase()
         {
-            static bool opened = false;
-            public static void Open()
-            {
-                if (opened) return;
-                AppLib.DataBase.Prepare();
-                DataBaseLib.DB.Initialization();
-                opened = true;
-            }
-
-            public static int Exec(string _Sql, params object[] _Values)
-            {
-                using (SQLiteCommand cmd = new SQLiteCommand(_Sql, DataBaseLib.DB.Connection.DBConnection))
-                {
-                    for (int i = 0; i < _Values.Length; i++) cmd.Parameters.AddWithValue("@p" + i.ToString(), _Values[i]);
-                    return cmd.ExecuteNonQuery();
-                }
-            }
-
-            public static void AddSale(DateTime _Date, decimal _Amount)
-            {
-                Exec("INSERT INTO [JOURNAL] ([Id_File],[OperationType],[Delete],[Id_Document],[RefType],[PaymentDate],[PaymentAmount],[Add_Date],[Mod_Date],[Title],[DocumentRef]) VALUES (@p0,@p1,0,-1,@p2,@p3,@p4,@p5,@p5,'Test','T')",
-                     AppLib.AppData.Id_File, (int)TelriTro.Journal.Type.Sale, Convert.ToInt32(Micro.Activity.Type.BIC1), _Date, _Amount, DateTime.Now);
-            }
+            AppLib.AppData.DataDirectory = Path.Combine(Path.GetTempPath(), "dordalio_screens_" + Guid.NewGuid().ToString("N"));
+            AppLib.DataBase.Prepare();
+            DataBaseLib.DB.Initialization();
+            DataBaseLib.UpDate.Execute();
+            TelriTro.Update.Execute();
+            AppLib.AppData.Id_File = 1;
         }
 
+        /// <summary>
+        /// A receipt recorded through the program's journal code.
+        /// </summary>
+        static int AddSale(DateTime _Date, decimal _Amount)
+        {
+            return TelriTro.Journal.Add(false, true, false, -1, -1, -1, TelriTro.Journal.Type.Sale, _Date, _Amount, 0m, 10000, _Amount, "Espèces", "", "Vente", "",
+                                        Micro.Activity.Type.BIC1, false, 0m, "", "", false, false, _Date, false, _Date);
+        }
+
+        // J30: fMain sets the quarter and the year of the dashboard, then refreshes it.
         [Fact]
         public void DashBoardQuarterTurnoverEqualsReceipts()
         {
-            ScreensDb.Open();
-            ScreensDb.AddSale(new DateTime(2031, 4, 10), 100m);
-            ScreensDb.AddSale(new DateTime(2031, 6, 30), 50m);
-            ScreensDb.AddSale(new DateTime(2031, 7, 1), 999m);
+            NewDataBase();
+            AddSale(new DateTime(2031, 4, 10), 100m);
+            AddSale(new DateTime(2031, 6, 30), 50m);
+            AddSale(new DateTime(2031, 7, 1), 999m);
 
             TelriTro.Components.DashBoardCtrl ctrl = new TelriTro.Components.DashBoardCtrl();
             ctrl.Period = TelriTro.Components.DashBoardCtrl.PeriodType.Quarterly;
@@ -59,12 +53,19 @@ namespace dordalio.Tests
             Assert.Equal(150m, ctrl.Turnover);
         }
 
+        // J33: a row written into JOURNAL behind the program carries no seal and is reported.
         [Fact]
         public void IntegrityCheckFailsOnRowAddedBehindTheProgram()
         {
-            ScreensDb.Open();
-            ScreensDb.AddSale(new DateTime(2032, 2, 3), 12m);
-            int id = Convert.ToInt32(DataBaseLib.DB.Command.ExeScalar("MAX([Id])", "[JOURNAL]", "[JOURNAL].[Id]>0", ""));
+            NewDataBase();
+            int id;
+            using (SQLiteCommand cmd = new SQLiteCommand("INSERT INTO [JOURNAL] ([Id_File],[OperationType],[Delete],[Id_Document],[PaymentDate],[PaymentAmount],[Add_Date],[Mod_Date],[Title],[DocumentRef]) VALUES (@File,@Type,0,-1,@Date,12,@Date,@Date,'Ajout','X'); SELECT last_insert_rowid();", DataBaseLib.DB.Connection.DBConnection))
+            {
+                cmd.Parameters.AddWithValue("@File", AppLib.AppData.Id_File);
+                cmd.Parameters.AddWithValue("@Type", (int)TelriTro.Journal.Type.Sale);
+                cmd.Parameters.AddWithValue("@Date", new DateTime(2032, 2, 3));
+                id = Convert.ToInt32(cmd.ExecuteScalar());
+            }
 
             TelriTro.CheckIntegrity.Result r = TelriTro.CheckIntegrity.Execute();
 
@@ -72,10 +73,11 @@ namespace dordalio.Tests
             Assert.Contains(r.Failures, f => f.Id == id);
         }
 
+        // J23, J28: the save of EnterMove's OK button; an out movement beyond the stock is refused.
         [Fact]
         public void StockMovementsMoveItemStock()
         {
-            ScreensDb.Open();
+            NewDataBase();
             int item = DataBaseLib.DB.Tools.AddNewEmptyRecord("[ITEM]");
             DataBaseLib.DB.Direct.SetField("ITEM", "Stock", item, 0);
 
@@ -84,6 +86,7 @@ namespace dordalio.Tests
             Assert.Equal(6, TelriTro.EnterMove.Save(ref moveOut, item, TelriTro.Stock.Movement.Direction.Out, DateTime.Now, 4m, 3m, "S1", ""));
             Assert.Equal(-1, TelriTro.EnterMove.Save(ref refused, item, TelriTro.Stock.Movement.Direction.Out, DateTime.Now, 7m, 3m, "S2", ""));
             Assert.Equal(-1, refused);
+            Assert.Equal(6, Convert.ToInt32(DataBaseLib.DB.Direct.GetField("ITEM", "Stock", item)));
         }
     }
 }
