@@ -2,6 +2,7 @@
 // registry): a DataGridView with a "web flat" look (row, odd-row, selected-row, header and border
 // colours taken from WebFlatAppearance) and a Shadow settings block that the designer files fill in.
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -96,6 +97,49 @@ namespace CustomGrid
 		internal Color RowColor(int _RowIndex)
 		{
 			return _RowIndex % 2 == 1 ? WebFlatAppearance.OddRowsColor : WebFlatAppearance.RowsColor;
+		}
+
+		CurrencyManager _BoundManager;
+
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			base.OnDataSourceChanged(e);
+			WatchBoundList();
+		}
+
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			WatchBoundList();
+		}
+
+		/// <summary>Follows the bound list, so that a column added to the bound table after
+		/// DataSource is set gets its grid column, as the lists expect (Mono's DataGridView
+		/// only rebuilds the rows then).</summary>
+		void WatchBoundList()
+		{
+			if (_BoundManager != null) _BoundManager.ListChanged -= BoundList_ListChanged;
+			_BoundManager = (DataSource != null && BindingContext != null) ? BindingContext[DataSource, DataMember] as CurrencyManager : null;
+			if (_BoundManager != null) _BoundManager.ListChanged += BoundList_ListChanged;
+		}
+
+		void BoundList_ListChanged(object sender, ListChangedEventArgs e)
+		{
+			if (e.ListChangedType != ListChangedType.PropertyDescriptorAdded || !AutoGenerateColumns) return;
+			foreach (PropertyDescriptor p in _BoundManager.GetItemProperties())
+			{
+				if (typeof(ICollection).IsAssignableFrom(p.PropertyType) || !p.IsBrowsable) continue;
+				bool Bound = false;
+				foreach (DataGridViewColumn c in Columns)
+					if (string.Compare(c.DataPropertyName, p.Name, true) == 0) Bound = true;
+				if (Bound) continue;
+				DataGridViewColumn Col = p.PropertyType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+				Col.Name = p.DisplayName;
+				Col.DataPropertyName = p.Name;
+				Col.ValueType = p.PropertyType;
+				Col.ReadOnly = p.IsReadOnly;
+				Columns.Add(Col);
+			}
 		}
 
 		protected override void OnRowPrePaint(DataGridViewRowPrePaintEventArgs e)

@@ -169,12 +169,19 @@ namespace DataBaseLib
                 return ExeScalar(_Select, _From, _Where, "");
             }
 
+            /// <summary>The parts come with or without their SELECT / FROM keyword (callers pass both).</summary>
             public static object ExeScalar(string _Select, string _From, string _Where, string _OrderBy)
             {
-                string Sql = "SELECT " + _Select + " FROM " + _From + Where(_Where);
+                string Sql = Keyword("SELECT", _Select) + " " + Keyword("FROM", _From) + Where(_Where);
                 if (!string.IsNullOrWhiteSpace(_OrderBy))
                     Sql += (_OrderBy.TrimStart().StartsWith("ORDER BY", StringComparison.OrdinalIgnoreCase) ? " " : " ORDER BY ") + _OrderBy;
                 return ExeScalar(Sql);
+            }
+
+            private static string Keyword(string _Keyword, string _Part)
+            {
+                string p = _Part.Trim();
+                return p.StartsWith(_Keyword + " ", StringComparison.OrdinalIgnoreCase) ? p : _Keyword + " " + p;
             }
 
             public static int ExecuteNonQuery(string _Sql)
@@ -213,17 +220,15 @@ namespace DataBaseLib
         public static class Direct
         {
             /// <summary>
-            /// Value of the field, DBNull when it is empty or the row doesn't exist. Id -2 means the
-            /// table's first row.
+            /// Value of the field, DBNull when it is empty, null when the row doesn't exist (the
+            /// callers guard their ToString() with the row's existence, and read a missing row's
+            /// flag through Convert as false). Id -2 means the table's first row.
             /// </summary>
             public static object GetField(string _Table, string _Field, int _Id)
             {
                 string Sql = "SELECT [" + _Field + "] FROM " + Table(_Table) + (_Id == -2 ? " ORDER BY [Id] LIMIT 1" : " WHERE [Id]=@p0");
                 using (SQLiteCommand Cmd = NewCommand(Sql, _Id))
-                {
-                    object o = Cmd.ExecuteScalar();
-                    return o ?? DBNull.Value;
-                }
+                    return Cmd.ExecuteScalar();
             }
 
             public static void SetField(string _Table, string _Field, int _Id, object _Value)
