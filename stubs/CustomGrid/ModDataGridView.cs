@@ -3,6 +3,7 @@
 // colours taken from WebFlatAppearance) and a Shadow settings block that the designer files fill in.
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -96,6 +97,25 @@ namespace CustomGrid
 		internal Color RowColor(int _RowIndex)
 		{
 			return _RowIndex % 2 == 1 ? WebFlatAppearance.OddRowsColor : WebFlatAppearance.RowsColor;
+		}
+
+		DataTable _BoundTable;
+
+		/// <summary>Follows the columns added to the bound table after binding, as the list
+		/// controls add their computed columns: Mono's grid does not add them by itself.</summary>
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			if (_BoundTable != null) _BoundTable.Columns.CollectionChanged -= BoundTable_ColumnsChanged;
+			_BoundTable = DataSource as DataTable ?? (DataSource as DataView)?.Table;
+			if (_BoundTable != null) _BoundTable.Columns.CollectionChanged += BoundTable_ColumnsChanged;
+			base.OnDataSourceChanged(e);
+		}
+
+		void BoundTable_ColumnsChanged(object sender, CollectionChangeEventArgs e)
+		{
+			DataColumn c = e.Element as DataColumn;
+			if (e.Action != CollectionChangeAction.Add || c == null || !AutoGenerateColumns || Columns.Contains(c.ColumnName)) return;
+			Columns.Add(new DataGridViewTextBoxColumn { Name = c.ColumnName, DataPropertyName = c.ColumnName, HeaderText = c.ColumnName, ValueType = c.DataType });
 		}
 
 		protected override void OnRowPrePaint(DataGridViewRowPrePaintEventArgs e)

@@ -171,7 +171,9 @@ namespace DataBaseLib
 
             public static object ExeScalar(string _Select, string _From, string _Where, string _OrderBy)
             {
-                string Sql = "SELECT " + _Select + " FROM " + _From + Where(_Where);
+                // Callers write the parts with or without their keyword ("SELECT MAX(..)", "FROM [T]").
+                string Sql = (_Select.TrimStart().StartsWith("SELECT ", StringComparison.OrdinalIgnoreCase) ? _Select.Trim() : "SELECT " + _Select)
+                           + (_From.TrimStart().StartsWith("FROM ", StringComparison.OrdinalIgnoreCase) ? " " + _From.Trim() : " FROM " + _From) + Where(_Where);
                 if (!string.IsNullOrWhiteSpace(_OrderBy))
                     Sql += (_OrderBy.TrimStart().StartsWith("ORDER BY", StringComparison.OrdinalIgnoreCase) ? " " : " ORDER BY ") + _OrderBy;
                 return ExeScalar(Sql);

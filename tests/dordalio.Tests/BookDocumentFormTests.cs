@@ -76,44 +76,88 @@ namespace dordalio.Tests
         static Exception Failure = null;
 
         /// <summary>
-        /// Runs _Edit on the editor once it is open, answers the confirmation messages it raises
-        /// on closing, and closes whatever is still open after 30 seconds.
+        /// Opens the editor through _Show on a thread of its own and runs _Edit on it once it is
+        /// visible; answers Yes to the confirmation messages it raises on closing. _Edit is posted
+        /// to the message loop, not run inside the timer's tick: under Mono a timer does not tick
+        /// again while its own Tick handler runs, so a message opened from the handler would never
+        /// be answered. An exception in the editor closes it; after 20 seconds whatever is open is
+        /// closed, and after 60 seconds the test fails without waiting for the thread.
         /// </summary>
-        static Timer Driver(Action<TelriTro.BookDocumentForm> _Edit)
+        static bool Run(Func<bool> _Show, Action<TelriTro.BookDocumentForm> _Edit)
         {
             Failure = null;
-            Timer t = new Timer();
-            t.Interval = 200;
-            bool Done = false;
-            int Ticks = 0;
-            t.Tick += delegate
+            bool Result = false;
+            System.Threading.Thread Ui = new System.Threading.Thread(delegate ()
             {
-                Ticks++;
-                foreach (Form f in Application.OpenForms)
+                Timer t = new Timer();
+                t.Interval = 100;
+                bool Done = false;
+                System.Collections.Generic.List<Form> Closed = new System.Collections.Generic.List<Form>();
+                DateTime Deadline = DateTime.Now.AddSeconds(20);
+                System.Threading.ThreadExceptionEventHandler OnError = delegate (object sender, System.Threading.ThreadExceptionEventArgs e)
                 {
-                    if (f is CommonForm.WarningMsg)
-                        f.DialogResult = DialogResult.Yes;
-                    else if (f is TelriTro.BookDocumentForm && f.Visible && !Done)
+                    if (Failure == null) Failure = e.Exception;
+                    foreach (Form f in Application.OpenForms)
+                        if (f is TelriTro.BookDocumentForm) f.BeginInvoke((MethodInvoker)delegate { f.DialogResult = DialogResult.Cancel; });
+                };
+                t.Tick += delegate
+                {
+                    Form[] Open = new Form[Application.OpenForms.Count];
+                    for (int i = 0; i < Open.Length; i++) Open[i] = Application.OpenForms[i];
+                    foreach (Form f in Open)
                     {
-                        Done = true;
-                        try
+                        if (f is CommonForm.WarningMsg)
+                            f.DialogResult = DialogResult.Yes;
+                        else if (DateTime.Now > Deadline && !Closed.Contains(f))
                         {
-                            _Edit((TelriTro.BookDocumentForm)f);
+                            Closed.Add(f);
+                            if (Failure == null) Failure = new TimeoutException("Fenêtre restée ouverte : " + f.GetType().FullName + " \"" + f.Text + "\"");
+                            Form g = f;
+                            g.BeginInvoke((MethodInvoker)delegate { g.DialogResult = DialogResult.Cancel; });
                         }
-                        catch (Exception ex)
+                        else if (f is TelriTro.BookDocumentForm && f.Visible && !Done)
                         {
-                            // Reported after the editor is closed.
-                            Failure = ex;
-                            f.DialogResult = DialogResult.Cancel;
+                            Done = true;
+                            TelriTro.BookDocumentForm g = (TelriTro.BookDocumentForm)f;
+                            g.BeginInvoke((MethodInvoker)delegate
+                            {
+                                try
+                                {
+                                    _Edit(g);
+                                }
+                                catch (Exception ex)
+                                {
+                                    // Reported after the editor is closed.
+                                    Failure = ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex;
+                                    if (g.Visible) g.DialogResult = DialogResult.Cancel;
+                                }
+                            });
                         }
-                        break;
                     }
-                    else if (Ticks > 150)
-                        f.DialogResult = DialogResult.Cancel;
+                };
+                Application.ThreadException += OnError;
+                t.Start();
+                try
+                {
+                    Result = _Show();
                 }
-            };
-            t.Start();
-            return t;
+                catch (Exception ex)
+                {
+                    if (Failure == null) Failure = ex;
+                }
+                finally
+                {
+                    t.Stop();
+                    t.Dispose();
+                    Application.ThreadException -= OnError;
+                }
+            });
+            Ui.IsBackground = true;
+            Ui.SetApartmentState(System.Threading.ApartmentState.STA);
+            Ui.Start();
+            if (!Ui.Join(60000)) throw new TimeoutException("L'éditeur ne s'est pas fermé en 60 secondes.");
+            if (Failure != null) throw new Exception("Editeur : " + Failure.Message, Failure);
+            return Result;
         }
 
         [Fact]
@@ -126,7 +170,8 @@ namespace dordalio.Tests
                  Customer, (int)Sales.BookDocument.Type.Invoice, DateTime.Now);
 
             bool OkEnabled = false;
-            Timer t = Driver(delegate (TelriTro.BookDocumentForm f)
+            int Id = -1;
+            bool Saved = Run(() => TelriTro.Dialog.BookDocumentForm.Show(ref Id, Sales.BookDocument.Type.Invoice, Customer), delegate (TelriTro.BookDocumentForm f)
             {
                 BookDocumentFormCtrl Ctrl = (BookDocumentFormCtrl)Private(f, "BookDocumentFormCtrl");
                 AddLine(Ctrl.BookDocumentId, 1, "Pain de campagne", 2m, 100m);
@@ -141,11 +186,6 @@ namespace dordalio.Tests
                 Call(f, "Btn_Ok_Click", Ok, EventArgs.Empty);
             });
 
-            int Id = -1;
-            bool Saved = TelriTro.Dialog.BookDocumentForm.Show(ref Id, Sales.BookDocument.Type.Invoice, Customer);
-            t.Stop();
-            t.Dispose();
-            if (Failure != null) throw new Exception("Editeur : " + Failure.Message, Failure);
 
             Assert.True(OkEnabled);
             Assert.True(Saved);
@@ -173,7 +213,8 @@ namespace dordalio.Tests
             int Before = Count("SELECT COUNT(*) FROM [BOOKDOCUMENT]");
 
             bool OkEnabled = true;
-            Timer t = Driver(delegate (TelriTro.BookDocumentForm f)
+            int Id = -1;
+            bool Saved = Run(() => TelriTro.Dialog.BookDocumentForm.Show(ref Id, Sales.BookDocument.Type.Invoice), delegate (TelriTro.BookDocumentForm f)
             {
                 BookDocumentFormCtrl Ctrl = (BookDocumentFormCtrl)Private(f, "BookDocumentFormCtrl");
                 AddLine(Ctrl.BookDocumentId, 1, "Pain de campagne", 1m, 10m);
@@ -186,11 +227,6 @@ namespace dordalio.Tests
                 Call(f, "Btn_Cancel_Click", Private(f, "Btn_Cancel"), EventArgs.Empty);
             });
 
-            int Id = -1;
-            bool Saved = TelriTro.Dialog.BookDocumentForm.Show(ref Id, Sales.BookDocument.Type.Invoice);
-            t.Stop();
-            t.Dispose();
-            if (Failure != null) throw new Exception("Editeur : " + Failure.Message, Failure);
 
             Assert.False(OkEnabled);
             Assert.False(Saved);

@@ -413,7 +413,7 @@ namespace dordalio.Components
                         Grid_List.Columns["Tag"].HeaderText = "";
                         // Tag starts at width 0 and is left out of the scaling loop below, so its
                         // width is never multiplied by the screen factor.
-                        Grid_List.Columns["Tag"].Width = 0;
+                        Grid_List.Columns["Tag"].Width = Grid_List.Columns["Tag"].MinimumWidth; // the least width (.NET sets it for 0, Mono throws)
                         Grid_List.Columns["Lock"].HeaderText = "";
                         Grid_List.Columns["Lock"].Width = 10;
                         Grid_List.Columns["DocumentDate"].HeaderText = "Date";
