@@ -188,19 +188,21 @@ namespace TelriTro
 
         private void Enter_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // proposer l'abandon des saisies (pas après l'enregistrement), avant de supprimer la
+            // table temporaire : une fenêtre qui reste ouverte garde sa pièce
+            if (this.DialogResult != DialogResult.OK && CommonForm.Dialog.WarningMsg.Show("Confirmez-vous l'annulation des saisies de cette pièce comptable ?",
+                                    "Demande de confirmation",
+                                    "SaleBookDocumentForm_ConfirmCancel", true, 170, false, true) == DialogResult.No)
+            {
+                e.Cancel = true;
+                return;
+            }
+
             // supprimer la table en mode ajout
             if (BookDocumentFormCtrl.Add || TempTable)
             {
                 Sales.BookDocument.DeleteTemp(BookDocumentFormCtrl.BookDocumentId);
                 if (this.DialogResult != DialogResult.OK) BookDocumentId = -1;
-            }
-
-            // proposer l'abandon des saisies
-            if (CommonForm.Dialog.WarningMsg.Show("Confirmez-vous l'annulation des saisies de cette pièce comptable ?",
-                                    "Demande de confirmation",
-                                    "SaleBookDocumentForm_ConfirmCancel", true, 170, false, true) == DialogResult.No)
-            {
-                e.Cancel = true;
             }
             if (!BookDocumentFormCtrl.BookDocumentLocked)
             {
