@@ -1,6 +1,5 @@
 // Tests of the sales document editor (BookDocumentForm hosting BookDocumentFormCtrl), opened
-// through the program's launcher Dialog.BookDocumentForm.Show. Built once the editor is in the
-// program's build: define BOOKDOCUMENTFORM_TESTS in the test project.
+// through the program's launcher Dialog.BookDocumentForm.Show.
 using System;
 using System.Data.SQLite;
 using System.IO;
