@@ -1098,7 +1098,7 @@ namespace TelriTro.Components
             DataBaseLib.DataGrid.ColumnsFont(Grid_List, RowsFont, true);
 
             Grid_List.Columns["Tag"].HeaderText = "";
-            Grid_List.Columns["Tag"].Width = 0;
+            Grid_List.Columns["Tag"].Width = Grid_List.Columns["Tag"].MinimumWidth; // the least width (.NET sets it for 0, Mono throws)
             Grid_List.Columns["Code"].HeaderText = "Code";
             Grid_List.Columns["Code"].Width = 90;
             Grid_List.Columns["CustomerDesc"].HeaderText = "Identité";
