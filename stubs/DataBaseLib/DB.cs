@@ -242,9 +242,10 @@ namespace DataBaseLib
                 return DBImage.ByteArrayToImg(GetField(_Table, _Field, _Id) as byte[]);
             }
 
-            public static bool IsEmpty(string _Table)
+            /// <summary>True when the value is empty (its one caller, EnterItem, passes a file name).</summary>
+            public static bool IsEmpty(string _Value)
             {
-                return Tools.IsTableEmpty(_Table);
+                return string.IsNullOrEmpty(_Value);
             }
         }
 
