@@ -7,15 +7,10 @@ namespace CommonForm
     /// <summary>
     /// Choix de l'emplacement des données : dans le dossier du logiciel (installation portable,
     /// clé USB) ou dans le dossier des données de l'utilisateur. Le choix est écrit dans le
-    /// fichier DataLocation.ini du dossier du logiciel, relu au démarrage.
+    /// fichier .ini du logiciel (AppLib.Path.IniFile), relu au démarrage.
     /// </summary>
     public partial class DataLocation : Form
     {
-        /// <summary>
-        /// Nom du fichier qui garde le choix, à côté du programme.
-        /// </summary>
-        public const string IniFileName = "DataLocation.ini";
-
         public DataLocation()
         {
             InitializeComponent();
@@ -42,9 +37,12 @@ namespace CommonForm
             string oldDataBasePath = DataBaseLib.Location.DataBasePath();
 
             // Même suite qu'au démarrage : emplacement, dossier des données, base, mise à jour.
-            File.WriteAllText(System.IO.Path.Combine(AppLib.Path.Software(), IniFileName), "[Data]\r\nDataLocationDir=" + (application ? "Application" : "Root") + "\r\n");
+            File.WriteAllText(AppLib.Path.IniFile(), "[Data]\r\nDataLocation=" + (application ? "Application" : "Root") + "\r\n");
             if (application)
+            {
                 AppLib.AppData.DataLocationDir = AppLib.Path.DataLocationDir.Application;
+                AppLib.AppData.DataDirectory = AppLib.AppData.Location.GetDataDir();
+            }
             else
             {
                 AppLib.AppData.DataLocationDir = AppLib.Path.DataLocationDir.Root;

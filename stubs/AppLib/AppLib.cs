@@ -177,14 +177,19 @@ namespace AppLib
       return Software() + "DataModel" + System.IO.Path.DirectorySeparatorChar;
     }
 
+    /// <summary>The ini file beside the program, named after it.</summary>
+    public static string IniFile()
+    {
+      return Software() + System.IO.Path.GetFileNameWithoutExtension(SoftwareDesc.ExeName != "" ? SoftwareDesc.ExeName : "app") + ".ini";
+    }
+
     /// <summary>
     /// The ini file beside the program may force the data location: a line
     /// "DataLocation=Application" (or Root). Without the file or the line the default stays.
     /// </summary>
     public static DataLocationDir GetDataLocationDirFromIniFile(DataLocationDir _Default)
     {
-      string iniFile = Software() + System.IO.Path.GetFileNameWithoutExtension(SoftwareDesc.ExeName != "" ? SoftwareDesc.ExeName : "app") + ".ini";
-      string value = CommonLib.Parameter.Ini.IniFile.Read(iniFile, "Data", "DataLocation", "");
+      string value = CommonLib.Parameter.Ini.IniFile.Read(IniFile(), "Data", "DataLocation", "");
       DataLocationDir ret;
       if (value != "" && Enum.TryParse(value, true, out ret) && Enum.IsDefined(typeof(DataLocationDir), ret)) return ret;
       return _Default;

@@ -125,6 +125,47 @@ namespace dordalio.Tests
             Assert.Equal("Paris", Convert.ToString(FormDriver.Exec("SELECT [City] FROM [CUSTOMER] WHERE [Id_File]=3 AND [Name]='Durand'")));
         }
 
+        /// <summary>
+        /// Outils ▸ Sauvegarde ▸ Localisation de données: the data moves to the program's folder
+        /// and the start reads that choice back.
+        /// </summary>
+        [Fact]
+        public void DataMovedToTheProgramFolderIsFoundThereAtNextStart()
+        {
+            string AppDataDir = Path.Combine(AppLib.Path.Software(), "Data");
+            string Ini = AppLib.Path.IniFile();
+            Assert.False(Directory.Exists(AppDataDir) || File.Exists(Ini), "left by an earlier run: " + AppDataDir + ", " + Ini);
+            try
+            {
+                AppLib.AppData.DataLocationDir = AppLib.Path.DataLocationDir.Root;
+                FormDriver.NewDataBase();
+                FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [Name]) VALUES (1, 'C01', 'Martin')");
+
+                using (FormDriver d = new FormDriver(delegate (Form f)
+                {
+                    FormDriver.Get<RadioButton>(f, "Radio_Application").Checked = true;
+                    FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Ok"));
+                    return true;
+                }))
+                {
+                    Assert.True(CommonForm.Dialog.DataLocation.Show());
+                    d.Check();
+                    Assert.Equal(new[] { "Emplacement des données" }, d.Messages);
+                }
+                Assert.Equal(Path.Combine(AppDataDir, DataBaseLib.Location.DataBaseFileName), DataBaseLib.Location.DataBasePath());
+                Assert.Equal("Martin", Convert.ToString(FormDriver.Exec("SELECT [Name] FROM [CUSTOMER] WHERE [Code]='C01'")));
+                // The start's step [9].
+                Assert.Equal(AppLib.Path.DataLocationDir.Application, AppLib.Path.GetDataLocationDirFromIniFile(AppLib.Path.DataLocationDir.Root));
+            }
+            finally
+            {
+                AppLib.AppData.DataLocationDir = AppLib.Path.DataLocationDir.Root;
+                DataBaseLib.DB.Connection.DBConnection.Close();
+                if (File.Exists(Ini)) File.Delete(Ini);
+                if (Directory.Exists(AppDataDir)) Directory.Delete(AppDataDir, true);
+            }
+        }
+
         [Fact]
         public void CompanyFileCannotTakeTheNameOfAnother()
         {
