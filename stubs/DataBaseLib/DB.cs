@@ -171,10 +171,17 @@ namespace DataBaseLib
 
             public static object ExeScalar(string _Select, string _From, string _Where, string _OrderBy)
             {
-                string Sql = "SELECT " + _Select + " FROM " + _From + Where(_Where);
+                // Callers give the parts with or without their keyword ("SELECT x" or "x", "FROM t" or "t").
+                string Sql = "SELECT " + WithoutKeyword(_Select, "SELECT") + " FROM " + WithoutKeyword(_From, "FROM") + Where(_Where);
                 if (!string.IsNullOrWhiteSpace(_OrderBy))
                     Sql += (_OrderBy.TrimStart().StartsWith("ORDER BY", StringComparison.OrdinalIgnoreCase) ? " " : " ORDER BY ") + _OrderBy;
                 return ExeScalar(Sql);
+            }
+
+            private static string WithoutKeyword(string _Part, string _Keyword)
+            {
+                string p = _Part.Trim();
+                return p.StartsWith(_Keyword + " ", StringComparison.OrdinalIgnoreCase) ? p.Substring(_Keyword.Length + 1) : p;
             }
 
             public static int ExecuteNonQuery(string _Sql)

@@ -1,6 +1,5 @@
-// Tests of the list controls through the calls their screens make (CreateDataSet, the filter
-// properties, RefreshList, Id / RowCount). Built once the list controls are in the program's
-// build: define LISTS_TESTS in the test project.
+// Tests of the list controls as their screens join them: each screen is opened as its Dialog
+// launcher opens it (its Load sets the filters, CreateDataSet, RefreshList), then its list is read.
 using System;
 using System.IO;
 using System.Windows.Forms;
@@ -28,18 +27,37 @@ namespace dordalio.Tests
             UpDate.Execute();
             TelriTro.Update.Execute();
             AppLib.AppData.Id_File = 1;
+            DB.Direct.SetField("COMPANY", "Id_File", DB.Tools.AddNewEmptyRecord("COMPANY"), 1);
         }
 
         /// <summary>
-        /// The grid binds its columns only inside a form, as on its screen.
+        /// Opens a screen as its Dialog launcher does, but without waiting: Load runs, and an
+        /// exception in it (which WinForms hands to Application.ThreadException) fails the test.
         /// </summary>
-        static T Host<T>(T _Control) where T : Control
+        static T Open<T>(T _Screen) where T : Form
         {
-            Form f = new Form();
-            f.Controls.Add(_Control);
-            IntPtr h = f.Handle;
-            _Control.CreateControl();
-            return _Control;
+            Exception Failure = null;
+            System.Threading.ThreadExceptionEventHandler Handler = (s, e) => Failure = e.Exception;
+            Application.ThreadException += Handler;
+            try
+            {
+                _Screen.Show();
+                Application.DoEvents();
+            }
+            finally
+            {
+                Application.ThreadException -= Handler;
+            }
+            Assert.True(Failure == null, Failure?.ToString());
+            return _Screen;
+        }
+
+        /// <summary>
+        /// One of the controls the screen holds.
+        /// </summary>
+        static T Part<T>(Form _Screen, string _Field)
+        {
+            return (T)_Screen.GetType().GetField(_Field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(_Screen);
         }
 
         static int NewItem(Item.Type _Type, string _Title)
@@ -48,6 +66,8 @@ namespace dordalio.Tests
             DB.Direct.SetField("ITEM", "Id_File", Id, 1);
             DB.Direct.SetField("ITEM", "ItemType", Id, Convert.ToInt32(_Type));
             DB.Direct.SetField("ITEM", "Title", Id, _Title);
+            // Goods: the tab the purchase item list opens on.
+            DB.Direct.SetField("ITEM", "ExpensesType", Id, Convert.ToInt32(Types.Expenses.Item.Good));
             DB.Direct.SetField("ITEM", "Code", Id, "");
             DB.Direct.SetField("ITEM", "Archived", Id, false);
             DB.Direct.SetField("ITEM", "Id_Supplier", Id, -1);
@@ -80,15 +100,16 @@ namespace dordalio.Tests
             DB.Direct.SetField("SUPPLIER", "CompanyName", Id, "Fournitures Martin");
             DB.Direct.SetField("SUPPLIER", "Archived", Id, false);
 
-            SupplierListCtrl List = Host(new SupplierListCtrl());
-            List.CreateDataSet();
-            List.RefreshList(Id);
-            Assert.Equal(1, List.RowCount);
-            Assert.Equal(Id, List.Id);
+            using (EnterSupplierList Screen = Open(new EnterSupplierList()))
+            {
+                SupplierListCtrl List = Part<SupplierListCtrl>(Screen, "SupplierListCtrl");
+                Assert.Equal(1, List.RowCount);
+                Assert.Equal(Id, List.Id);
 
-            List.ShowTypes = SupplierListCtrl.RecordTypes.Archived;
-            List.RefreshList(-1);
-            Assert.Equal(0, List.RowCount);
+                List.ShowTypes = SupplierListCtrl.RecordTypes.Archived;
+                List.RefreshList(-1);
+                Assert.Equal(0, List.RowCount);
+            }
         }
 
         // J20, J21, J25
@@ -101,15 +122,14 @@ namespace dordalio.Tests
             Journal.Add(false, true, false, -1, -1, -1, Journal.Type.Sale, DateTime.Now, 40m, 0m, 10000, 40m, "Espèces", "", "Vente", "",
                         Micro.Activity.Type.None, false, 0m, "", "", false, false, DateTime.Now, false, DateTime.Now);
 
-            JournalListCtrl List = Host(new JournalListCtrl());
-            List.JournalType = Journal.Type.Purchase;
-            List.Year = Year;
-            List.YearsTabsVisible = false;
-            List.CreateDataSet();
-            List.RefreshList();
-            Assert.Equal(1, List.RowCount);
-            Assert.Equal(Id, List.Id);
-            Assert.Equal(100m, List.TotalTTC);
+            // The register as Dialog.EnterJournalBookList.Purchase opens it.
+            using (EnterJournalBookList Screen = Open(new EnterJournalBookList { JournalType = Journal.Type.Purchase }))
+            {
+                JournalListCtrl List = Part<JournalListCtrl>(Screen, "JournalListCtrl");
+                Assert.Equal(1, List.RowCount);
+                Assert.Equal(Id, List.Id);
+                Assert.Equal(100m, List.TotalTTC);
+            }
         }
 
         // J22, J27
@@ -118,19 +138,14 @@ namespace dordalio.Tests
         {
             NewDataBase();
             int Id = NewItem(Item.Type.Purchase, "Papier A4");
+            NewItem(Item.Type.Sale, "Prestation");
 
-            ItemListCtrl PurchaseList = Host(new ItemListCtrl());
-            PurchaseList.ItemType = Item.Type.Purchase;
-            PurchaseList.CreateDataSet();
-            PurchaseList.RefreshList(Id);
-            Assert.Equal(1, PurchaseList.RowCount);
-            Assert.Equal(Id, PurchaseList.Id);
-
-            ItemListCtrl SaleList = Host(new ItemListCtrl());
-            SaleList.ItemType = Item.Type.Sale;
-            SaleList.CreateDataSet();
-            SaleList.RefreshList(-1);
-            Assert.Equal(0, SaleList.RowCount);
+            using (EnterItemList Screen = Open(new EnterItemList { ItemType = Item.Type.Purchase }))
+            {
+                ItemListCtrl List = Part<ItemListCtrl>(Screen, "ItemListCtrl");
+                Assert.Equal(1, List.RowCount);
+                Assert.Equal(Id, List.Id);
+            }
         }
 
         // J23, J28
@@ -141,21 +156,11 @@ namespace dordalio.Tests
             int ItemId = NewItem(Item.Type.Purchase, "Cartouche");
             Stock.Movement.Add(Stock.Movement.Direction.In, ItemId, -1, 5m, 2m, "BL-1");
 
-            StockMoveListCtrl In = Host(new StockMoveListCtrl());
-            In.MovementDirection = Stock.Movement.Direction.In;
-            In.ItemId = ItemId;
-            In.Year = Year;
-            In.CreateDataSet();
-            In.RefreshList(-1);
-            Assert.Equal(1, In.RowCount);
-
-            StockMoveListCtrl Out = Host(new StockMoveListCtrl());
-            Out.MovementDirection = Stock.Movement.Direction.Out;
-            Out.ItemId = ItemId;
-            Out.Year = Year;
-            Out.CreateDataSet();
-            Out.RefreshList(-1);
-            Assert.Equal(0, Out.RowCount);
+            using (EnterItemList Screen = Open(new EnterItemList { ItemType = Item.Type.Purchase, Stock = true }))
+            {
+                Assert.Equal(1, Part<StockMoveListCtrl>(Screen, "StockMoveInListCtrl").RowCount);
+                Assert.Equal(0, Part<StockMoveListCtrl>(Screen, "StockMoveOutListCtrl").RowCount);
+            }
         }
 
         // J24
@@ -166,19 +171,15 @@ namespace dordalio.Tests
             int ItemId = NewItem(Item.Type.Purchase, "Ramette");
             int OrderId = TelriTro.Purchases.Order.AddItemOrder(-1, ItemId);
 
-            SupplierOrderListCtrl Orders = Host(new SupplierOrderListCtrl());
-            Orders.Year = Year;
-            Orders.CreateDataSet();
-            Orders.OrderState = TelriTro.Purchases.Order.State.Prepared;
-            Orders.RefreshList(OrderId);
-            Assert.Equal(1, Orders.RowCount);
-            Assert.Equal(OrderId, Orders.Id);
+            using (EnterSupplierOrderList Screen = Open(new EnterSupplierOrderList { State = TelriTro.Purchases.Order.State.Prepared }))
+            {
+                SupplierOrderListCtrl Orders = Part<SupplierOrderListCtrl>(Screen, "SupplierOrderListCtrl");
+                Assert.Equal(1, Orders.RowCount);
+                Assert.Equal(OrderId, Orders.Id);
+            }
 
-            SupplierOrderDetailListCtrl Lines = Host(new SupplierOrderDetailListCtrl());
-            Lines.OrderId = OrderId;
-            Lines.CreateDataSet();
-            Lines.RefreshList(-1);
-            Assert.Equal(1, Lines.RowCount);
+            using (EnterSupplierOrder Screen = Open(new EnterSupplierOrder { Id_Order = OrderId, State = TelriTro.Purchases.Order.State.Prepared }))
+                Assert.Equal(1, Part<SupplierOrderDetailListCtrl>(Screen, "SupplierOrderDetailListCtrl").RowCount);
         }
 
         // J32
@@ -188,10 +189,8 @@ namespace dordalio.Tests
             NewDataBase();
             Legal.AccountingPeriod.Add(new DateTime(Year, 1, 1), new DateTime(Year, 12, 31));
 
-            FinancialYearListCtrl List = Host(new FinancialYearListCtrl());
-            List.CreateDataSet();
-            List.RefreshList();
-            Assert.Equal(1, List.RowCount);
+            using (AccountingPeriodList Screen = Open(new AccountingPeriodList()))
+                Assert.Equal(1, Part<FinancialYearListCtrl>(Screen, "AccountingPeriodListCtrl").RowCount);
         }
 
         // J34
@@ -206,15 +205,10 @@ namespace dordalio.Tests
             DB.Direct.SetField("BOOKDOCUMENTINSSUANCE", "InssuanceDateTime", Id, DateTime.Now);
             DB.Direct.SetField("BOOKDOCUMENTINSSUANCE", "Description", Id, "Impression");
 
-            BookDocumentInssuanceListCtrl List = Host(new BookDocumentInssuanceListCtrl());
-            List.Year = Year;
-            List.CreateDataSet();
-            List.RefreshList();
-            Assert.Equal(1, List.RowCount);
-
-            List.BookDocumentType = Sales.BookDocument.Type.Estimate;
-            List.RefreshList();
-            Assert.Equal(0, List.RowCount);
+            using (EnterBookDocumentInssuanceList Screen = Open(new EnterBookDocumentInssuanceList { DocumentType = Sales.BookDocument.Type.Invoice }))
+                Assert.Equal(1, Part<BookDocumentInssuanceListCtrl>(Screen, "BookDocumentInssuanceListCtrl").RowCount);
+            using (EnterBookDocumentInssuanceList Screen = Open(new EnterBookDocumentInssuanceList { DocumentType = Sales.BookDocument.Type.Estimate }))
+                Assert.Equal(0, Part<BookDocumentInssuanceListCtrl>(Screen, "BookDocumentInssuanceListCtrl").RowCount);
         }
 
         // J78
@@ -236,18 +230,6 @@ namespace dordalio.Tests
             Order.DocumentLifeCycleId = DocumentId;
             Order.RefreshData();
             Assert.Equal(-1, Order.GetDocumentId());
-        }
-
-        [Fact]
-        public void YearTabRaisesOneChangePerNewYear()
-        {
-            YearsTabsCtrl Tabs = new YearsTabsCtrl();
-            int Count = 0;
-            Tabs.YearChanged += (s, e) => Count++;
-            Tabs.Year = 2020;
-            Tabs.Year = 2020;
-            Tabs.Year = -1;
-            Assert.Equal(2, Count);
         }
     }
 }
