@@ -185,38 +185,19 @@ namespace TelriTro.Components
             ControlReportFichState.Enabled = Rows;
             ControlReportListState.Enabled = Rows;
 
-            SetState(ControlClose, ControlCloseState);
-            SetState(ControlCancelClose, ControlCancelCloseState);
-            SetState(ControlExport, ControlExportState);
-            SetState(ControlPrintList, ControlReportListState);
-            SetState(ControlPrintFich, ControlReportFichState);
-            if (ControlMenuPrintList != null)
-            {
-                ControlMenuPrintList.Enabled = ControlReportListState.Enabled;
-                ControlMenuPrintList.Visible = ControlReportListState.Visible;
-            }
-            if (ControlMenuPrintFich != null)
-            {
-                ControlMenuPrintFich.Enabled = ControlReportFichState.Enabled;
-                ControlMenuPrintFich.Visible = ControlReportFichState.Visible;
-            }
-        }
-
-        static void SetState(Control _Control, Ctrls.Properties.ControlState _State)
-        {
-            if (_Control != null)
-            {
-                _Control.Enabled = _State.Enabled;
-                _Control.Visible = _State.Visible;
-            }
+            ListCtrlLayout.SetState(ControlClose, ControlCloseState);
+            ListCtrlLayout.SetState(ControlCancelClose, ControlCancelCloseState);
+            ListCtrlLayout.SetState(ControlExport, ControlExportState);
+            ListCtrlLayout.SetState(ControlPrintList, ControlReportListState);
+            ListCtrlLayout.SetState(ControlPrintFich, ControlReportFichState);
+            ListCtrlLayout.SetState(ControlMenuPrintList, ControlReportListState);
+            ListCtrlLayout.SetState(ControlMenuPrintFich, ControlReportFichState);
         }
 
         void ControlsSize()
         {
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-                if (Query_List.DataSet.Tables.Count > 0)
-                    if (Query_List.DataSet.Tables[0].Columns.IndexOf(AdjustedColumnSize) != -1)
-                        DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
+                ListCtrlLayout.SizeColumn(Grid_List, Query_List, AdjustedColumnSize);
         }
 
         string[] ShownColumns()

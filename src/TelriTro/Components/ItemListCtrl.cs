@@ -359,41 +359,21 @@ namespace TelriTro.Components
             ControlReportFichState.Enabled = Rows;
             ControlReportListState.Enabled = Rows;
 
-            SetState(ControlAdd, ControlAddState);
-            SetState(ControlEdit, ControlEditState);
-            SetState(ControlDelete, ControlDeleteState);
-            SetState(ControlCopy, ControlCopyState);
-            SetState(ControlExport, ControlExportState);
-            SetState(ControlMenuPrintList, ControlReportListState);
-            SetState(ControlMenuPrintFich, ControlReportFichState);
-            SetState(ControlMenuAddOrder, ControlAddOrderState);
-            SetState(ControlMenuNewOrder, ControlNewOrderState);
-        }
-
-        static void SetState(Control _Control, Ctrls.Properties.ControlState _State)
-        {
-            if (_Control != null)
-            {
-                _Control.Enabled = _State.Enabled;
-                _Control.Visible = _State.Visible;
-            }
-        }
-
-        static void SetState(ToolStripItem _Item, Ctrls.Properties.ControlState _State)
-        {
-            if (_Item != null)
-            {
-                _Item.Enabled = _State.Enabled;
-                _Item.Visible = _State.Visible;
-            }
+            ListCtrlLayout.SetState(ControlAdd, ControlAddState);
+            ListCtrlLayout.SetState(ControlEdit, ControlEditState);
+            ListCtrlLayout.SetState(ControlDelete, ControlDeleteState);
+            ListCtrlLayout.SetState(ControlCopy, ControlCopyState);
+            ListCtrlLayout.SetState(ControlExport, ControlExportState);
+            ListCtrlLayout.SetState(ControlMenuPrintList, ControlReportListState);
+            ListCtrlLayout.SetState(ControlMenuPrintFich, ControlReportFichState);
+            ListCtrlLayout.SetState(ControlMenuAddOrder, ControlAddOrderState);
+            ListCtrlLayout.SetState(ControlMenuNewOrder, ControlNewOrderState);
         }
 
         void ControlsSize()
         {
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-                if (Query_List.DataSet.Tables.Count > 0)
-                    if (Query_List.DataSet.Tables[0].Columns.IndexOf(AdjustedColumnSize) != -1)
-                        DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
+                ListCtrlLayout.SizeColumn(Grid_List, Query_List, AdjustedColumnSize);
         }
 
         private void Grid_List_VisibleChanged(object sender, EventArgs e)
@@ -577,15 +557,15 @@ namespace TelriTro.Components
         private void ContextMenu_Opening(object sender, CancelEventArgs e)
         {
             ControlsState();
-            SetState(Menu_Add, ControlAddState);
-            SetState(Menu_Edit, ControlEditState);
-            SetState(Menu_Copy, ControlCopyState);
-            SetState(Menu_Delete, ControlDeleteState);
-            SetState(Menu_Order, ControlOrderState);
+            ListCtrlLayout.SetState(Menu_Add, ControlAddState);
+            ListCtrlLayout.SetState(Menu_Edit, ControlEditState);
+            ListCtrlLayout.SetState(Menu_Copy, ControlCopyState);
+            ListCtrlLayout.SetState(Menu_Delete, ControlDeleteState);
+            ListCtrlLayout.SetState(Menu_Order, ControlOrderState);
             Menu_Order.Visible = Menu_Order.Visible && ItemType == Item.Type.Purchase;
-            SetState(Menu_AddOrder, ControlAddOrderState);
-            SetState(Menu_NewOrder, ControlNewOrderState);
-            SetState(Menu_Export, ControlExportState);
+            ListCtrlLayout.SetState(Menu_AddOrder, ControlAddOrderState);
+            ListCtrlLayout.SetState(Menu_NewOrder, ControlNewOrderState);
+            ListCtrlLayout.SetState(Menu_Export, ControlExportState);
         }
 
         bool ShowItem(ref int _Id)

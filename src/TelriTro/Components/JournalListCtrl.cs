@@ -456,41 +456,22 @@ namespace TelriTro.Components
             ControlReportFichState.Enabled = Rows;
             ControlReportListState.Enabled = Rows;
 
-            SetState(ControlAdd, ControlAddState);
-            SetState(ControlEdit, ControlEditState);
-            SetState(ControlDelete, ControlDeleteState);
-            SetState(ControlShow, ControlShowState);
-            SetState(ControlClose, ControlCloseState);
-            SetState(ControlExport, ControlExportState);
-            SetState(ControlPrintList, ControlReportListState);
-            SetState(ControlPrintFich, ControlReportFichState);
-            if (ControlMenuPrintList != null)
-            {
-                ControlMenuPrintList.Enabled = ControlReportListState.Enabled;
-                ControlMenuPrintList.Visible = ControlReportListState.Visible;
-            }
-            if (ControlMenuPrintFich != null)
-            {
-                ControlMenuPrintFich.Enabled = ControlReportFichState.Enabled;
-                ControlMenuPrintFich.Visible = ControlReportFichState.Visible;
-            }
-        }
-
-        static void SetState(Control _Control, Ctrls.Properties.ControlState _State)
-        {
-            if (_Control != null)
-            {
-                _Control.Enabled = _State.Enabled;
-                _Control.Visible = _State.Visible;
-            }
+            ListCtrlLayout.SetState(ControlAdd, ControlAddState);
+            ListCtrlLayout.SetState(ControlEdit, ControlEditState);
+            ListCtrlLayout.SetState(ControlDelete, ControlDeleteState);
+            ListCtrlLayout.SetState(ControlShow, ControlShowState);
+            ListCtrlLayout.SetState(ControlClose, ControlCloseState);
+            ListCtrlLayout.SetState(ControlExport, ControlExportState);
+            ListCtrlLayout.SetState(ControlPrintList, ControlReportListState);
+            ListCtrlLayout.SetState(ControlPrintFich, ControlReportFichState);
+            ListCtrlLayout.SetState(ControlMenuPrintList, ControlReportListState);
+            ListCtrlLayout.SetState(ControlMenuPrintFich, ControlReportFichState);
         }
 
         void ControlsSize()
         {
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-                if (Query_List.DataSet.Tables.Count > 0)
-                    if (Query_List.DataSet.Tables[0].Columns.IndexOf(AdjustedColumnSize) != -1)
-                        DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
+                ListCtrlLayout.SizeColumn(Grid_List, Query_List, AdjustedColumnSize);
         }
 
         string[] ShownColumns()
@@ -717,13 +698,7 @@ namespace TelriTro.Components
             DateTime Last = Journal.GetLastDate(JournalType);
             int cYear1 = First == DateTime.MinValue ? DateTime.Now.Year : First.Year;
             int cYear2 = Math.Max(DateTime.Now.Year, Last == DateTime.MinValue ? DateTime.Now.Year : Last.Year);
-            if (YearsTabsCtrl.FirstYear != cYear1 || YearsTabsCtrl.LastYear != cYear2)
-            {
-                YearsTabsCtrl.FirstYear = cYear1;
-                YearsTabsCtrl.LastYear = cYear2;
-                YearsTabsCtrl.RefreshTabsYear();
-            }
-            if (YearsTabsCtrl.Year != Year) YearsTabsCtrl.Year = Year;
+            ListCtrlLayout.SetYears(YearsTabsCtrl, cYear1, cYear2, Year);
         }
 
         public int GetId()

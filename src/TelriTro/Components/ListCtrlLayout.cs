@@ -91,5 +91,45 @@ namespace TelriTro.Components
             _Tabs.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             _Tabs.TextTrimming = StringTrimming.EllipsisCharacter;
         }
+
+        // A ControlXxxState applied to the button or menu item it drives (none given: nothing).
+        public static void SetState(Control _Control, Ctrls.Properties.ControlState _State)
+        {
+            if (_Control != null)
+            {
+                _Control.Enabled = _State.Enabled;
+                _Control.Visible = _State.Visible;
+            }
+        }
+
+        public static void SetState(ToolStripItem _Item, Ctrls.Properties.ControlState _State)
+        {
+            if (_Item != null)
+            {
+                _Item.Enabled = _State.Enabled;
+                _Item.Visible = _State.Visible;
+            }
+        }
+
+        // The adjusted column takes the width left, once the list has it.
+        public static void SizeColumn(CustomGrid.ModDataGridView _Grid, DataBaseLib.DB.QueryDataSet _Query, string _Column)
+        {
+            if (_Query.DataSet.Tables.Count > 0)
+                if (_Query.DataSet.Tables[0].Columns.IndexOf(_Column) != -1)
+                    DataBaseLib.DataGrid.NoScrollResizeColumn(_Grid, _Column);
+        }
+
+        // The year tabs run from _FirstYear to _LastYear (built again only when these change) and
+        // show _Year.
+        public static void SetYears(dordalio.Components.YearsTabsCtrl _Tabs, int _FirstYear, int _LastYear, int _Year)
+        {
+            if (_Tabs.FirstYear != _FirstYear || _Tabs.LastYear != _LastYear)
+            {
+                _Tabs.FirstYear = _FirstYear;
+                _Tabs.LastYear = _LastYear;
+                _Tabs.RefreshTabsYear();
+            }
+            if (_Tabs.Year != _Year) _Tabs.Year = _Year;
+        }
     }
 }

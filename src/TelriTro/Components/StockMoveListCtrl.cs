@@ -235,42 +235,23 @@ namespace TelriTro.Components
             ControlReportFichState.Enabled = Rows;
             ControlReportListState.Enabled = Rows;
 
-            SetState(ControlAdd, ControlAddState);
-            SetState(ControlEdit, ControlEditState);
-            SetState(ControlDelete, ControlDeleteState);
-            SetState(ControlBarCode, ControlBarCodeState);
-            SetState(ControlPrintList, ControlReportListState);
-            SetState(ControlPrintFich, ControlReportFichState);
-            SetState(Btn_Add, ControlAddState);
-            SetState(Btn_Edit, ControlEditState);
-            SetState(Btn_Delete, ControlDeleteState);
-            if (ControlMenuPrintList != null)
-            {
-                ControlMenuPrintList.Enabled = ControlReportListState.Enabled;
-                ControlMenuPrintList.Visible = ControlReportListState.Visible;
-            }
-            if (ControlMenuPrintFich != null)
-            {
-                ControlMenuPrintFich.Enabled = ControlReportFichState.Enabled;
-                ControlMenuPrintFich.Visible = ControlReportFichState.Visible;
-            }
-        }
-
-        static void SetState(Control _Control, Ctrls.Properties.ControlState _State)
-        {
-            if (_Control != null)
-            {
-                _Control.Enabled = _State.Enabled;
-                _Control.Visible = _State.Visible;
-            }
+            ListCtrlLayout.SetState(ControlAdd, ControlAddState);
+            ListCtrlLayout.SetState(ControlEdit, ControlEditState);
+            ListCtrlLayout.SetState(ControlDelete, ControlDeleteState);
+            ListCtrlLayout.SetState(ControlBarCode, ControlBarCodeState);
+            ListCtrlLayout.SetState(ControlPrintList, ControlReportListState);
+            ListCtrlLayout.SetState(ControlPrintFich, ControlReportFichState);
+            ListCtrlLayout.SetState(Btn_Add, ControlAddState);
+            ListCtrlLayout.SetState(Btn_Edit, ControlEditState);
+            ListCtrlLayout.SetState(Btn_Delete, ControlDeleteState);
+            ListCtrlLayout.SetState(ControlMenuPrintList, ControlReportListState);
+            ListCtrlLayout.SetState(ControlMenuPrintFich, ControlReportFichState);
         }
 
         void ControlsSize()
         {
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-                if (Query_List.DataSet.Tables.Count > 0)
-                    if (Query_List.DataSet.Tables[0].Columns.IndexOf(AdjustedColumnSize) != -1)
-                        DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
+                ListCtrlLayout.SizeColumn(Grid_List, Query_List, AdjustedColumnSize);
         }
 
         private void Grid_List_VisibleChanged(object sender, EventArgs e)
@@ -398,13 +379,7 @@ namespace TelriTro.Components
             object First = DataBaseLib.DB.Command.ExeScalar("MIN([MOVEMENT].[MoveDate])", "[MOVEMENT]", GetWhere(false).Replace("WHERE ", ""), "");
             int cYear1 = (First == null || First == DBNull.Value) ? DateTime.Now.Year : Convert.ToDateTime(First).Year;
             int cYear2 = DateTime.Now.Year;
-            if (YearsTabsCtrl.FirstYear != cYear1 || YearsTabsCtrl.LastYear != cYear2)
-            {
-                YearsTabsCtrl.FirstYear = cYear1;
-                YearsTabsCtrl.LastYear = cYear2;
-                YearsTabsCtrl.RefreshTabsYear();
-            }
-            if (YearsTabsCtrl.Year != Year) YearsTabsCtrl.Year = Year;
+            ListCtrlLayout.SetYears(YearsTabsCtrl, cYear1, cYear2, Year);
         }
 
         private void YearsTabsCtrl_YearChanged(object sender, dordalio.Components.YearsTabsCtrl.CtrlEventArgs e)

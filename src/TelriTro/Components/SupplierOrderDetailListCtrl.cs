@@ -136,9 +136,7 @@ namespace TelriTro.Components
         void ControlsSize()
         {
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-                if (Query_List.DataSet.Tables.Count > 0)
-                    if (Query_List.DataSet.Tables[0].Columns.IndexOf(AdjustedColumnSize) != -1)
-                        DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
+                ListCtrlLayout.SizeColumn(Grid_List, Query_List, AdjustedColumnSize);
         }
 
         private void Grid_List_VisibleChanged(object sender, EventArgs e)

@@ -311,9 +311,7 @@ namespace TelriTro.Components
         void ControlsSize()
         {
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-                if (Query_List.DataSet.Tables.Count > 0)
-                    if (Query_List.DataSet.Tables[0].Columns.IndexOf(AdjustedColumnSize) != -1)
-                        DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
+                ListCtrlLayout.SizeColumn(Grid_List, Query_List, AdjustedColumnSize);
         }
 
         private void Grid_List_VisibleChanged(object sender, EventArgs e)
@@ -460,13 +458,7 @@ namespace TelriTro.Components
             object First = DataBaseLib.DB.Command.ExeScalar("MIN([SUPPLIERORDER].[OrderDate])", "[SUPPLIERORDER] LEFT JOIN [SUPPLIER] ON [SUPPLIER].[Id] = [SUPPLIERORDER].[Id_Supplier]", where, "");
             int cYear1 = (First == null || First == DBNull.Value) ? DateTime.Now.Year : Convert.ToDateTime(First).Year;
             int cYear2 = DateTime.Now.Year;
-            if (YearsTabsCtrl.FirstYear != cYear1 || YearsTabsCtrl.LastYear != cYear2)
-            {
-                YearsTabsCtrl.FirstYear = cYear1;
-                YearsTabsCtrl.LastYear = cYear2;
-                YearsTabsCtrl.RefreshTabsYear();
-            }
-            if (YearsTabsCtrl.Year != Year) YearsTabsCtrl.Year = Year;
+            ListCtrlLayout.SetYears(YearsTabsCtrl, cYear1, cYear2, Year);
         }
 
         /// <summary>

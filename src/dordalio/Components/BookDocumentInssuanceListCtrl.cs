@@ -257,38 +257,19 @@ namespace dordalio.Components
             ControlEditState.Enabled = Rows;
             ControlReportFichState.Enabled = Rows;
             ControlReportListState.Enabled = Rows;
-            SetState(ControlAdd, ControlAddState);
-            SetState(ControlDelete, ControlDeleteState);
-            SetState(ControlEdit, ControlEditState);
-            SetState(ControlPrintList, ControlReportListState);
-            SetState(ControlPrintFich, ControlReportFichState);
-            if (ControlMenuPrintList != null)
-            {
-                ControlMenuPrintList.Enabled = ControlReportListState.Enabled;
-                ControlMenuPrintList.Visible = ControlReportListState.Visible;
-            }
-            if (ControlMenuPrintFich != null)
-            {
-                ControlMenuPrintFich.Enabled = ControlReportFichState.Enabled;
-                ControlMenuPrintFich.Visible = ControlReportFichState.Visible;
-            }
-        }
-
-        static void SetState(Control _Control, Ctrls.Properties.ControlState _State)
-        {
-            if (_Control != null)
-            {
-                _Control.Enabled = _State.Enabled;
-                _Control.Visible = _State.Visible;
-            }
+            TelriTro.Components.ListCtrlLayout.SetState(ControlAdd, ControlAddState);
+            TelriTro.Components.ListCtrlLayout.SetState(ControlDelete, ControlDeleteState);
+            TelriTro.Components.ListCtrlLayout.SetState(ControlEdit, ControlEditState);
+            TelriTro.Components.ListCtrlLayout.SetState(ControlPrintList, ControlReportListState);
+            TelriTro.Components.ListCtrlLayout.SetState(ControlPrintFich, ControlReportFichState);
+            TelriTro.Components.ListCtrlLayout.SetState(ControlMenuPrintList, ControlReportListState);
+            TelriTro.Components.ListCtrlLayout.SetState(ControlMenuPrintFich, ControlReportFichState);
         }
 
         void ControlsSize()
         {
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-                if (Query_List.DataSet.Tables.Count > 0)
-                    if (Query_List.DataSet.Tables[0].Columns.IndexOf(AdjustedColumnSize) != -1)
-                        DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
+                TelriTro.Components.ListCtrlLayout.SizeColumn(Grid_List, Query_List, AdjustedColumnSize);
         }
 
         string[] ShownColumns()
@@ -437,13 +418,7 @@ namespace dordalio.Components
             object First = DataBaseLib.DB.Command.ExeScalar("MIN([BOOKDOCUMENTINSSUANCE].[InssuanceDateTime])", "[BOOKDOCUMENTINSSUANCE] LEFT JOIN [BOOKDOCUMENT] ON [BOOKDOCUMENT].[Id] = [BOOKDOCUMENTINSSUANCE].[Id_BookDocument] LEFT JOIN [CUSTOMER] ON [BOOKDOCUMENT].[Id_Ref] = [CUSTOMER].[Id]", GetWhere(false).Replace("WHERE ", ""), "");
             int cYear1 = (First == null || First == DBNull.Value) ? DateTime.Now.Year : Convert.ToDateTime(First).Year;
             int cYear2 = DateTime.Now.Year;
-            if (YearsTabsCtrl.FirstYear != cYear1 || YearsTabsCtrl.LastYear != cYear2)
-            {
-                YearsTabsCtrl.FirstYear = cYear1;
-                YearsTabsCtrl.LastYear = cYear2;
-                YearsTabsCtrl.RefreshTabsYear();
-            }
-            if (YearsTabsCtrl.Year != Year) YearsTabsCtrl.Year = Year;
+            TelriTro.Components.ListCtrlLayout.SetYears(YearsTabsCtrl, cYear1, cYear2, Year);
         }
 
         int SelectedBookDocumentId()
