@@ -101,7 +101,7 @@ namespace dordalio.Tests
                 }
                 if (DateTime.Now > Deadline)
                 {
-                    Failure = Failure ?? new TimeoutException("the start did not finish");
+                    Failure = Failure ?? new TimeoutException("the start did not finish; messages: " + string.Join(" || ", Messages));
                     Open.Reverse();
                     foreach (Form f in Open) f.Close();
                 }
