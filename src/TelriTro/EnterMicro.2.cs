@@ -443,7 +443,7 @@ namespace  TelriTro
 
 			// Every column is converted with Convert.ToDecimal, which throws on a DBNull value, so
 			// each column read here needs a value in the row, even for fields hidden for the shown
-			// year.
+			// year; only BIC3_Social_Rate, empty for a year whose rate is not known, shows 0.
 			Ed_BIC1_Limit.Value = Convert.ToDecimal( Query_MicroParam.GetField("BIC1_Limit") );
 			Ed_BIC2_Limit.Value = Convert.ToDecimal( Query_MicroParam.GetField("BIC2_Limit") );
 			Ed_BNC1_Limit.Value = Convert.ToDecimal( Query_MicroParam.GetField("BNC1_Limit") );
@@ -474,7 +474,7 @@ namespace  TelriTro
 
 			Ed_BIC1_Social_Rate.Value = Convert.ToDecimal( Query_MicroParam.GetField("BIC1_Social_Rate") );
 			Ed_BIC2_Social_Rate.Value = Convert.ToDecimal( Query_MicroParam.GetField("BIC2_Social_Rate") );
-			Ed_BIC3_Social_Rate.Value = Convert.ToDecimal( Query_MicroParam.GetField("BIC3_Social_Rate") );
+			Ed_BIC3_Social_Rate.Value = Query_MicroParam.GetField("BIC3_Social_Rate") == DBNull.Value ? 0 : Convert.ToDecimal( Query_MicroParam.GetField("BIC3_Social_Rate") );
 			Ed_BNC1_Social_Rate.Value = Convert.ToDecimal( Query_MicroParam.GetField("BNC_Social_Rate") );
 			Ed_BNC2_Social_Rate.Value = Convert.ToDecimal( Query_MicroParam.GetField("BNC2_Social_Rate") );
 			Ed_BNC3_Social_Rate.Value = Convert.ToDecimal( Query_MicroParam.GetField("BNC3_Social_Rate") );

@@ -461,7 +461,7 @@ namespace TelriTro
         Ed_BNC2_Tax_Rate.Value = Convert.ToDecimal (qDs.GetField ("BNC2_Tax_Rate"));
         Ed_BIC1_Social_Rate.Value = Convert.ToDecimal (qDs.GetField ("BIC1_Social_Rate"));
         Ed_BIC2_Social_Rate.Value = Convert.ToDecimal (qDs.GetField ("BIC2_Social_Rate"));
-        Ed_BIC3_Social_Rate.Value = Convert.ToDecimal (qDs.GetField ("BIC3_Social_Rate"));
+        Ed_BIC3_Social_Rate.Value = qDs.GetField ("BIC3_Social_Rate") == DBNull.Value ? 0 : Convert.ToDecimal (qDs.GetField ("BIC3_Social_Rate"));
         Ed_BNC1_Social_Rate.Value = Convert.ToDecimal (qDs.GetField ("BNC_Social_Rate"));
         Ed_BNC2_Social_Rate.Value = Convert.ToDecimal (qDs.GetField ("BNC2_Social_Rate"));
         Ed_BNC3_Social_Rate.Value = Convert.ToDecimal (qDs.GetField ("BNC3_Social_Rate"));
