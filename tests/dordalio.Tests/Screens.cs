@@ -28,10 +28,10 @@ namespace dordalio.Tests
         /// <summary>
         /// A receipt recorded through the program's journal code.
         /// </summary>
-        static int AddSale(DateTime _Date, decimal _Amount)
+        internal static int AddSale(DateTime _Date, decimal _Amount, Micro.Activity.Type _Activity = Micro.Activity.Type.BIC1)
         {
             return TelriTro.Journal.Add(false, true, false, -1, -1, -1, TelriTro.Journal.Type.Sale, _Date, _Amount, 0m, 10000, _Amount, "Espèces", "", "Vente", "",
-                                        Micro.Activity.Type.BIC1, false, 0m, "", "", false, false, _Date, false, _Date);
+                                        _Activity, false, 0m, "", "", false, false, _Date, false, _Date);
         }
 
         // J30: fMain sets the quarter and the year of the dashboard, then refreshes it.

@@ -167,6 +167,42 @@ namespace dordalio.Tests
             Assert.Contains("Tag", ListColumns);
         }
 
+        // J08: the micro-enterprise data of the year (the file holds 2024 to 2026) comes from DataModel/MicroParam.xml
+        // through Micro.Data.MustUpdateFromXmlFile.
+        [Fact]
+        public void FirstStartFillsTheYearsMicroDataFromTheShippedFile()
+        {
+            string DataBase = Path.Combine(NewDataFolder(), "dordalio.db");
+            Exception Failure = null;
+
+            RunProgram(new[] { "Dossier" }, delegate { }, ref Failure);
+
+            Assert.Null(Failure);
+            Assert.Equal(1, Count(DataBase, "SELECT COUNT(*) FROM MICROPARAM WHERE ValueYear=" + DateTime.Now.Year.ToString() + " AND BIC1_Limit_1 > 0"));
+            Assert.DoesNotContain(Messages, m => m.Contains("ne sont pas à jour"));
+        }
+
+        // Main window, "Charges à payer": a receipt of services (BIC) is charged at that activity's rates.
+        [Fact]
+        public void MainWindowChargesFollowTheSocialRateOfTheReceiptsActivity()
+        {
+            NewDataFolder();
+            string Charges = null;
+            Exception Failure = null;
+
+            RunProgram(new[] { "Dossier" }, delegate (TelriTro.fMain f)
+            {
+                Screens.AddSale(DateTime.Now, 1000m, Micro.Activity.Type.BIC2);
+                typeof(TelriTro.fMain).GetMethod("RefreshAllMainForm", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+                Charges = ((Control)Field(f, "Lab_Tax_Monthly")).Text;
+            }, ref Failure);
+
+            Assert.Null(Failure);
+            // 1 000 € of services (BIC): 21,2 % social charges and 1,7 % income tax (the option is on for a new
+            // company); as a sale of goods it would be 12,3 % and 1 %.
+            Assert.Equal(229m.ToString(CommonLib.Culture.Format.CurrencyString()), Charges);
+        }
+
         [Fact]
         public void FileCreateMenuCreatesADossierAndOpensTheCompanyScreenForIt()
         {
