@@ -167,7 +167,7 @@ namespace dordalio.Tests
             Assert.Contains("Tag", ListColumns);
         }
 
-        // J08: the micro-enterprise data of the year (the file holds 2024 to 2026) comes from DataModel/MicroParam.xml
+        // J08: the micro-enterprise data of the years 2024 to 2026 comes from DataModel/MicroParam.xml
         // through Micro.Data.MustUpdateFromXmlFile.
         [Fact]
         public void FirstStartFillsTheYearsMicroDataFromTheShippedFile()
@@ -178,8 +178,9 @@ namespace dordalio.Tests
             RunProgram(new[] { "Dossier" }, delegate { }, ref Failure);
 
             Assert.Null(Failure);
-            Assert.Equal(1, Count(DataBase, "SELECT COUNT(*) FROM MICROPARAM WHERE ValueYear=" + DateTime.Now.Year.ToString() + " AND BIC1_Limit_1 > 0"));
-            Assert.DoesNotContain(Messages, m => m.Contains("ne sont pas à jour"));
+            Assert.Equal(3, Count(DataBase, "SELECT COUNT(*) FROM MICROPARAM WHERE ValueYear BETWEEN 2024 AND 2026 AND BIC1_Limit_1 > 0"));
+            // A year after the file's last one is still reported as not up to date, as the program should.
+            if (DateTime.Now.Year <= 2026) Assert.DoesNotContain(Messages, m => m.Contains("ne sont pas à jour"));
         }
 
         // Main window, "Charges à payer": a receipt of services (BIC) is charged at that activity's rates.
