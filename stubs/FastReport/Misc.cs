@@ -127,7 +127,8 @@ namespace FastReport.Preview
                 document.DocumentName = report.ReportName;
                 document.PrintPage += (s, e) =>
                 {
-                    e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX, -e.PageSettings.HardMarginY);
+                    // The hard margins are in hundredths of an inch; the page is drawn in the printer's pixels.
+                    e.Graphics.TranslateTransform(-e.PageSettings.HardMarginX * e.Graphics.DpiX / 100f, -e.PageSettings.HardMarginY * e.Graphics.DpiY / 100f);
                     PageRenderer.Draw(e.Graphics, report.PreparedPages[index]);
                     index++;
                     e.HasMorePages = index < report.PreparedPages.Count;

@@ -7,10 +7,14 @@ namespace FastReport
 {
     public static class PageRenderer
     {
-        /// <summary>Draws a page; the graphics' page unit is set to millimetres.</summary>
+        /// <summary>
+        /// Draws a page in millimetres: a scale from the device's pixels, not the millimetre page
+        /// unit, in which Mono's GDI+ misplaces and loses the text.
+        /// </summary>
         public static void Draw(Graphics g, PreparedPage page)
         {
-            g.PageUnit = GraphicsUnit.Millimeter;
+            g.PageUnit = GraphicsUnit.Pixel;
+            g.ScaleTransform(g.DpiX / 25.4f, g.DpiY / 25.4f);
             g.SmoothingMode = SmoothingMode.AntiAlias;
             using (Pen pen = new Pen(Color.Black, 0.2f))
             {
@@ -25,7 +29,7 @@ namespace FastReport
                             using (Image image = Image.FromFile(item.ImageFile)) g.DrawImage(image, Fit(image.Size, item.Bounds));
                             break;
                         default:
-                            using (Font font = new Font(item.FontName, item.FontSize, item.FontStyle, GraphicsUnit.Point))
+                            using (Font font = new Font(item.FontName, item.FontSize * 25.4f / 72f, item.FontStyle, GraphicsUnit.World))
                             using (Brush brush = new SolidBrush(item.Color))
                             using (StringFormat format = new StringFormat { Alignment = item.Align, Trimming = StringTrimming.EllipsisWord })
                             {
