@@ -63,8 +63,9 @@ namespace FastReport.Export.PdfSimple
                                 default:
                                     XFontStyleEx style = (item.FontStyle.HasFlag(FontStyle.Bold) ? XFontStyleEx.Bold : XFontStyleEx.Regular)
                                                        | (item.FontStyle.HasFlag(FontStyle.Italic) ? XFontStyleEx.Italic : XFontStyleEx.Regular);
-                                    // WinAnsi keeps the text readable in the file (search, copy, indexing).
-                                    XFont font = new XFont(item.FontName, item.FontSize, style, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+                                    // WinAnsi keeps the text readable in the file (search, copy, indexing). The size
+                                    // is in the page's unit, millimetres: the template's points are converted.
+                                    XFont font = new XFont(item.FontName, item.FontSize * 25.4 / 72, style, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
                                     XStringFormat format = item.Align == StringAlignment.Far ? XStringFormats.TopRight
                                                          : item.Align == StringAlignment.Center ? XStringFormats.TopCenter : XStringFormats.TopLeft;
                                     double lineHeight = item.FontSize * 25.4 / 72 * 1.2;
