@@ -2,7 +2,8 @@
 // renderer for .frx templates in their plainest form: a Dictionary of SQL data sources and
 // parameters, and a ReportPage of bands (ReportTitleBand, PageHeaderBand, DataBand,
 // ReportSummaryBand, PageFooterBand) holding TextObject, LineObject and PictureObject items placed
-// in millimetres. "[Parameter]" and "[DataSource.Column]" in a text are replaced by their values.
+// in millimetres. "[Parameter]", "[ReportName]" and "[DataSource.Column]" in a text are replaced by
+// their values.
 // The pages it lays out are shown, printed, or written to PDF (through PDFsharp), PNG/JPEG or
 // xlsx by the exports beside it.
 using System;
@@ -103,6 +104,7 @@ namespace FastReport
             float width = Num(page, "PaperWidth", 210f), height = Num(page, "PaperHeight", 297f);
             float left = Num(page, "LeftMargin", 10f), top = Num(page, "TopMargin", 10f);
             float bottom = height - Num(page, "BottomMargin", 10f);
+            XmlElement reportTitle = (XmlElement)page.SelectSingleNode("ReportTitleBand");
             XmlElement pageHeader = (XmlElement)page.SelectSingleNode("PageHeaderBand");
             XmlElement pageFooter = (XmlElement)page.SelectSingleNode("PageFooterBand");
             float footerHeight = pageFooter != null ? Num(pageFooter, "Height", 10f) : 0f;
@@ -120,13 +122,15 @@ namespace FastReport
                     current.Items.Add(new PageItem { Type = PageItem.Kind.Text, Bounds = new RectangleF(left, 2f, width - 2 * left, 7f), Text = Watermark,
                                                      FontSize = 12f, FontStyle = FontStyle.Bold, Color = Color.Red, Align = StringAlignment.Center });
                 }
+                // The report's title opens the first page, above the page header (as FastReport does).
+                if (PreparedPages.Count == 1 && reportTitle != null && IsVisible(reportTitle, null, null)) y += Place(current, reportTitle, left, y, null, null);
                 if (pageHeader != null) y += Place(current, pageHeader, left, y, null, null);
             };
             newPage();
 
             foreach (XmlNode node in page.ChildNodes)
             {
-                if (!(node is XmlElement band) || band == pageHeader || band == pageFooter) continue;
+                if (!(node is XmlElement band) || band == reportTitle || band == pageHeader || band == pageFooter) continue;
                 if (!IsVisible(band, null, null)) continue;
                 string source = band.GetAttribute("DataSource");
                 DataTable table = source != "" ? GetData(source) : null;
@@ -194,7 +198,7 @@ namespace FastReport
 
         private static readonly Regex Field = new Regex(@"\[([^\[\]]+)\]");
 
-        /// <summary>Replaces "[Parameter]" and "[Source.Column]" by their values.</summary>
+        /// <summary>Replaces "[Parameter]", "[ReportName]" and "[Source.Column]" by their values.</summary>
         public string Evaluate(string text, string format, string source, DataRow row)
         {
             return Field.Replace(text ?? "", m =>
@@ -209,7 +213,8 @@ namespace FastReport
                     if (r != null && r.Table.Columns.Contains(column)) value = r[column];
                 }
                 else if (parameters.TryGetValue(name, out object p)) value = p;
-                else return m.Value;
+                // The report's name is handed with every report; a parameter not handed prints nothing.
+                else if (name.Equals("ReportName", StringComparison.OrdinalIgnoreCase)) value = ReportName;
                 return Format(value, format);
             });
         }
