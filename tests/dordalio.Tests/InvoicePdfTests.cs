@@ -12,7 +12,8 @@ namespace dordalio.Tests
 {
     /// <summary>
     /// Prints an invoice to a PDF file through the program's own Reports code (template, data
-    /// and totals from the database) and reads the customer and the total back from the file.
+    /// and totals from the database) and reads the customer, the total and the franchise VAT
+    /// mention back from the file; previews the customer list and reads its title.
     /// </summary>
     public class InvoicePdfTests
     {
@@ -52,11 +53,10 @@ namespace dordalio.Tests
             throw new DirectoryNotFoundException("src/Reports");
         }
 
-        [Fact]
-        public void PrintsInvoiceToPdfWithCustomerAndTotal()
+        /// <summary>A new database in a folder of its own, made by the program's start-up path, and a company file.</summary>
+        private static string NewFile(string _Name)
         {
-            // A new database in a folder of its own, made by the program's start-up path.
-            string dir = Path.Combine(Path.GetTempPath(), "dordalio-invoice-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), _Name + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             AppLib.AppData.DataLocationDir = AppLib.Path.DataLocationDir.Application;
             AppLib.AppData.DataDirectory = dir;
@@ -68,8 +68,15 @@ namespace dordalio.Tests
 
             Exec("INSERT INTO [USERFILE] ([IdKey], [Title], [Delete]) VALUES (@p0, @p1, 0)", Guid.NewGuid().ToString(), "Test");
             AppLib.AppData.Id_File = (int)LastId();
-            Exec("INSERT INTO [COMPANY] ([Id_File], [CompanyName], [Address1], [PostCode], [City]) VALUES (@p0, @p1, @p2, @p3, @p4)",
-                 AppLib.AppData.Id_File, "Atelier Dupont", "1 rue Haute", "75001", "Paris");
+            Exec("INSERT INTO [COMPANY] ([Id_File], [CompanyName], [Address1], [PostCode], [City], [TVA], [TVAMention]) VALUES (@p0, @p1, @p2, @p3, @p4, 0, @p5)",
+                 AppLib.AppData.Id_File, "Atelier Dupont", "1 rue Haute", "75001", "Paris", "TVA non applicable, article 293B du Code Général des Impôts");
+            return dir;
+        }
+
+        [Fact]
+        public void PrintsInvoiceToPdfWithCustomerAndTotal()
+        {
+            string dir = NewFile("dordalio-invoice-");
             Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName], [Name], [ForeName], [PostCode], [City]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
                  AppLib.AppData.Id_File, "C01", "Boulangerie Martin", "Martin", "Jean", "69001", "Lyon");
             long customer = LastId();
@@ -92,7 +99,34 @@ namespace dordalio.Tests
                 Assert.Contains("Boulangerie Martin", text);
                 Assert.Contains("F0012", text);
                 Assert.Contains("1 234,56", text);
+                // A franchise company: its VAT mention; every expression of the template evaluated.
+                Assert.Contains("TVA non applicable, article 293B du Code Général des Impôts", text);
+                Assert.DoesNotContain("[", text);
             }
+        }
+
+        // J40: Impressions > Liste des clients, read from its preview window.
+        [Fact]
+        public void CustomerListCarriesItsTitle()
+        {
+            NewFile("dordalio-customers-");
+            Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName]) VALUES (@p0, 'C01', 'Boulangerie Martin')", AppLib.AppData.Id_File);
+
+            StringBuilder text = new StringBuilder();
+            using (FormDriver driver = new FormDriver(f =>
+            {
+                foreach (FastReport.PageItem item in FormDriver.Get<FastReport.Report>(f, "report").PreparedPages[0].Items) text.Append(item.Text).Append('\n');
+                f.Close();
+                return true;
+            }))
+            {
+                TelriTro.Reports.Customer.List("", "");
+                driver.Check();
+                Assert.Equal(new[] { "PreviewForm" }, driver.Opened);
+            }
+            Assert.Contains("Liste des clients", text.ToString());
+            Assert.Contains("Boulangerie Martin", text.ToString());
+            Assert.DoesNotContain("[", text.ToString());
         }
     }
 }
