@@ -91,7 +91,7 @@ namespace DataBaseLib
             }
         }
 
-        // Helpers shared by the classes below.
+        // Helpers shared by the classes below. Table and field names come with or without their brackets.
         internal static string Table(string _Name)
         {
             return "[" + _Name.Trim().Trim('[', ']') + "]";
@@ -226,14 +226,14 @@ namespace DataBaseLib
             /// </summary>
             public static object GetField(string _Table, string _Field, int _Id)
             {
-                string Sql = "SELECT [" + _Field + "] FROM " + Table(_Table) + (_Id == -2 ? " ORDER BY [Id] LIMIT 1" : " WHERE [Id]=@p0");
+                string Sql = "SELECT " + Table(_Field) + " FROM " + Table(_Table) + (_Id == -2 ? " ORDER BY [Id] LIMIT 1" : " WHERE [Id]=@p0");
                 using (SQLiteCommand Cmd = NewCommand(Sql, _Id))
                     return Cmd.ExecuteScalar();
             }
 
             public static void SetField(string _Table, string _Field, int _Id, object _Value)
             {
-                string Sql = "UPDATE " + Table(_Table) + " SET [" + _Field + "]=@p1" + (_Id == -2 ? " WHERE [Id]=(SELECT MIN([Id]) FROM " + Table(_Table) + ")" : " WHERE [Id]=@p0");
+                string Sql = "UPDATE " + Table(_Table) + " SET " + Table(_Field) + "=@p1" + (_Id == -2 ? " WHERE [Id]=(SELECT MIN([Id]) FROM " + Table(_Table) + ")" : " WHERE [Id]=@p0");
                 using (SQLiteCommand Cmd = NewCommand(Sql, _Id, _Value)) Cmd.ExecuteNonQuery();
             }
 
