@@ -598,7 +598,7 @@ namespace TelriTro.Components
                     // empty names when VAT is off, and the list is reloaded with -1 so that the
                     // new column set takes effect.
                     this.BookDocumentFormDetailListCtrl.VisibleColumns = new string[] { "Reference", "Description", "BookDocumentDetailTotalHT", TVA ? "VatRate" : "", TVA ? "BookDocumentDetailTotalTVA" : "", TVA ? "BookDocumentDetailTotalTTC" : "" };
-                    this.BookDocumentFormDetailListCtrl.RefreshList(-1);
+                    RefreshDetail(-1);
                     Pan_TotalHT.Visible = false;
                     Pan_Advance.Visible = false;
                     Pan_Discount.Visible = false;
@@ -628,7 +628,7 @@ namespace TelriTro.Components
                     // Delivery notes show quantities only. The ":110" suffix is passed on to the
                     // list control as part of the column name.
                     this.BookDocumentFormDetailListCtrl.VisibleColumns = new string[] { "Reference", "Description", "Quantity:110" };
-                    this.BookDocumentFormDetailListCtrl.RefreshList(-1);
+                    RefreshDetail(-1);
                     Pan_ToCash.Visible = false;
                     Pan_Cash.Visible = false;
                     Pan_Refund.Visible = false;
