@@ -324,7 +324,8 @@ namespace TelriTro
 
                         DetailQuery.Dispose();
 
-                        Log.Add(NewRecordId, "Ajout d'une nouvelle pièce");
+                        // Une pièce de la table temporaire est journalisée à son enregistrement (TempTable.ToTable)
+                        if (!_TempTable) Log.Add(NewRecordId, "Ajout d'une nouvelle pièce");
                     }
                     finally
                     {

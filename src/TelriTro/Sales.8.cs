@@ -109,7 +109,7 @@ namespace TelriTro
                 public static int ToTable(int _Id)
                 {
                     int id = DataBaseLib.DB.Tools.DuplicateRecord("BOOKDOCUMENT_TEMP", "BOOKDOCUMENT", _Id);
-                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT_TEMP", "IdKey", id, System.Guid.NewGuid().ToString());
+                    DataBaseLib.DB.Direct.SetField("BOOKDOCUMENT", "IdKey", id, System.Guid.NewGuid().ToString());
 
                     // A document with no life cycle starts its own, using the new record's id as
                     // the life-cycle id.
@@ -141,15 +141,14 @@ namespace TelriTro
 
                                 DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL", "Id_BookDocument", newId, id);
 
-                                DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL_TEMP", "IdKey", newId, System.Guid.NewGuid().ToString());
+                                DataBaseLib.DB.Direct.SetField("BOOKDOCUMENTDETAIL", "IdKey", newId, System.Guid.NewGuid().ToString());
                             }
                         }
                     }
                     dr.Close();
                     command.Dispose();
 
-                    // The log entry is attached to the source id, not the id of the new record.
-                    BookDocument.Log.Add(_Id, "Ajout d'une nouvelle pièce");
+                    BookDocument.Log.Add(id, "Ajout d'une nouvelle pièce");
 
                     return id;
                 }
