@@ -14,10 +14,16 @@ namespace DataBaseLib
         /// <summary>Shows the columns of the list, in its order, and hides the others.</summary>
         public static void VisibleColumns(DataGridView _Grid, string[] _Columns)
         {
-            foreach (DataGridViewColumn c in _Grid.Columns) c.Visible = Array.IndexOf(_Columns, c.Name) != -1;
+            // A name may carry its width, unscaled: "Quantity:110".
+            foreach (DataGridViewColumn c in _Grid.Columns) c.Visible = Array.Exists(_Columns, n => n.Split(':')[0] == c.Name);
             int Index = 0;
             foreach (string Name in _Columns)
-                if (_Grid.Columns.Contains(Name)) _Grid.Columns[Name].DisplayIndex = Index++;
+            {
+                string[] Part = Name.Split(':');
+                if (!_Grid.Columns.Contains(Part[0])) continue;
+                _Grid.Columns[Part[0]].DisplayIndex = Index++;
+                if (Part.Length > 1) _Grid.Columns[Part[0]].Width = GfxLib.Screen.Scale.Factor.ToInt(Convert.ToInt32(Part[1]));
+            }
         }
 
         public static void ColumnsFont(DataGridView _Grid, Font _Font, bool _Rows)
