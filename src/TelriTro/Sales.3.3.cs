@@ -34,8 +34,9 @@ namespace TelriTro
                             List<int> JournalIdList = new List<int>();
 
                             // Each activity is booked in its own journal entry, because the
-                            // accounting treats activities separately.
-                            foreach (Micro.Activity.Type Act in System.Enum.GetValues(typeof(Micro.Activity.Type)))
+                            // accounting treats activities separately; Commercial is BIC1 under
+                            // another name, so each value is taken once.
+                            foreach (Micro.Activity.Type Act in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<Micro.Activity.Type>(System.Enum.GetValues(typeof(Micro.Activity.Type)))))
                             {
                                 if (ContainActivity(_Id, Act))
                                 {

@@ -83,7 +83,7 @@ namespace dordalio.Tests
         [Fact]
         public void AdvanceInvoiceOfAnOrderIsPaidIntoTheJournal()
         {
-            int Order = AddDocument(Sales.BookDocument.Type.Order, NewDataBase(), Micro.Activity.Type.BIC2);
+            int Order = AddDocument(Sales.BookDocument.Type.Order, NewDataBase(), Micro.Activity.Type.BIC1);
 
             bool Paid;
             using (FormDriver d = new FormDriver(delegate (Form f)

@@ -279,8 +279,8 @@ namespace TelriTro.Components
             TabStop = true;
 
             // Un onglet par valeur (sans "aucun") ; le Tag porte la valeur de l'énumération
-            foreach (Micro.Activity.Type a in Enum.GetValues(typeof(Micro.Activity.Type)))
-                if (a != Micro.Activity.Type.None) AddTab(ActivityTabsCtrl, Convert.ToInt32(a), Micro.Activity.ToString(a));
+            foreach (Micro.Activity.Type a in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<Micro.Activity.Type>(Enum.GetValues(typeof(Micro.Activity.Type)))))
+                if (a != Micro.Activity.Type.None && a != Micro.Activity.Type.All) AddTab(ActivityTabsCtrl, Convert.ToInt32(a), Micro.Activity.ToString(a));
             foreach (Types.Incomes.Item x in Enum.GetValues(typeof(Types.Incomes.Item)))
                 if (x != Types.Incomes.Item.None) AddTab(IncomesTabsCtrl, Convert.ToInt32(x), Types.Incomes.ToString(x));
             foreach (Types.Expenses.Item x in Enum.GetValues(typeof(Types.Expenses.Item)))

@@ -396,8 +396,8 @@ namespace TelriTro.Components
 
             // Un onglet "Tout" puis un onglet par valeur ; le Tag porte la valeur de l'énumération
             AddTab(ActivityTabsCtrl, Convert.ToInt32(Micro.Activity.Type.None), "Tout");
-            foreach (Micro.Activity.Type a in Enum.GetValues(typeof(Micro.Activity.Type)))
-                if (a != Micro.Activity.Type.None) AddTab(ActivityTabsCtrl, Convert.ToInt32(a), Micro.Activity.ToString(a));
+            foreach (Micro.Activity.Type a in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<Micro.Activity.Type>(Enum.GetValues(typeof(Micro.Activity.Type)))))
+                if (a != Micro.Activity.Type.None && a != Micro.Activity.Type.All) AddTab(ActivityTabsCtrl, Convert.ToInt32(a), Micro.Activity.ToString(a));
             AddTab(ExpensesTabsCtrl, Convert.ToInt32(Types.Expenses.Item.None), "Tout");
             foreach (Types.Expenses.Item x in Enum.GetValues(typeof(Types.Expenses.Item)))
                 if (x != Types.Expenses.Item.None) AddTab(ExpensesTabsCtrl, Convert.ToInt32(x), Types.Expenses.ToString(x));
