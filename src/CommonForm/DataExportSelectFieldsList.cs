@@ -77,7 +77,10 @@ namespace CommonForm
             foreach (DataFieldsModel.Field field in _Fields) columns.Add(field.Sql + " AS [" + field.Name + "]");
 
             bool distinct = KeyCommand.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase);
-            string sql = "SELECT " + (distinct ? "DISTINCT " : "") + string.Join(", ", columns) + " FROM " + FromCommand;
+            // Le FROM vient avec ou sans son mot-clé selon l'appelant.
+            string from = FromCommand.Trim();
+            if (!from.StartsWith("FROM ", StringComparison.OrdinalIgnoreCase)) from = "FROM " + from;
+            string sql = "SELECT " + (distinct ? "DISTINCT " : "") + string.Join(", ", columns) + " " + from;
             if (WhereCommand.Trim() != string.Empty) sql += " WHERE " + WhereCommand;
             if (!distinct && KeyCommand.Trim() != string.Empty) sql += " GROUP BY " + KeyCommand;
             if (OrderByCommand.Trim() != string.Empty) sql += " ORDER BY " + OrderByCommand;
