@@ -1,6 +1,7 @@
 // Stand-in for the maker's CommonLib library (not served by any registry): the company files
 // ("dossiers") kept in table USERFILE, through the program's SQLite connection
-// (DataBaseLib.DB.Connection.DBConnection). A deleted file keeps its row with [Delete]=1.
+// (DataBaseLib.DB.Connection.DBConnection). A deleted file loses its rows in the other tables and keeps
+// its USERFILE row with [Delete]=1.
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
@@ -56,10 +57,42 @@ namespace CommonLib
       return Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [USERFILE] WHERE [Id] = @p0 AND " + NotDeleted, _Id)) > 0;
     }
 
-    /// <summary>Marks the file deleted.</summary>
+    /// <summary>The tables that keep rows per file ([Id_File]): those that Data.DeleteAll empties, with the file's
+    /// accounting periods, logs, temporary rows and reports.</summary>
+    static readonly string[] FileTables = {
+      "BOOKDOCUMENT", "BOOKDOCUMENTDETAIL", "BOOKDOCUMENTFOLLOWUP", "COMPANY", "CUSTOMER", "ITEM", "JOURNAL", "JOURNALVALUES",
+      "MOVEMENT", "SUPPLIER", "SUPPLIERORDER", "SUPPLIERORDERDETAIL", "COMBOITEMS", "CUSTOMLAB", "DOCUMENTFILE", "DOCUMENTIMG",
+      "DOCUMENTPDF", "ACCOUNTINGPERIOD", "BOOKDOCUMENT_LOG", "BOOKDOCUMENTDETAIL_LOG", "JOURNAL_LOG", "BOOKDOCUMENT_TEMP",
+      "BOOKDOCUMENTDETAIL_TEMP", "JOURNAL_TEMP", "JOURNALVALUES_TEMP", "BOOKDOCUMENTINSSUANCE",
+      "REPORTING_CHART_DATA", "REPORTING_CHART_TREE", "REPORTING_QUERY_DATA", "REPORTING_QUERY_TREE" };
+
+    /// <summary>Deletes the rows of the file (with its settings and the files attached to its records) and marks
+    /// the file deleted.</summary>
     public static void Delete(int _Id)
     {
-      NonQuery("UPDATE [USERFILE] SET [Delete] = 1, [DeleteDate] = @p1, [AutoOpen] = 0 WHERE [Id] = @p0", _Id, DateTime.Now);
+      using (SQLiteTransaction tr = DataBaseLib.DB.Connection.DBConnection.BeginTransaction())
+      {
+        List<long> attached = new List<long>();
+        using (SQLiteCommand cmd = new SQLiteCommand("SELECT [Id] FROM [DOCUMENTFILE] WHERE [Id_File] = @p0", DataBaseLib.DB.Connection.DBConnection))
+        {
+          cmd.Parameters.AddWithValue("@p0", _Id);
+          using (SQLiteDataReader r = cmd.ExecuteReader()) while (r.Read()) attached.Add(Convert.ToInt64(r["Id"]));
+        }
+        foreach (string t in FileTables) NonQuery("DELETE FROM [" + t + "] WHERE [Id_File] = @p0", _Id);
+        // The settings: values of the keys of the file's sections.
+        string keys = "SELECT a.[Id] FROM [OBJECT_ATTRIBUTE] a JOIN [OBJECT_CLASS] c ON a.[Id_Class] = c.[Id] WHERE c.[Id_File] = @p0";
+        foreach (string t in new[] { "BINARY", "BOOLEAN", "DATETIME", "FLOAT", "INTEGER", "MEMO", "STRING" })
+          NonQuery("DELETE FROM [OBJECT_VAL_" + t + "] WHERE [Id_Attribute] IN (" + keys + ")", _Id);
+        NonQuery("DELETE FROM [OBJECT_ATTRIBUTE] WHERE [Id] IN (" + keys + ")", _Id);
+        NonQuery("DELETE FROM [OBJECT_CLASS] WHERE [Id_File] = @p0", _Id);
+        NonQuery("UPDATE [USERFILE] SET [Delete] = 1, [DeleteDate] = @p1, [AutoOpen] = 0 WHERE [Id] = @p0", _Id, DateTime.Now);
+        tr.Commit();
+        foreach (long f in attached)
+        {
+          string name = DataBaseLib.Location.DataFilesPath() + f.ToString() + ".f";
+          if (System.IO.File.Exists(name)) System.IO.File.Delete(name);
+        }
+      }
     }
 
     /// <summary>The file opened at start, or -1 when none is chosen.</summary>
