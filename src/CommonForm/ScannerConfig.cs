@@ -12,11 +12,6 @@ namespace CommonForm
     {
         private static readonly int[] Resolutions = { 75, 100, 150, 200, 300, 600 };
 
-        private static string RegKey()
-        {
-            return AppLib.AppData.SoftwareRegKey + "\\Config\\Scanner";
-        }
-
         public ScannerConfig()
         {
             InitializeComponent();
@@ -46,24 +41,26 @@ namespace CommonForm
             }
             else
             {
-                int source = RegistryLib.Value.Read(RegKey(), "SourceIndex", 0);
-                ComboBox_Source.SelectedIndex = source >= 0 && source < ComboBox_Source.Items.Count ? source : 0;
+                int source = ComboBox_Source.Items.IndexOf(ScannerLib.Config.Device);
+                ComboBox_Source.SelectedIndex = source != -1 ? source : 0;
                 Lab_State.Text = ComboBox_Source.Items.Count.ToString() + " source(s) TWAIN disponible(s).";
             }
 
             foreach (int r in Resolutions) ComboBox_Resolution.Items.Add(r.ToString() + " ppp");
-            int resolution = Array.IndexOf(Resolutions, RegistryLib.Value.Read(RegKey(), "Resolution", 200));
+            int resolution = Array.IndexOf(Resolutions, ScannerLib.Config.Resolution);
             ComboBox_Resolution.SelectedIndex = resolution != -1 ? resolution : Array.IndexOf(Resolutions, 200);
 
-            int pixelType = RegistryLib.Value.Read(RegKey(), "PixelType", 0);
+            int pixelType = ScannerLib.Config.PixelType;
             ComboBox_PixelType.SelectedIndex = pixelType >= 0 && pixelType < ComboBox_PixelType.Items.Count ? pixelType : 0;
         }
         // ------------------------------------------------------------------------------------------
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
-            if (ComboBox_Source.SelectedIndex != -1) RegistryLib.Value.Write(RegKey(), "SourceIndex", ComboBox_Source.SelectedIndex);
-            RegistryLib.Value.Write(RegKey(), "Resolution", Resolutions[ComboBox_Resolution.SelectedIndex]);
-            RegistryLib.Value.Write(RegKey(), "PixelType", ComboBox_PixelType.SelectedIndex);
+            // Le choix est celui que ScannerLib garde et enregistre (aussi à la fermeture du programme).
+            if (ComboBox_Source.SelectedIndex != -1) ScannerLib.Config.Device = ComboBox_Source.SelectedItem.ToString();
+            ScannerLib.Config.Resolution = Resolutions[ComboBox_Resolution.SelectedIndex];
+            ScannerLib.Config.PixelType = ComboBox_PixelType.SelectedIndex;
+            ScannerLib.Config.Save(AppLib.SoftwareDesc.SoftName);
             DialogResult = DialogResult.OK;
         }
     }
