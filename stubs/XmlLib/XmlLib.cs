@@ -90,10 +90,10 @@ namespace XmlLib
 
   public static class Date
   {
-    /// <summary>XML date (yyyy-MM-dd).</summary>
+    /// <summary>Date of the FEC and flat exports: AAAAMMJJ (yyyyMMdd), as the FEC format wants.</summary>
     public static string ToString(DateTime _Date)
     {
-      return _Date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+      return _Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
     }
   }
 
