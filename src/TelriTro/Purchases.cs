@@ -402,11 +402,10 @@ namespace TelriTro
                 Boolean ImageAttachment = DataBaseLib.BDObject.GetBoolValue(AppLib.AppData.Id_File, "PurchaseBookDocumentEmail", "ImageAttachment", false);
                 StringCollection AttachmentFiles = new StringCollection();
 
-                // Only %référence_pièce% is replaced here; %type_pièce% in the default subject and
-                // body is left for the dialog or the sender to handle.
+                String BookDocumentType = "Bon de commande";
                 String BookDocumentNo = "N°" + GetOrderRef(AId);
-                Subject = Subject.Replace("%référence_pièce%", BookDocumentNo);
-                Body = Body.Replace("%référence_pièce%", BookDocumentNo);
+                Subject = Subject.Replace("%type_pièce%", BookDocumentType).Replace("%référence_pièce%", BookDocumentNo);
+                Body = Body.Replace("%type_pièce%", BookDocumentType).Replace("%référence_pièce%", BookDocumentNo);
 
                 if (ReportLib.Email.Dialog(AParentForm, ref From,
                                                         ref To,
