@@ -126,6 +126,109 @@ namespace dordalio.Tests
         }
 
         /// <summary>
+        /// Answers the export window: OK once, its file window with _Csv. The window stays in the
+        /// driver's hands, so that it is cancelled if a failed export leaves it open.
+        /// </summary>
+        static Func<Form, bool> ExportTo(string _Csv)
+        {
+            bool Clicked = false;
+            return delegate (Form f)
+            {
+                if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, _Csv);
+                if (!Clicked) FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Ok"));
+                Clicked = true;
+                return false;
+            };
+        }
+
+        /// <summary>
+        /// Outils ▸ Exportation ▸ Marchandises writes the file's purchase items, with their
+        /// supplier, to a CSV file (the item FROM clause comes with its keyword).
+        /// </summary>
+        [Fact]
+        public void PurchaseItemsAreExportedToCsv()
+        {
+            FormDriver.NewDataBase();
+            FormDriver.Exec("INSERT INTO [SUPPLIER] ([Id], [Id_File], [CompanyName]) VALUES (7, 1, 'Moulins Dupont')");
+            FormDriver.Exec("INSERT INTO [ITEM] ([Id_File], [ItemType], [Code], [Title], [Id_Supplier]) VALUES (1, 1, 'A01', 'Farine', 7)");
+            FormDriver.Exec("INSERT INTO [ITEM] ([Id_File], [ItemType], [Code], [Title], [Id_Supplier]) VALUES (1, 1, 'A02', 'Sucre', -1)");
+            FormDriver.Exec("INSERT INTO [ITEM] ([Id_File], [ItemType], [Code], [Title], [Id_Supplier]) VALUES (1, 2, 'V01', 'Baguette', -1)");
+            string Csv = Path.Combine(DataBaseLib.Location.DataDirectory, "achats.csv");
+
+            using (FormDriver d = new FormDriver(ExportTo(Csv)))
+            {
+                Assert.True(TelriTro.Item.Data.Export.Dialog.Show("[ITEM].[Id_File]=1 AND [ITEM].[ItemType]=" + Convert.ToInt32(TelriTro.Item.Type.Purchase).ToString(), "", TelriTro.Item.Type.Purchase));
+                d.Check();
+                Assert.Equal(new[] { "Exportation" }, d.Messages);
+            }
+            string[] Lines = File.ReadAllLines(Csv);
+            Assert.Equal(3, Lines.Length);
+            Assert.StartsWith("Code;Désignation;", Lines[0]);
+            Assert.StartsWith("A01;Farine;", Lines[1]);
+            Assert.EndsWith(";Moulins Dupont", Lines[1]);
+            Assert.StartsWith("A02;Sucre;", Lines[2]);
+        }
+
+        /// <summary>
+        /// Outils ▸ Importation ▸ Marchandises reads two purchase items (one with a new supplier);
+        /// a second import of the same file adds nothing.
+        /// </summary>
+        [Fact]
+        public void PurchaseItemsAreImportedOnce()
+        {
+            FormDriver.NewDataBase();
+            string Csv = Path.Combine(DataBaseLib.Location.DataDirectory, "achats.csv");
+            File.WriteAllLines(Csv, new[] { "Code;Désignation;Prix d'achat;Fournisseur", "A01;Farine;2;Moulins Dupont", "A02;Sucre;3;" });
+            for (int i = 0; i < 2; i++)
+            {
+                using (FormDriver d = new FormDriver(delegate (Form f)
+                {
+                    if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
+                    if (!(f is CommonForm.DataImportSelectFieldsList)) return true;
+                    Button Ok = FormDriver.Get<Button>(f, "Btn_Ok");
+                    if (Ok.Enabled) { FormDriver.ClickLater(Ok); return true; }
+                    if (FormDriver.Get<TextBox>(f, "TextBox_File").Text == "") FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_File"));
+                    return false;
+                }))
+                {
+                    Assert.True(TelriTro.Item.Data.Import.Dialog.Show(TelriTro.Item.Type.Purchase));
+                    d.Check();
+                    Assert.Equal(new[] { "Information" }, d.Messages);
+                }
+            }
+            Assert.Equal(2, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [ITEM]")));
+            Assert.Equal(2, Convert.ToDouble(FormDriver.Exec("SELECT [PurchasePrice] FROM [ITEM] WHERE [Code]='A01' AND [Title]='Farine' AND [Id_File]=1 AND [ItemType]=1")));
+            Assert.Equal("Moulins Dupont", Convert.ToString(FormDriver.Exec("SELECT [SUPPLIER].[CompanyName] FROM [ITEM] JOIN [SUPPLIER] ON [ITEM].[Id_Supplier]=[SUPPLIER].[Id] WHERE [ITEM].[Code]='A01'")));
+        }
+
+        /// <summary>
+        /// Fichier ▸ Supprimer le dossier: the file's rows go (its settings too), another file's
+        /// stay, and the file is no longer offered.
+        /// </summary>
+        [Fact]
+        public void DeletedFileLeavesNoneOfItsRows()
+        {
+            FormDriver.NewDataBase();
+            foreach (int File in new[] { 1, 2 })
+            {
+                FormDriver.Exec("INSERT INTO [USERFILE] ([Id], [Title]) VALUES (@p0, 'Dossier')", File);
+                FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Name]) VALUES (@p0, 'Martin')", File);
+                FormDriver.Exec("INSERT INTO [JOURNAL] ([Id_File], [Title]) VALUES (@p0, 'Vente')", File);
+                DataBaseLib.BDObject.SetStringValue(File, "Section", "Key", "Valeur");
+            }
+
+            CommonLib.UserFile.Delete(1);
+
+            foreach (string Table in new[] { "CUSTOMER", "JOURNAL", "OBJECT_CLASS" })
+            {
+                Assert.Equal(0, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [" + Table + "] WHERE [Id_File]=1")));
+                Assert.Equal(1, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [" + Table + "] WHERE [Id_File]=2")));
+            }
+            Assert.Equal(1, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [OBJECT_VAL_STRING]")));
+            Assert.False(CommonLib.UserFile.Open(1));
+        }
+
+        /// <summary>
         /// Outils ▸ Sauvegarde ▸ Localisation de données: the data moves to the program's folder
         /// and the start reads that choice back.
         /// </summary>

@@ -73,6 +73,19 @@ namespace dordalio.Tests
             Assert.Contains(r.Failures, f => f.Id == id);
         }
 
+        // J35: the FEC dates read AAAAMMJJ.
+        [Fact]
+        public void FecDatesReadYearMonthDay()
+        {
+            NewDataBase();
+            AddSale(new DateTime(2031, 3, 10), 100m);
+
+            string Xml = TelriTro.Legal.Export.FEC.Xml.DataSet.ToString(TelriTro.Legal.Journal.Vente, 2031, new System.Windows.Forms.ProgressBar(), true, false, false, false);
+
+            Assert.Contains("<EcritureDate>20310310</EcritureDate>", Xml);
+            Assert.Contains("<PieceDate>20310310</PieceDate>", Xml);
+        }
+
         // J23, J28: the save of EnterMove's OK button; an out movement beyond the stock is refused.
         [Fact]
         public void StockMovementsMoveItemStock()
