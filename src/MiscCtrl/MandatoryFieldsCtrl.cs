@@ -10,9 +10,9 @@ namespace MiscCtrl
 	/// <summary>
 	/// Thin coloured bar placed under a required field. While the field still holds its empty
 	/// value (CheckStringValue for text, CheckDecimalValue for a number, CheckIntegerValue for an
-	/// integer Value, CheckBooleanValue for a check) the bar shows, the InfoControl label shows,
-	/// and the OK button is disabled. All bars sharing one OK button must be satisfied before it is
-	/// enabled again.
+	/// integer Value, CheckBooleanValue for a check) and the OK button stays disabled, the bar
+	/// shows, and the InfoControl label shows while any bar of that OK button does. The button is
+	/// the screen's own: its rule (ControlsState) enables it, the bars never do.
 	/// </summary>
 	public class MandatoryFieldsCtrl : Control
 	{
@@ -77,9 +77,12 @@ namespace MiscCtrl
 			{
 				if (_OkBtn != null && Groups.ContainsKey(_OkBtn))
 					Groups[_OkBtn].Remove(this);
+				if (_OkBtn != null)
+					_OkBtn.EnabledChanged -= Field_Changed;
 				_OkBtn = value;
 				if (value != null)
 				{
+					value.EnabledChanged += Field_Changed;
 					if (!Groups.ContainsKey(value))
 					{
 						Groups[value] = new List<MandatoryFieldsCtrl>();
@@ -140,20 +143,18 @@ namespace MiscCtrl
 		}
 
 		/// <summary>
-		/// Shows or hides this bar, then sets the OK button and the info label from the whole
-		/// group.
+		/// Shows or hides this bar, then the info label from the whole group; an enabled OK
+		/// button (the screen's rule is met) hides them.
 		/// </summary>
 		public void Recheck()
 		{
-			bool Empty = IsEmpty;
+			bool Empty = IsEmpty && (OkBtn == null || !OkBtn.Enabled);
 			if (base.Visible != Empty && !DesignMode)
 				base.Visible = Empty;
 			bool AnyEmpty = Empty;
-			if (OkBtn != null && Groups.ContainsKey(OkBtn))
+			if (OkBtn != null && !OkBtn.Enabled && Groups.ContainsKey(OkBtn))
 				foreach (MandatoryFieldsCtrl M in Groups[OkBtn])
 					if (M.IsEmpty) { AnyEmpty = true; break; }
-			if (OkBtn != null && OkBtn.Enabled == AnyEmpty)
-				OkBtn.Enabled = !AnyEmpty;
 			if (InfoControl != null && InfoControl.Visible != AnyEmpty)
 				InfoControl.Visible = AnyEmpty;
 		}
@@ -176,7 +177,8 @@ namespace MiscCtrl
 				CheckTimer.Tick += delegate { Recheck(); };
 			}
 			CheckTimer.Enabled = true;
-			Recheck();
+			// After the creation: under Mono, a bar hidden while its window is created stays drawn.
+			BeginInvoke((MethodInvoker)Recheck);
 		}
 
 		protected override void OnHandleDestroyed(EventArgs e)

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace dordalio.Tests
@@ -71,6 +72,31 @@ namespace dordalio.Tests
 
             Assert.False(r.Success);
             Assert.Contains(r.Failures, f => f.Id == id);
+        }
+
+        // J18: the customer screen's own rule (a company name or a name) decides its OK, also
+        // after the required-field bars have checked again (twice a second).
+        [Fact]
+        public void CustomerWithOnlyACompanyNameIsSaved()
+        {
+            NewDataBase();
+            int Ticks = 0, Id = -1;
+            bool Saved;
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (Ticks++ == 0) FormDriver.Get<TextBox>(f, "Ed_CompanyName").Text = "Boulangerie Martin";
+                if (Ticks < 8) return false;
+                Control Ok = FormDriver.Get<Control>(f, "Btn_Ok");
+                Assert.True(Ok.Enabled, "OK désactivé");
+                FormDriver.ClickLater(Ok);
+                return true;
+            }))
+            {
+                Saved = TelriTro.Dialog.EnterCustomer.Show(ref Id);
+                d.Check();
+            }
+            Assert.True(Saved);
+            Assert.Equal("Boulangerie Martin", Convert.ToString(DataBaseLib.DB.Direct.GetField("CUSTOMER", "CompanyName", Id)));
         }
 
         // J23, J28: the save of EnterMove's OK button; an out movement beyond the stock is refused.
