@@ -71,8 +71,9 @@ namespace CustomGrid
 		/// <summary>False: selected rows keep their normal colours (no highlight).</summary>
 		public bool ShowSelectedRow { get { return _ShowSelectedRow; } set { _ShowSelectedRow = value; Invalidate(); } }
 
-		/// <summary>In the web-flat look, gives each cell the flat colours before the grid (or a
-		/// CellPainting handler) paints it.</summary>
+		/// <summary>In the web-flat look, gives each cell the flat colours; then paints the cell
+		/// (background, value, borders) before the CellPainting handlers, which draw their overlays
+		/// over it (a handler that sets Handled to false has the grid paint it again).</summary>
 		protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
 		{
 			if (_Appearance == Appearances.WebFlat && e.CellStyle != null)
@@ -90,6 +91,8 @@ namespace CustomGrid
 					e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
 				}
 			}
+			e.Paint(e.ClipBounds, e.PaintParts);
+			e.Handled = true;
 			base.OnCellPainting(e);
 		}
 

@@ -55,7 +55,7 @@ namespace dordalio.Tests
         /// <summary>
         /// One of the controls the screen holds.
         /// </summary>
-        static T Part<T>(Form _Screen, string _Field)
+        static T Part<T>(Control _Screen, string _Field)
         {
             return (T)_Screen.GetType().GetField(_Field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(_Screen);
         }
@@ -209,6 +209,34 @@ namespace dordalio.Tests
                 Assert.Equal(1, Part<BookDocumentInssuanceListCtrl>(Screen, "BookDocumentInssuanceListCtrl").RowCount);
             using (EnterBookDocumentInssuanceList Screen = Open(new EnterBookDocumentInssuanceList { DocumentType = Sales.BookDocument.Type.Estimate }))
                 Assert.Equal(0, Part<BookDocumentInssuanceListCtrl>(Screen, "BookDocumentInssuanceListCtrl").RowCount);
+        }
+
+        // J29: the grid paints each cell (value included) before the list's own overlays: the
+        // number of a saved invoice shows in its cell.
+        [Fact]
+        public void InvoiceListDrawsTheInvoiceNumber()
+        {
+            NewDataBase();
+            int Id = NewInvoice(false);
+            DB.Direct.SetField("BOOKDOCUMENT", "DeadLineDate", Id, DateTime.Now.AddDays(30));
+            DB.Direct.SetField("BOOKDOCUMENT", "Archived", Id, false);
+            DB.Direct.SetField("BOOKDOCUMENT", "DiscountPercent", Id, 0m);
+            DB.Direct.SetField("BOOKDOCUMENT", "Id_Credit", Id, -1);
+
+            using (EnterBookDocumentList Screen = Open(new EnterBookDocumentList { DocumentType = Sales.BookDocument.Type.Invoice }))
+            {
+                DataGridView Grid = Part<DataGridView>(Screen.BookDocumentListCtrl, "Grid_List");
+                System.Drawing.Rectangle Cell = Grid.GetCellDisplayRectangle(Grid.Columns["DocumentRef"].Index, 0, false);
+                int Ink = 0;
+                using (System.Drawing.Bitmap Image = new System.Drawing.Bitmap(Grid.Width, Grid.Height))
+                {
+                    Grid.DrawToBitmap(Image, new System.Drawing.Rectangle(0, 0, Grid.Width, Grid.Height));
+                    for (int x = Cell.Left; x < Cell.Right; x++)
+                        for (int y = Cell.Top; y < Cell.Bottom; y++)
+                            if (Image.GetPixel(x, y).GetBrightness() < 0.3f) Ink++;
+                }
+                Assert.True(Ink > 20, "N° Pièce vide");
+            }
         }
 
         // J78
