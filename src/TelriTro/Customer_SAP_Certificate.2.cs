@@ -418,6 +418,7 @@ namespace TelriTro
             this.Cb_Year.Size = new System.Drawing.Size(120, 22);
             this.Cb_Year.TabIndex = 20;
             this.Cb_Year.TextChanged += new System.EventHandler(this.Cb_Year_TextChanged);
+            this.Cb_Year.SelectedIndexChanged += new System.EventHandler(this.Cb_Year_TextChanged);
             // 
             // Btn_Close
             // 

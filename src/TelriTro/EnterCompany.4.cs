@@ -1794,6 +1794,7 @@ public partial class EnterCompany : Form {
         Ed_Company_RM.TabIndex = 91;
         Ed_Company_RM.Tag = "Misc10";
         Ed_Company_RM.TextChanged += Ed_SIREN_TextChanged;
+        Ed_Company_RM.SelectedIndexChanged += Ed_SIREN_TextChanged;
         // 
         // Ed_Company_RCS_
         // 

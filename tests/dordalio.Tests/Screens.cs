@@ -99,6 +99,32 @@ namespace dordalio.Tests
             Assert.Equal("Boulangerie Martin", Convert.ToString(DataBaseLib.DB.Direct.GetField("CUSTOMER", "CompanyName", Id)));
         }
 
+        // J27: the activity picked in the item screen's list reaches the saved item (under Mono a
+        // pick in a drop-down list raises SelectedIndexChanged, not TextChanged).
+        [Fact]
+        public void SaleItemKeepsTheActivityPickedInTheList()
+        {
+            NewDataBase();
+            int Id = -1;
+            bool Informed = false, Saved;
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (f is CommonForm.InfosMsg) { Informed = true; f.Close(); return true; }
+                if (!Informed) return false;
+                FormDriver.Get<TextBox>(f, "Ed_Title").Text = "Réparation";
+                ComboBox List = FormDriver.Get<ComboBox>(FormDriver.Get<Control>(f, "ActivityTypeCtrl"), "Cb_List");
+                List.SelectedIndex = List.FindStringExact(Micro.ActivityToString(Micro.Activity.Type.BIC2));
+                FormDriver.ClickLater(FormDriver.Get<Control>(f, "Btn_Ok"));
+                return true;
+            }))
+            {
+                Saved = TelriTro.Dialog.EnterItem.Show(ref Id, TelriTro.Item.Type.Sale, Micro.Activity.Type.BIC1, TelriTro.Types.Incomes.Item.None, TelriTro.Types.Expenses.Item.None, "");
+                d.Check();
+            }
+            Assert.True(Saved);
+            Assert.Equal((int)Micro.Activity.Type.BIC2, Convert.ToInt32(DataBaseLib.DB.Direct.GetField("ITEM", "ActivityType", Id)));
+        }
+
         // J23, J28: the save of EnterMove's OK button; an out movement beyond the stock is refused.
         [Fact]
         public void StockMovementsMoveItemStock()

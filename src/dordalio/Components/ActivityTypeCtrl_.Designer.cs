@@ -79,6 +79,7 @@ namespace dordalio.Components
             this.Cb_List.DropDown += new System.EventHandler(this.Cb_Select_DropDown);
             this.Cb_List.MeasureItem += new System.Windows.Forms.MeasureItemEventHandler(this.Cb_ActivityList_MeasureItem);
             this.Cb_List.TextChanged += new System.EventHandler(this.Cb_ActivityList_TextChanged);
+            this.Cb_List.SelectedIndexChanged += new System.EventHandler(this.Cb_ActivityList_TextChanged);
             // 
             // Img_ReadOnly
             // 

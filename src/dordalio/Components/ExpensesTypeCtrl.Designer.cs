@@ -75,6 +75,7 @@ namespace dordalio.Components
             this.Cb_List.TabIndex = 0;
             this.Cb_List.DropDown += new System.EventHandler(this.Cb_List_DropDown);
             this.Cb_List.TextChanged += new System.EventHandler(this.Cb_List_TextChanged);
+            this.Cb_List.SelectedIndexChanged += new System.EventHandler(this.Cb_List_TextChanged);
             this.Cb_List.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Cb_List_KeyPress);
             // 
             // Img_ReadOnly

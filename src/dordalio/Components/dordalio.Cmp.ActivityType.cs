@@ -492,6 +492,7 @@ namespace dordalio.Components
             this.Cb_List.TabIndex = 145;
             this.Cb_List.DropDown += new EventHandler(this.Cb_Select_DropDown);
             this.Cb_List.TextChanged += new EventHandler(this.Cb_ActivityList_TextChanged);
+            this.Cb_List.SelectedIndexChanged += new EventHandler(this.Cb_ActivityList_TextChanged);
             this.Cb_List.KeyPress += new KeyPressEventHandler(this.Cb_ActivityList_KeyPress);
             // 
             // ActivityTypeCtrl
