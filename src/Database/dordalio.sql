@@ -165,7 +165,7 @@ CREATE TABLE [BOOKDOCUMENTFOLLOWUP] (
   [Mod_Date] DATETIME,
   [Comment] TEXT,
   [FollowupDate] DATETIME,
-  [FollowupType] INTEGER,
+  [FollowupType] TEXT,
   [Id_BookDocument] INTEGER,
   [Id_File] INTEGER
 );
