@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace dordalio.Tests
@@ -84,6 +85,57 @@ namespace dordalio.Tests
 
             Assert.Contains("<EcritureDate>20310310</EcritureDate>", Xml);
             Assert.Contains("<PieceDate>20310310</PieceDate>", Xml);
+        }
+
+        // J18: the customer screen's own rule (a company name or a name) decides its OK, also
+        // after the required-field bars have checked again (twice a second).
+        [Fact]
+        public void CustomerWithOnlyACompanyNameIsSaved()
+        {
+            NewDataBase();
+            int Ticks = 0, Id = -1;
+            bool Saved;
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (Ticks++ == 0) FormDriver.Get<TextBox>(f, "Ed_CompanyName").Text = "Boulangerie Martin";
+                if (Ticks < 8) return false;
+                Control Ok = FormDriver.Get<Control>(f, "Btn_Ok");
+                Assert.True(Ok.Enabled, "OK désactivé");
+                FormDriver.ClickLater(Ok);
+                return true;
+            }))
+            {
+                Saved = TelriTro.Dialog.EnterCustomer.Show(ref Id);
+                d.Check();
+            }
+            Assert.True(Saved);
+            Assert.Equal("Boulangerie Martin", Convert.ToString(DataBaseLib.DB.Direct.GetField("CUSTOMER", "CompanyName", Id)));
+        }
+
+        // J27: the activity picked in the item screen's list reaches the saved item (under Mono a
+        // pick in a drop-down list raises SelectedIndexChanged, not TextChanged).
+        [Fact]
+        public void SaleItemKeepsTheActivityPickedInTheList()
+        {
+            NewDataBase();
+            int Id = -1;
+            bool Informed = false, Saved;
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (f is CommonForm.InfosMsg) { Informed = true; f.Close(); return true; }
+                if (!Informed) return false;
+                FormDriver.Get<TextBox>(f, "Ed_Title").Text = "Réparation";
+                ComboBox List = FormDriver.Get<ComboBox>(FormDriver.Get<Control>(f, "ActivityTypeCtrl"), "Cb_List");
+                List.SelectedIndex = List.FindStringExact(Micro.ActivityToString(Micro.Activity.Type.BIC2));
+                FormDriver.ClickLater(FormDriver.Get<Control>(f, "Btn_Ok"));
+                return true;
+            }))
+            {
+                Saved = TelriTro.Dialog.EnterItem.Show(ref Id, TelriTro.Item.Type.Sale, Micro.Activity.Type.BIC1, TelriTro.Types.Incomes.Item.None, TelriTro.Types.Expenses.Item.None, "");
+                d.Check();
+            }
+            Assert.True(Saved);
+            Assert.Equal((int)Micro.Activity.Type.BIC2, Convert.ToInt32(DataBaseLib.DB.Direct.GetField("ITEM", "ActivityType", Id)));
         }
 
         // J23, J28: the save of EnterMove's OK button; an out movement beyond the stock is refused.
