@@ -320,7 +320,8 @@ namespace dordalio.Components
         {
             Cb_List.Items.Clear();
 
-            foreach (Micro.Activity.Type enumValue in Enum.GetValues(typeof(Micro.Activity.Type)))
+            // Commercial is BIC1 under another name: each value is listed once.
+            foreach (Micro.Activity.Type enumValue in System.Linq.Enumerable.Distinct(System.Linq.Enumerable.Cast<Micro.Activity.Type>(Enum.GetValues(typeof(Micro.Activity.Type)))))
             {
                 bool isValid = false;
                 // A null array lists every type. An empty array lists none.
