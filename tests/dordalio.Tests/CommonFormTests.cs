@@ -104,16 +104,7 @@ namespace dordalio.Tests
             AppLib.AppData.Id_File = 3;
             for (int i = 0; i < 2; i++)
             {
-                using (FormDriver d = new FormDriver(delegate (Form f)
-                {
-                    if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
-                    if (!(f is CommonForm.DataImportSelectFieldsList)) return true;
-                    Button Ok = FormDriver.Get<Button>(f, "Btn_Ok");
-                    // Once the file is read, its columns are matched to the fields by their titles.
-                    if (Ok.Enabled) { FormDriver.ClickLater(Ok); return true; }
-                    if (FormDriver.Get<TextBox>(f, "TextBox_File").Text == "") FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_File"));
-                    return false;
-                }))
+                using (FormDriver d = new FormDriver(f => AnswerImport(f, Csv)))
                 {
                     Assert.True(TelriTro.Customer.Data.Import.Dialog.Show());
                     d.Check();
@@ -170,6 +161,20 @@ namespace dordalio.Tests
         }
 
         /// <summary>
+        /// Answers the import window as a user: picks the file, then, once its columns are matched
+        /// to the fields by their titles, clicks OK.
+        /// </summary>
+        static bool AnswerImport(Form f, string Csv)
+        {
+            if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
+            if (!(f is CommonForm.DataImportSelectFieldsList)) return true;
+            Button Ok = FormDriver.Get<Button>(f, "Btn_Ok");
+            if (Ok.Enabled) { FormDriver.ClickLater(Ok); return true; }
+            if (FormDriver.Get<TextBox>(f, "TextBox_File").Text == "") FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_File"));
+            return false;
+        }
+
+        /// <summary>
         /// Outils ▸ Importation ▸ Marchandises reads two purchase items (one with a new supplier);
         /// a second import of the same file adds nothing.
         /// </summary>
@@ -181,15 +186,7 @@ namespace dordalio.Tests
             File.WriteAllLines(Csv, new[] { "Code;Désignation;Prix d'achat;Fournisseur", "A01;Farine;2;Moulins Dupont", "A02;Sucre;3;" });
             for (int i = 0; i < 2; i++)
             {
-                using (FormDriver d = new FormDriver(delegate (Form f)
-                {
-                    if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
-                    if (!(f is CommonForm.DataImportSelectFieldsList)) return true;
-                    Button Ok = FormDriver.Get<Button>(f, "Btn_Ok");
-                    if (Ok.Enabled) { FormDriver.ClickLater(Ok); return true; }
-                    if (FormDriver.Get<TextBox>(f, "TextBox_File").Text == "") FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_File"));
-                    return false;
-                }))
+                using (FormDriver d = new FormDriver(f => AnswerImport(f, Csv)))
                 {
                     Assert.True(TelriTro.Item.Data.Import.Dialog.Show(TelriTro.Item.Type.Purchase));
                     d.Check();
