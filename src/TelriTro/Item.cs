@@ -269,9 +269,8 @@ namespace TelriTro
                         QDS_Data.Close();
                         QDS_Data.Dispose();
                     }
-                    // Returns the new supplier Id, or -1 when nothing was created; a matching
-                    // existing supplier also gives -1, so the item is then left without a supplier
-                    // link.
+                    // Returns the new supplier Id, the Id of the matching existing supplier, or -1
+                    // when the file names no supplier.
                     return Id_Supplier;
                 }
                 //#############################################################################################
@@ -445,12 +444,12 @@ namespace TelriTro
                                         {
                                             ActivityType = 2;// Prestation de services
                                                              // Controle bnc
-                                            if (Value.ToLower().IndexOf("bnc") != -1) ActivityType = 4;// Prestation de services BNC
+                                            if (Value.ToLower().IndexOf("bnc") != -1) ActivityType = 10;// Prestation de services BNC
                                         }
                                         else if (Value.ToLower().IndexOf("libérale") != -1)
                                             ActivityType = 3;// Profession libérale
                                         else if (Value.ToLower().IndexOf("débour") != -1 || (Value.IndexOf("hors ca") != -1))
-                                            ActivityType = 10;// Sommes débours
+                                            ActivityType = 4;// Sommes débours
                                         QDS_Data.SetField("ActivityType", ActivityType);
                                     }
                                     else if (_Name == "ItemExpensesType_Import" && _ItemType == Type.Purchase)
@@ -491,8 +490,8 @@ namespace TelriTro
                                 QDS_Data.Close();
                                 QDS_Data.Dispose();
 
-                                // The supplier is handled after the item is saved; an existing or
-                                // incomplete supplier leaves Id_Supplier at -1.
+                                // The supplier is handled after the item is saved; an existing one is
+                                // linked, an unnamed one leaves Id_Supplier at -1.
                                 int Id_Supplier = Import.Supplier(_XmlDataBaseFieldsModel, XmlSupplierFields);
                                 if (Id_Supplier != -1)
                                 {

@@ -72,8 +72,8 @@ namespace DataBaseLib
                 /// <summary>
                 /// Condition (without WHERE) that finds the records equal to the imported fields
                 /// _Names (values of _XmlImportFields, &lt;Columns&gt;&lt;Column name=…&gt;&lt;Value&gt;):
-                /// every listed field that the model knows is compared, an empty one with an empty
-                /// field. "" when none of them has a value.
+                /// every listed field that the model knows and the file carries is compared, an
+                /// empty one with an empty field. "" when none of them has a value.
                 /// </summary>
                 public static string GetDoubleTestQueryStr(string _XmlDataBaseFieldsModel, string _XmlImportFields, string[] _Names)
                 {
@@ -86,7 +86,7 @@ namespace DataBaseLib
                         Field f = Fields.Find(x => x.Name == Name);
                         if (f == null) continue;
                         string Value;
-                        Values.TryGetValue(Name, out Value);
+                        if (!Values.TryGetValue(Name, out Value)) continue;
                         if (!string.IsNullOrEmpty(Value)) HasValue = true;
                         Conditions.Add(Condition(f, Value));
                     }

@@ -175,15 +175,17 @@ namespace dordalio.Tests
         }
 
         /// <summary>
-        /// Outils ▸ Importation ▸ Marchandises reads two purchase items (one with a new supplier);
-        /// a second import of the same file adds nothing.
+        /// Outils ▸ Importation ▸ Marchandises reads two purchase items with their expense type,
+        /// one with a supplier named without a code (linked to the existing one); a second import
+        /// of the same file adds nothing.
         /// </summary>
         [Fact]
         public void PurchaseItemsAreImportedOnce()
         {
             FormDriver.NewDataBase();
+            FormDriver.Exec("INSERT INTO [SUPPLIER] ([Id], [Id_File], [Code], [CompanyName]) VALUES (7, 1, 'F01', 'Moulins Dupont')");
             string Csv = Path.Combine(DataBaseLib.Location.DataDirectory, "achats.csv");
-            File.WriteAllLines(Csv, new[] { "Code;Désignation;Prix d'achat;Fournisseur", "A01;Farine;2;Moulins Dupont", "A02;Sucre;3;" });
+            File.WriteAllLines(Csv, new[] { "Code;Désignation;Prix d'achat;Fournisseur;Type de dépense", "A01;Farine;2;Moulins Dupont;Marchandises", "A02;Sucre;3;;Frais" });
             for (int i = 0; i < 2; i++)
             {
                 using (FormDriver d = new FormDriver(f => AnswerImport(f, Csv)))
@@ -195,7 +197,9 @@ namespace dordalio.Tests
             }
             Assert.Equal(2, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [ITEM]")));
             Assert.Equal(2, Convert.ToDouble(FormDriver.Exec("SELECT [PurchasePrice] FROM [ITEM] WHERE [Code]='A01' AND [Title]='Farine' AND [Id_File]=1 AND [ItemType]=1")));
-            Assert.Equal("Moulins Dupont", Convert.ToString(FormDriver.Exec("SELECT [SUPPLIER].[CompanyName] FROM [ITEM] JOIN [SUPPLIER] ON [ITEM].[Id_Supplier]=[SUPPLIER].[Id] WHERE [ITEM].[Code]='A01'")));
+            Assert.Equal(7, Convert.ToInt32(FormDriver.Exec("SELECT [Id_Supplier] FROM [ITEM] WHERE [Code]='A01'")));
+            Assert.Equal(1, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [SUPPLIER]")));
+            Assert.Equal("1,2", Convert.ToString(FormDriver.Exec("SELECT group_concat([ExpensesType]) FROM (SELECT [ExpensesType] FROM [ITEM] ORDER BY [Code])")));
         }
 
         /// <summary>

@@ -544,6 +544,7 @@ namespace TelriTro.Components
                     Grid_List.Visible = true;
                     DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id);
                     if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id));
+                    RefreshTypeTabsCount();
                 }
             }
             ControlsState();
@@ -668,6 +669,20 @@ namespace TelriTro.Components
         #endregion
 
         #region Tabs
+
+        /// <summary>
+        /// Rafraichissement des compteurs d'onglets : le nombre d'articles de chaque type (Item.Calc.Count)
+        /// </summary>
+        public void RefreshTypeTabsCount()
+        {
+            foreach (SmartTabsControls.TabProperties Tab in ActivityTabsCtrl.Tabs)
+                Tab.TabText2 = Item.Calc.Count(ItemType, (Micro.Activity.Type)Tab.Tag, Types.Incomes.Item.None, Types.Expenses.Item.None).ToString();
+            foreach (SmartTabsControls.TabProperties Tab in IncomesTabsCtrl.Tabs)
+                Tab.TabText2 = Item.Calc.Count(ItemType, Micro.Activity.Type.None, (Types.Incomes.Item)Tab.Tag, Types.Expenses.Item.None).ToString();
+            foreach (SmartTabsControls.TabProperties Tab in ExpensesTabsCtrl.Tabs)
+                Tab.TabText2 = Item.Calc.Count(ItemType, Micro.Activity.Type.None, Types.Incomes.Item.None, (Types.Expenses.Item)Tab.Tag).ToString();
+            ActivityTabsCtrl.Refresh(); IncomesTabsCtrl.Refresh(); ExpensesTabsCtrl.Refresh();
+        }
 
         int SelectedTag(SmartTabsControls.TabsCtrl _Tabs)
         {

@@ -758,6 +758,8 @@ namespace dordalio.Components
 			// InitializeComponent must run first, because the style flags and the scaling pass
 			// below act on the child controls and the components container that it creates.
 			InitializeComponent();
+			// The type tabs start as the property says (hidden), until a screen turns them on.
+			TabsCtrl_DocumentType.Visible = _TabsBookDocumentTypeVisible;
 			// Double buffering with AllPaintingInWmPaint and UserPaint makes the control paint
 			// itself in one pass, which avoids flicker when the grid and panels resize;
 			// ResizeRedraw forces a full repaint on every size change.
