@@ -145,6 +145,9 @@ namespace dordalio.Tests
                 ItemListCtrl List = Part<ItemListCtrl>(Screen, "ItemListCtrl");
                 Assert.Equal(1, List.RowCount);
                 Assert.Equal(Id, List.Id);
+                // The tabs count the items of their type: 1 good, 0 cost.
+                SmartTabsControls.TabsCtrl Tabs = Part<SmartTabsControls.TabsCtrl>(List, "ExpensesTabsCtrl");
+                Assert.Equal(new[] { "1", "0", "0" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(Tabs.Tabs, t => t.TabText2)));
             }
         }
 
@@ -236,6 +239,8 @@ namespace dordalio.Tests
                             if (Image.GetPixel(x, y).GetBrightness() < 0.3f) Ink++;
                 }
                 Assert.True(Ink > 20, "N° Pièce vide");
+                // Given no tabs, the window shows no type tab strip (nor its placeholder texts).
+                Assert.False(Part<Control>(Screen.BookDocumentListCtrl, "TabsCtrl_DocumentType").Visible);
             }
         }
 
