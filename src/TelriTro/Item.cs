@@ -444,12 +444,12 @@ namespace TelriTro
                                         {
                                             ActivityType = 2;// Prestation de services
                                                              // Controle bnc
-                                            if (Value.ToLower().IndexOf("bnc") != -1) ActivityType = 10;// Prestation de services BNC
+                                            if (Value.ToLower().IndexOf("bnc") != -1) ActivityType = 4;// Prestation de services BNC
                                         }
                                         else if (Value.ToLower().IndexOf("libérale") != -1)
                                             ActivityType = 3;// Profession libérale
                                         else if (Value.ToLower().IndexOf("débour") != -1 || (Value.IndexOf("hors ca") != -1))
-                                            ActivityType = 4;// Sommes débours
+                                            ActivityType = 10;// Sommes débours
                                         QDS_Data.SetField("ActivityType", ActivityType);
                                     }
                                     else if (_Name == "ItemExpensesType_Import" && _ItemType == Type.Purchase)

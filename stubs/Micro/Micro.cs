@@ -28,8 +28,8 @@ public static class Micro
         BIC1 = 1,
         BIC2 = 2,
         BNC1 = 3,
-        NOCA = 4,
-        BNC2 = 10,
+        BNC2 = 4,
+        NOCA = 10,
         Commercial = BIC1,
         All = 100
       }
