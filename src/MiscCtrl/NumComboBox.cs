@@ -74,7 +74,8 @@ namespace MiscCtrl
 
 		/// <summary>
 		/// The chosen number; a number outside MinValue-MaxValue selects nothing and reads back
-		/// as MinValue.
+		/// as MinValue. Setting it raises ValueChanged even when it is already chosen (the export
+		/// windows build their first view so, after MinValue has selected the first year).
 		/// </summary>
 		[Description("Valeur")]
 		public int Value
@@ -83,7 +84,9 @@ namespace MiscCtrl
 			set
 			{
 				int Index = value - _MinValue;
-				Cb_List.SelectedIndex = (Index >= 0 && Index < Cb_List.Items.Count) ? Index : -1;
+				Index = (Index >= 0 && Index < Cb_List.Items.Count) ? Index : -1;
+				if (Index == Cb_List.SelectedIndex) OnValueChanged(EventArgs.Empty);
+				Cb_List.SelectedIndex = Index;
 				Ed_ReadOnly.Text = Cb_List.Text;
 			}
 		}

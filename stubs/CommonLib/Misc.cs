@@ -43,10 +43,10 @@ namespace CommonLib
       public int Hour { get { return Minutes / 60; } }
       public int Minute { get { return Minutes % 60; } }
 
-      /// <summary>"1h30".</summary>
+      /// <summary>"01:30", the "HH:MM" form in which durations are stored and read back.</summary>
       public override string ToString()
       {
-        return Hour.ToString() + "h" + Minute.ToString("00");
+        return Hour.ToString("00") + ":" + Minute.ToString("00");
       }
     }
 

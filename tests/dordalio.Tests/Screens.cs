@@ -87,6 +87,85 @@ namespace dordalio.Tests
             Assert.Contains("<PieceDate>20310310</PieceDate>", Xml);
         }
 
+        // J35: the FEC window opens on its first year (last year here) and "Exporter", pressed at
+        // once, writes that year's entries.
+        [Fact]
+        public void FecExportWritesTheFirstYearShown()
+        {
+            NewDataBase();
+            int Year = DateTime.Now.Year - 1;
+            AddSale(new DateTime(Year, 3, 10), 100m);
+            AddSale(new DateTime(Year + 1, 1, 5), 50m);
+            string Csv = Path.Combine(AppLib.AppData.DataDirectory, "fec.csv");
+            bool Clicked = false;
+
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
+                if (!Clicked) f.BeginInvoke((MethodInvoker)delegate { FormDriver.Call(f, "Btn_Save_Click", f, EventArgs.Empty); });
+                Clicked = true;
+                if (!File.Exists(Csv)) return false;
+                f.Close();
+                return true;
+            }))
+            {
+                TelriTro.Dialog.FEC.Show(TelriTro.Legal.Journal.Vente);
+                d.Check();
+            }
+            string Text = File.ReadAllText(Csv);
+            Assert.Contains(Year.ToString() + "0310", Text);
+            Assert.DoesNotContain((Year + 1).ToString() + "0105", Text);
+        }
+
+        // J26, J43: home-help receipts of 1:30 and 2:45, their durations entered as the receipt
+        // screen asks for them, count 4:15 (255 minutes) on the customer's certificate.
+        [Fact]
+        public void HomeHelpDurationsAddUpOnTheCertificate()
+        {
+            NewDataBase();
+            FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [Name]) VALUES (1, 'C01', 'Durand')");
+            int Customer = Convert.ToInt32(FormDriver.Exec("SELECT last_insert_rowid()"));
+            FormDriver.Exec("INSERT INTO [ITEM] ([Id_File], [Title], [SAP], [SalePrice], [ActivityType]) VALUES (1, 'Ménage', 1, 20, @p0)", (int)Micro.Activity.Type.BIC2);
+            int Item = Convert.ToInt32(FormDriver.Exec("SELECT last_insert_rowid()"));
+
+            foreach (int Minutes in new[] { 90, 165 })
+            {
+                bool Started = false;
+                using (FormDriver d = new FormDriver(delegate (Form f)
+                {
+                    if (f is TelriTro.EnterItemDuration)
+                    {
+                        FormDriver.Get<MiscCtrl.TimeTextBox>(f, "Ed_Duration").Value = Minutes;
+                        FormDriver.ClickLater(FormDriver.Get<Control>(f, "Btn_Ok"));
+                        return true;
+                    }
+                    if (!(f is TelriTro.EnterSalesBook)) return true;
+                    if (!Started)
+                    {
+                        Started = true;
+                        FormDriver.Get<TextBox>(f, "Ed_RefBook").Text = "R" + Minutes.ToString();
+                        FormDriver.Get<Control>(f, "Cb_PaymentType").Text = "Chèque";
+                        FormDriver.Get<TelriTro.Components.SelectCustomerCtrl>(f, "SelectCustomerCtrl").Id = Customer;
+                        // Picking the item asks for its duration.
+                        TelriTro.Components.SelectItemCtrl Select = FormDriver.Get<TelriTro.Components.SelectItemCtrl>(f, "SelectItemCtrl");
+                        f.BeginInvoke((MethodInvoker)delegate { Select.Id = Item; });
+                        return false;
+                    }
+                    if (FormDriver.Get<MiscCtrl.TimeTextBox>(f, "Ed_SAP_Duration").Value == 0) return false;
+                    FormDriver.Call(f, "Btn_Ok_Click", FormDriver.Get<Control>(f, "Btn_Ok"), EventArgs.Empty);
+                    return true;
+                }))
+                {
+                    int Id = -1;
+                    bool Saved = TelriTro.Dialog.EnterSalesBook.Show(ref Id, true);
+                    d.Check();
+                    Assert.True(Saved);
+                }
+            }
+
+            Assert.Equal(255, Convert.ToInt32(FormDriver.Exec("SELECT " + TelriTro.Sql.Expression.Customer.SAP.Duration.ToString(false, DateTime.Now.Year) + " FROM [CUSTOMER] WHERE [CUSTOMER].[Id]=@p0", Customer)));
+        }
+
         // J18: the customer screen's own rule (a company name or a name) decides its OK, also
         // after the required-field bars have checked again (twice a second).
         [Fact]
