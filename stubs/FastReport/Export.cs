@@ -53,7 +53,7 @@ namespace FastReport.Export.PdfSimple
                                     g.DrawLine(pen, box.Left, box.Top, box.Right, box.Bottom);
                                     break;
                                 case PageItem.Kind.Picture:
-                                    using (FileStream stream = File.OpenRead(item.ImageFile))
+                                    using (Stream stream = item.ImageData != null ? new MemoryStream(item.ImageData) : (Stream)File.OpenRead(item.ImageFile))
                                     {
                                         XImage image = XImage.FromStream(stream);
                                         RectangleF fit = PageRenderer.Fit(new Size(image.PixelWidth, image.PixelHeight), item.Bounds);

@@ -26,7 +26,8 @@ namespace FastReport
                             g.DrawLine(pen, item.Bounds.Left, item.Bounds.Top, item.Bounds.Right, item.Bounds.Bottom);
                             break;
                         case PageItem.Kind.Picture:
-                            using (Image image = Image.FromFile(item.ImageFile)) g.DrawImage(image, Fit(image.Size, item.Bounds));
+                            using (Image image = item.ImageData != null ? Image.FromStream(new System.IO.MemoryStream(item.ImageData)) : Image.FromFile(item.ImageFile))
+                                g.DrawImage(image, Fit(image.Size, item.Bounds));
                             break;
                         default:
                             using (Font font = new Font(item.FontName, item.FontSize * 25.4f / 72f, item.FontStyle, GraphicsUnit.World))

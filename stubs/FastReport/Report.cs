@@ -1,7 +1,8 @@
 // Stand-in for FastReport (the report engine), which no package registry serves. It is a plain
 // renderer for .frx templates in their plainest form: a Dictionary of SQL data sources and
-// parameters, and a ReportPage of bands (ReportTitleBand, PageHeaderBand, DataBand,
-// ReportSummaryBand, PageFooterBand) holding TextObject, LineObject and PictureObject items placed
+// parameters, and a ReportPage of bands (ReportTitleBand, PageHeaderBand, DataBand with its
+// DataHeaderBand and DataFooterBand, ReportSummaryBand, PageFooterBand) holding TextObject,
+// LineObject and PictureObject (from a file, or from a DataColumn holding its bytes) items placed
 // in millimetres. "[Parameter]", "[ReportName]" and "[DataSource.Column]" in a text are replaced by
 // their values.
 // The pages it lays out are shown, printed, or written to PDF (through PDFsharp), PNG/JPEG or
@@ -31,6 +32,8 @@ namespace FastReport
         public Color Color = Color.Black;
         public bool Border;
         public string ImageFile = "";
+        /// <summary>The picture's bytes, when it comes from a data column or a parameter rather than a file.</summary>
+        public byte[] ImageData;
     }
 
     /// <summary>One prepared page.</summary>
@@ -136,10 +139,22 @@ namespace FastReport
                 DataTable table = source != "" ? GetData(source) : null;
                 if (band.Name == "DataBand" && table != null)
                 {
+                    // The header and footer bands nested in a data band print once above and below its rows, when there are rows.
+                    XmlElement dataHeader = (XmlElement)band.SelectSingleNode("DataHeaderBand"), dataFooter = (XmlElement)band.SelectSingleNode("DataFooterBand");
+                    if (dataHeader != null && table.Rows.Count > 0)
+                    {
+                        if (y + Num(dataHeader, "Height", 5f) + Num(band, "Height", 5f) > bottom - footerHeight) newPage();
+                        y += Place(current, dataHeader, left, y, null, null);
+                    }
                     foreach (DataRow row in table.Rows)
                     {
                         if (y + Num(band, "Height", 5f) > bottom - footerHeight) newPage();
                         y += Place(current, band, left, y, source, row);
+                    }
+                    if (dataFooter != null && table.Rows.Count > 0)
+                    {
+                        if (y + Num(dataFooter, "Height", 5f) > bottom - footerHeight) newPage();
+                        y += Place(current, dataFooter, left, y, null, null);
                     }
                 }
                 else if (band.Name != "DataBand")
@@ -176,6 +191,13 @@ namespace FastReport
                         break;
                     case "PictureObject":
                         item.Type = PageItem.Kind.Picture;
+                        // A picture bound to a data column (or a parameter) holding the image's bytes.
+                        if (o.GetAttribute("DataColumn") != "")
+                        {
+                            item.ImageData = Value(o.GetAttribute("DataColumn"), source, row) as byte[];
+                            if (item.ImageData == null || item.ImageData.Length == 0) continue;
+                            break;
+                        }
                         pictures.TryGetValue(o.GetAttribute("Name"), out string file);
                         if (string.IsNullOrEmpty(file) || !File.Exists(file)) continue;
                         item.ImageFile = file;
@@ -192,8 +214,14 @@ namespace FastReport
         {
             string expression = e.GetAttribute("VisibleExpression");
             if (expression == "") return true;
-            string value = Evaluate(expression, "", source, row).Trim();
-            return !(value.Equals("False", StringComparison.OrdinalIgnoreCase) || value == "0" || value == "");
+            // Conditions joined by "&&" must all hold; a condition is false when its value is False, empty or a zero amount.
+            foreach (string condition in expression.Split(new[] { "&&" }, StringSplitOptions.None))
+            {
+                string value = Evaluate(condition, "", source, row).Trim();
+                if (value.Equals("False", StringComparison.OrdinalIgnoreCase) || value == ""
+                    || (double.TryParse(value, NumberStyles.Float, new CultureInfo("fr-FR"), out double number) && number == 0)) return false;
+            }
+            return true;
         }
 
         private static readonly Regex Field = new Regex(@"\[([^\[\]]+)\]");
@@ -201,22 +229,24 @@ namespace FastReport
         /// <summary>Replaces "[Parameter]", "[ReportName]" and "[Source.Column]" by their values.</summary>
         public string Evaluate(string text, string format, string source, DataRow row)
         {
-            return Field.Replace(text ?? "", m =>
+            return Field.Replace(text ?? "", m => Format(Value(m.Groups[1].Value.Trim(), source, row), format));
+        }
+
+        /// <summary>The value of "Parameter", "ReportName" or "Source.Column" (the current row of its data band, else the first row).</summary>
+        private object Value(string name, string source, DataRow row)
+        {
+            object value = null;
+            int dot = name.IndexOf('.');
+            if (dot > 0)
             {
-                string name = m.Groups[1].Value.Trim();
-                object value = null;
-                int dot = name.IndexOf('.');
-                if (dot > 0)
-                {
-                    string table = name.Substring(0, dot), column = name.Substring(dot + 1);
-                    DataRow r = row != null && string.Equals(table, source, StringComparison.OrdinalIgnoreCase) ? row : FirstRow(table);
-                    if (r != null && r.Table.Columns.Contains(column)) value = r[column];
-                }
-                else if (parameters.TryGetValue(name, out object p)) value = p;
-                // The report's name is handed with every report; a parameter not handed prints nothing.
-                else if (name.Equals("ReportName", StringComparison.OrdinalIgnoreCase)) value = ReportName;
-                return Format(value, format);
-            });
+                string table = name.Substring(0, dot), column = name.Substring(dot + 1);
+                DataRow r = row != null && string.Equals(table, source, StringComparison.OrdinalIgnoreCase) ? row : FirstRow(table);
+                if (r != null && r.Table.Columns.Contains(column)) value = r[column];
+            }
+            else if (parameters.TryGetValue(name, out object p)) value = p;
+            // The report's name is handed with every report; a parameter not handed prints nothing.
+            else if (name.Equals("ReportName", StringComparison.OrdinalIgnoreCase)) value = ReportName;
+            return value;
         }
 
         private DataRow FirstRow(string table)

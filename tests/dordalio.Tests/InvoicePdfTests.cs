@@ -105,6 +105,45 @@ namespace dordalio.Tests
             }
         }
 
+        // An invoice with VAT prints what its editor prepares: due date, shipping, global discount,
+        // the VAT detail per rate, totals that add up, and the drawn signature only while its box is ticked.
+        [Fact]
+        public void InvoicePrintsShippingDiscountDueDateAndSignature()
+        {
+            string dir = NewFile("dordalio-invoice-vat-");
+            Exec("UPDATE [COMPANY] SET [TVA]=1");
+            byte[] sign;
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(60, 20))
+            using (MemoryStream png = new MemoryStream())
+            {
+                bitmap.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                sign = png.ToArray();
+            }
+            Exec("INSERT INTO [BOOKDOCUMENT] ([Id_File], [Id_Ref], [DocumentType], [DocumentRef], [DocumentDate], [DeadLineDate], [TVA], [Close], [ShippingCost], [ShippingCostVatRate], [DiscountPercent], [AdvancePercent], [CompanySignImg], [PrintCompanySign]) " +
+                 "VALUES (@p0, -1, @p1, 'F0013', @p2, @p3, 1, 1, 10, 20, 10, 0, @p4, 1)",
+                 AppLib.AppData.Id_File, (int)TelriTro.Sales.BookDocument.Type.Invoice, new DateTime(2024, 3, 5), new DateTime(2024, 4, 4), sign);
+            int invoice = (int)LastId();
+            Exec("INSERT INTO [BOOKDOCUMENTDETAIL] ([Id_File], [Id_BookDocument], [Pos], [Description], [Quantity], [Price], [VatRate], [VatRound], [DiscountPercent]) VALUES (@p0, @p1, 1, 'Pose', 2, 100, 20, 100, 0)",
+                 AppLib.AppData.Id_File, invoice);
+            Exec("INSERT INTO [BOOKDOCUMENTDETAIL] ([Id_File], [Id_BookDocument], [Pos], [Description], [Quantity], [Price], [VatRate], [VatRound], [DiscountPercent]) VALUES (@p0, @p1, 2, 'Livres', 1, 60, 5.5, 100, 0)",
+                 AppLib.AppData.Id_File, invoice);
+
+            foreach (bool signed in new[] { true, false })
+            {
+                Exec("UPDATE [BOOKDOCUMENT] SET [PrintCompanySign]=@p0 WHERE [Id]=@p1", signed, invoice);
+                string name = TelriTro.Reports.SaleBookDocument.Form(invoice, dir + Path.DirectorySeparatorChar, ReportLib.Export.Format.Pdf, false);
+                using (PdfDocument pdf = PdfReader.Open(Path.Combine(dir, name + ".pdf"), PdfDocumentOpenMode.Import))
+                {
+                    string text = PageText(pdf.Pages[0]);
+                    // 260,00 of lines - 26,00 discount + 10,00 shipping = 244,00 HT; VAT 36,00 + 2,97 + 2,00 = 40,97.
+                    foreach (string printed in new[] { "04/04/2024", "260,00", "REMISE GLOBALE (10 %)", "-26,00", "FRAIS DE PORT", "10,00", "244,00", "36,00", "2,97", "40,97", "284,97" })
+                        Assert.Contains(printed, text);
+                    Assert.DoesNotContain("[", text);
+                    Assert.Equal(signed, pdf.Pages[0].Resources.Elements.GetDictionary("/XObject") != null);
+                }
+            }
+        }
+
         // J40: Impressions > Liste des clients, read from its preview window.
         [Fact]
         public void CustomerListCarriesItsTitle()
