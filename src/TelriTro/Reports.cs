@@ -410,8 +410,8 @@ namespace TelriTro
         dataExchange.AddInReport(jobSection, "ImageFileName", "Img_Fich", Location.ImageFileName(Company.ToString(), DB.Command.GetLastId("[COMPANY]", "[COMPANY].[Id_File]=" + AppData.Id_File.ToString())));
 
         dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalHT%", BookDocument.Purchase.TotalHT.ToString("TotalHT", false));
-        dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalTTC%", BookDocument.Purchase.TotalTTC.ToString("TotalTTC", false));
-        dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalTVA%", BookDocument.Purchase.TotalTVA.ToString("TotalTVA", false));
+        dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalTTC%", BookDocument.Purchase.TotalTTC.ToString("TotalTTC", true));
+        dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalTVA%", BookDocument.Purchase.TotalTVA.ToString("TotalTVA", true));
 
         string reportXML = dataExchange.XmlToString();
         dataExchange.Dispose();

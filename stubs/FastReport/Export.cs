@@ -70,11 +70,23 @@ namespace FastReport.Export.PdfSimple
                                                          : item.Align == StringAlignment.Center ? XStringFormats.TopCenter : XStringFormats.TopLeft;
                                     double lineHeight = item.FontSize * 25.4 / 72 * 1.2;
                                     double y = box.Top;
-                                    foreach (string line in item.Text.Replace("\r\n", "\n").Split('\n'))
+                                    // As on screen: each line wraps to the box's width, and what passes the box is clipped.
+                                    XGraphicsState state = g.Save();
+                                    g.IntersectClip(box);
+                                    Action<string> draw = line =>
                                     {
                                         g.DrawString(line, font, new XSolidBrush(XColor.FromArgb(item.Color.ToArgb())), new XRect(box.Left, y, box.Width, lineHeight), format);
                                         y += lineHeight;
+                                    };
+                                    foreach (string paragraph in item.Text.Replace("\r\n", "\n").Split('\n'))
+                                    {
+                                        string line = null;
+                                        foreach (string word in paragraph.Split(' '))
+                                            if (line != null && g.MeasureString(line + " " + word, font).Width > box.Width) { draw(line); line = word; }
+                                            else line = line == null ? word : line + " " + word;
+                                        draw(line);
                                     }
+                                    g.Restore(state);
                                     if (item.Border) g.DrawRectangle(pen, box);
                                     break;
                             }

@@ -112,7 +112,9 @@ namespace ReportLib
             XmlElement node = (XmlElement)doc.SelectSingleNode("/Reports/Report[@name='" + section.Replace("'", "") + "']") ?? (XmlElement)doc.SelectSingleNode("/Reports/Report");
             if (node == null) throw new ArgumentException("Rapport inconnu : " + section);
 
+            // A report that names no template (the dashboards) has it under its section's name.
             string frx = Value(node, "FrxFileName");
+            if (frx == "") frx = section + ".frx";
             string path = Path.Combine(ReportsDirectory, frx);
             if (!File.Exists(path)) throw new FileNotFoundException("Modèle d'impression introuvable : " + path, path);
 

@@ -112,6 +112,14 @@ namespace dordalio.Tests
             NewFile("dordalio-customers-");
             Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [CompanyName]) VALUES (@p0, 'C01', 'Boulangerie Martin')", AppLib.AppData.Id_File);
 
+            string text = PreviewText(() => TelriTro.Reports.Customer.List("", ""));
+            Assert.Contains("Liste des clients", text);
+            Assert.Contains("Boulangerie Martin", text);
+            Assert.DoesNotContain("[", text);
+        }
+        /// <summary>The texts that a report launcher shows in its preview window.</summary>
+        private static string PreviewText(Action _Launch)
+        {
             StringBuilder text = new StringBuilder();
             using (FormDriver driver = new FormDriver(f =>
             {
@@ -120,13 +128,49 @@ namespace dordalio.Tests
                 return true;
             }))
             {
-                TelriTro.Reports.Customer.List("", "");
+                _Launch();
                 driver.Check();
                 Assert.Equal(new[] { "PreviewForm" }, driver.Opened);
             }
-            Assert.Contains("Liste des clients", text.ToString());
-            Assert.Contains("Boulangerie Martin", text.ToString());
-            Assert.DoesNotContain("[", text.ToString());
+            return text.ToString();
+        }
+
+        // J43: the home-help certificate prints the year's total, its CESU part and the deductible amount.
+        [Fact]
+        public void SapCertificatePrintsItsTotals()
+        {
+            NewFile("dordalio-certificate-");
+            Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [Name]) VALUES (@p0, 'C01', 'Martin')", AppLib.AppData.Id_File);
+            int customer = (int)LastId();
+            DateTime date = new DateTime(2031, 3, 10);
+            TelriTro.Journal.Add(customer, -1, -1, TelriTro.Journal.Type.Sale, date, 65m, "Chèque", "", "Ménage", "", Micro.Activity.Type.BIC2, true, 0m, "", "", false, false, date, false, date);
+            TelriTro.Journal.Add(customer, -1, -1, TelriTro.Journal.Type.Sale, date, 25m, "CESU", "", "Ménage", "", Micro.Activity.Type.BIC2, true, 0m, "", "", false, false, date, false, date);
+
+            string text = PreviewText(() => TelriTro.Reports.Customer.SAP_Certificate(customer, 2031));
+
+            string format = CommonLib.Culture.Format.CurrencyString();
+            Assert.Contains(90m.ToString(format), text);
+            Assert.Contains(25m.ToString(format), text);
+            Assert.Contains(65m.ToString(format), text);
+        }
+
+        // J103: the payments tab of a document (its list filtered on the document's life cycle) prints its list.
+        [Fact]
+        public void PaymentsTabPrintsItsList()
+        {
+            NewFile("dordalio-payments-");
+            Exec("INSERT INTO [BOOKDOCUMENT] ([Id_File], [Id_Ref], [DocumentType], [DocumentRef], [Id_LifeCycle]) VALUES (@p0, -1, @p1, 'F0007', 7)",
+                 AppLib.AppData.Id_File, (int)TelriTro.Sales.BookDocument.Type.Invoice);
+            int invoice = (int)LastId();
+            DateTime date = new DateTime(2031, 3, 10);
+            TelriTro.Journal.Add(-1, -1, invoice, TelriTro.Journal.Type.Sale, date, 40m, "Chèque", "F0007", "Acompte facture", "", Micro.Activity.Type.BIC2, false, 0m, "", "", false, false, date, false, date);
+
+            TelriTro.Components.JournalListCtrl list = new TelriTro.Components.JournalListCtrl { JournalType = TelriTro.Journal.Type.Sale, Year = -1, ReportListTitle = "Liste des paiements", LifeCycleId = 7 };
+            list.CreateDataSet();
+            list.RefreshList();
+
+            string text = PreviewText(() => FormDriver.Call(list, "Menu_Report_List_Click", null, EventArgs.Empty));
+            Assert.Contains("Acompte facture", text);
         }
     }
 }
