@@ -70,11 +70,13 @@ namespace FastReport.Export.PdfSimple
                                                          : item.Align == StringAlignment.Center ? XStringFormats.TopCenter : XStringFormats.TopLeft;
                                     double lineHeight = item.FontSize * 25.4 / 72 * 1.2;
                                     double y = box.Top;
-                                    // As on screen: each line wraps to the box's width, and what passes the box is clipped.
-                                    XGraphicsState state = g.Save();
-                                    g.IntersectClip(box);
+                                    // As on screen, the lines past the box's height are left out; a box with room for
+                                    // more lines wraps its text to its width (a one-line box keeps its line whole: the
+                                    // PDF's fallback font is wider than the screen's).
+                                    bool wrap = box.Height >= 2 * lineHeight;
                                     Action<string> draw = line =>
                                     {
+                                        if (y > box.Top && y + lineHeight > box.Bottom) return;
                                         g.DrawString(line, font, new XSolidBrush(XColor.FromArgb(item.Color.ToArgb())), new XRect(box.Left, y, box.Width, lineHeight), format);
                                         y += lineHeight;
                                     };
@@ -82,11 +84,10 @@ namespace FastReport.Export.PdfSimple
                                     {
                                         string line = null;
                                         foreach (string word in paragraph.Split(' '))
-                                            if (line != null && g.MeasureString(line + " " + word, font).Width > box.Width) { draw(line); line = word; }
+                                            if (wrap && line != null && g.MeasureString(line + " " + word, font).Width > box.Width) { draw(line); line = word; }
                                             else line = line == null ? word : line + " " + word;
                                         draw(line);
                                     }
-                                    g.Restore(state);
                                     if (item.Border) g.DrawRectangle(pen, box);
                                     break;
                             }
