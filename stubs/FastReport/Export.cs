@@ -70,10 +70,23 @@ namespace FastReport.Export.PdfSimple
                                                          : item.Align == StringAlignment.Center ? XStringFormats.TopCenter : XStringFormats.TopLeft;
                                     double lineHeight = item.FontSize * 25.4 / 72 * 1.2;
                                     double y = box.Top;
-                                    foreach (string line in item.Text.Replace("\r\n", "\n").Split('\n'))
+                                    // As on screen, the lines past the box's height are left out; a box with room for
+                                    // more lines wraps its text to its width (a one-line box keeps its line whole: the
+                                    // PDF's fallback font is wider than the screen's).
+                                    bool wrap = box.Height >= 2 * lineHeight;
+                                    Action<string> draw = line =>
                                     {
+                                        if (y > box.Top && y + lineHeight > box.Bottom) return;
                                         g.DrawString(line, font, new XSolidBrush(XColor.FromArgb(item.Color.ToArgb())), new XRect(box.Left, y, box.Width, lineHeight), format);
                                         y += lineHeight;
+                                    };
+                                    foreach (string paragraph in item.Text.Replace("\r\n", "\n").Split('\n'))
+                                    {
+                                        string line = null;
+                                        foreach (string word in paragraph.Split(' '))
+                                            if (wrap && line != null && g.MeasureString(line + " " + word, font).Width > box.Width) { draw(line); line = word; }
+                                            else line = line == null ? word : line + " " + word;
+                                        draw(line);
                                     }
                                     if (item.Border) g.DrawRectangle(pen, box);
                                     break;
