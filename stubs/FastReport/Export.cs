@@ -72,12 +72,15 @@ namespace FastReport.Export.PdfSimple
                                     double y = box.Top;
                                     // As on screen, the lines past the box's height are left out; a box with room for
                                     // more lines wraps its text to its width (a one-line box keeps its line whole: the
-                                    // PDF's fallback font is wider than the screen's).
+                                    // PDF's fallback font is wider than the screen's, so a line wider than its box is
+                                    // drawn smaller to fit it instead of running over its neighbour).
                                     bool wrap = box.Height >= 2 * lineHeight;
                                     Action<string> draw = line =>
                                     {
                                         if (y > box.Top && y + lineHeight > box.Bottom) return;
-                                        g.DrawString(line, font, new XSolidBrush(XColor.FromArgb(item.Color.ToArgb())), new XRect(box.Left, y, box.Width, lineHeight), format);
+                                        double width = g.MeasureString(line, font).Width;
+                                        XFont fitted = width > box.Width ? new XFont(item.FontName, font.Size * box.Width / width, style, new XPdfFontOptions(PdfFontEncoding.WinAnsi)) : font;
+                                        g.DrawString(line, fitted, new XSolidBrush(XColor.FromArgb(item.Color.ToArgb())), new XRect(box.Left, y, box.Width, lineHeight), format);
                                         y += lineHeight;
                                     };
                                     foreach (string paragraph in item.Text.Replace("\r\n", "\n").Split('\n'))
