@@ -203,7 +203,7 @@ namespace TelriTro
                 public static decimal GetTotalTVA(int _BookDocumentId,  bool _TempTable)
                 {
                     decimal iVal = new decimal();
-                    string iSql = "SELECT " + Sql.Expression.BookDocument.Sale.TotalTVA.ToString(true, _TempTable) + " FROM [" + Sales.BookDocument.TableName(_TempTable) + "] WHERE [" + Sales.BookDocument.TableName(_TempTable) + "].[Id]=" + _BookDocumentId.ToString();
+                    string iSql = "SELECT " + Sql.Expression.BookDocument.Sale.TotalTVA.ToString(true, "", false, Micro.Activity.Type.None, -1, _TempTable) + " FROM [" + Sales.BookDocument.TableName(_TempTable) + "] WHERE [" + Sales.BookDocument.TableName(_TempTable) + "].[Id]=" + _BookDocumentId.ToString();
                     object iValTmp = DB.Command.ExeScalar(iSql);
                     if (iValTmp != DBNull.Value)
                         iVal = Convert.ToDecimal(iValTmp);

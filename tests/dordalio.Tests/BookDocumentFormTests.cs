@@ -204,6 +204,32 @@ namespace dordalio.Tests
         }
 
         [Fact]
+        public void ReopenedInvoiceCountsShippingVatOnce()
+        {
+            int Customer = NewDataBase();
+            // 2 x 100.00 at 20 %, 10 % global discount, 10.00 of shipping at 20 %
+            Exec("INSERT INTO [BOOKDOCUMENT] ([Id_File], [Id_Ref], [Id_LifeCycle], [Id_Credit], [Id_DocumentLink], [DocumentType], [DocumentNo], [DocumentRef], [DocumentDate], [Delete], [Close], [TVA], [DiscountPercent], [ShippingCost], [ShippingCostVatRate]) VALUES (1, @p0, -1, -1, -1, @p1, 1, 'F-1', @p2, 0, 0, 1, 10, 10, 20)",
+                 Customer, (int)Sales.BookDocument.Type.Invoice, DateTime.Now);
+            int Id = Convert.ToInt32(DB.Command.ExeScalar("SELECT last_insert_rowid()"));
+            Exec("INSERT INTO [BOOKDOCUMENTDETAIL] ([Id_File], [Id_BookDocument], [Id_Item], [Id_Link], [Description], [Quantity], [Price], [DiscountPercent], [VatRate], [VatRound], [ActivityType], [Pos]) VALUES (1, @p0, -1, -1, 'Pain', 2, 100, 0, 20, 10000, @p1, 1)",
+                 Id, Convert.ToInt32(Company.GetActivity()));
+
+            decimal DetailTVA = -1, TTC = -1;
+            Run(() => TelriTro.Dialog.BookDocumentForm.Show(ref Id, Sales.BookDocument.Type.Invoice), delegate (TelriTro.BookDocumentForm f)
+            {
+                BookDocumentFormCtrl Ctrl = (BookDocumentFormCtrl)Private(f, "BookDocumentFormCtrl");
+                DetailTVA = Ctrl.TotalDetailTVA;
+                TTC = Ctrl.TotalTTC;
+                Call(f, "Btn_Cancel_Click", Private(f, "Btn_Cancel"), EventArgs.Empty);
+            });
+
+            // 180.00 + 10.00 HT, 36.00 of VAT on the lines and 2.00 on shipping: 228.00 TTC, as the list
+            Assert.Equal(36m, DetailTVA);
+            Assert.Equal(228m, TTC);
+            Assert.Equal(228m, Sales.BookDocument.Detail.GetTotalTTC(Id, false));
+        }
+
+        [Fact]
         public void InvoiceWithoutCustomerCannotBeSaved()
         {
             NewDataBase();
