@@ -106,6 +106,9 @@ namespace CustomGrid
 
 		protected override void OnDataSourceChanged(EventArgs e)
 		{
+			// Mono's DataGridView builds its columns again when its window is created: a grid bound
+			// while hidden (a tab not yet shown) lost the titles, widths and formats its list gave it.
+			if (DataSource != null && !IsHandleCreated) CreateHandle();
 			base.OnDataSourceChanged(e);
 			WatchBoundList();
 		}

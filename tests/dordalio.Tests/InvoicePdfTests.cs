@@ -207,6 +207,9 @@ namespace dordalio.Tests
             TelriTro.Components.JournalListCtrl list = new TelriTro.Components.JournalListCtrl { JournalType = TelriTro.Journal.Type.Sale, Year = -1, ReportListTitle = "Liste des paiements", LifeCycleId = 7 };
             list.CreateDataSet();
             list.RefreshList();
+            // Its window made after binding (the tab shown), the list keeps its French titles.
+            list.CreateControl();
+            Assert.Equal("Date", FormDriver.Get<System.Windows.Forms.DataGridView>(list, "Grid_List").Columns["PaymentDate"].HeaderText);
 
             string text = PreviewText(() => FormDriver.Call(list, "Menu_Report_List_Click", null, EventArgs.Empty));
             Assert.Contains("Acompte facture", text);
