@@ -242,6 +242,9 @@ namespace dordalio.Tests
                 // Given no tabs, the window shows no type tab strip (nor its placeholder texts).
                 Assert.False(Part<Control>(Screen.BookDocumentListCtrl, "TabsCtrl_DocumentType").Visible);
             }
+            // No estimate: the year strip shows the current year, not year 1 (DateTime.MinValue).
+            using (EnterBookDocumentList Screen = Open(new EnterBookDocumentList { DocumentType = Sales.BookDocument.Type.Estimate }))
+                Assert.Contains(Year, Part<System.Collections.Generic.List<int>>(Part<Control>(Screen.BookDocumentListCtrl, "YearsTabsCtrl"), "TabsYear"));
         }
 
         // J78

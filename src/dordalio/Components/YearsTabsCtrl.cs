@@ -99,8 +99,11 @@ namespace dordalio.Components
         {
             TabsYear.Clear();
             if (AllYearTabVisible) TabsYear.Add(-1);
-            int y1 = Math.Min(FirstYear, LastYear);
-            int y2 = Math.Max(FirstYear, LastYear);
+            // Sans pièce, la première et la dernière date valent DateTime.MinValue (an 1) : l'onglet est alors l'année en cours
+            int First = FirstYear == DateTime.MinValue.Year ? DateTime.Now.Year : FirstYear;
+            int Last = LastYear == DateTime.MinValue.Year ? DateTime.Now.Year : LastYear;
+            int y1 = Math.Min(First, Last);
+            int y2 = Math.Max(First, Last);
             for (int y = y2; y >= y1; y--) TabsYear.Add(y);
             OverIndex = -1;
             Invalidate();
