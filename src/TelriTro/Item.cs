@@ -438,9 +438,9 @@ namespace TelriTro
                                     {
                                         int ActivityType = 1;
                                         // Importation sur le champ de type d'activité (ca est le type micro BNC ou service risque de confusion)
-                                        if (Value.ToLower().IndexOf("vente") != -1 || (Value.IndexOf("marchandise") != -1))
+                                        if (Value.ToLower().IndexOf("vente") != -1 || (Value.ToLower().IndexOf("marchandise") != -1))
                                             ActivityType = 1;// Vente de marchandises
-                                        else if (Value.ToLower().IndexOf("prestation") != -1 || (Value.IndexOf("service") != -1))
+                                        else if (Value.ToLower().IndexOf("prestation") != -1 || (Value.ToLower().IndexOf("service") != -1))
                                         {
                                             ActivityType = 2;// Prestation de services
                                                              // Controle bnc
@@ -448,20 +448,19 @@ namespace TelriTro
                                         }
                                         else if (Value.ToLower().IndexOf("libérale") != -1)
                                             ActivityType = 3;// Profession libérale
-                                        else if (Value.ToLower().IndexOf("débour") != -1 || (Value.IndexOf("hors ca") != -1))
+                                        else if (Value.ToLower().IndexOf("débour") != -1 || (Value.ToLower().IndexOf("hors ca") != -1))
                                             ActivityType = 10;// Sommes débours
                                         QDS_Data.SetField("ActivityType", ActivityType);
                                     }
                                     else if (_Name == "ItemExpensesType_Import" && _ItemType == Type.Purchase)
                                     {
                                         int ExpensesType = 1;
-                                        // This test is case-sensitive, while the fee test ignores
-                                        // case; unmatched values keep 1.
-                                        if (Value.IndexOf("marchandise") != -1)
+                                        // Unmatched values keep 1.
+                                        if (Value.ToLower().IndexOf("marchandise") != -1)
                                             ExpensesType = 1;// Achat de marchandises
                                         else if (Value.ToLower().IndexOf("frais") != -1)
                                             ExpensesType = 2;
-                                        else if (Value.ToLower().IndexOf("débour") != -1 || (Value.IndexOf("hors ca") != -1))
+                                        else if (Value.ToLower().IndexOf("débour") != -1 || (Value.ToLower().IndexOf("hors ca") != -1))
                                             ExpensesType = 10;// Sommes débours
                                         QDS_Data.SetField("ExpensesType", ExpensesType);
                                     }

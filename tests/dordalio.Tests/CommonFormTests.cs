@@ -203,6 +203,24 @@ namespace dordalio.Tests
         }
 
         /// <summary>
+        /// Outils ▸ Importation ▸ Produits, services et autres recettes reads the activity written as the item tabs
+        /// name it, whatever its case: each of the five tabs gets its item.
+        /// </summary>
+        [Fact]
+        public void SaleItemsAreImportedUnderTheActivityTheirTabNames()
+        {
+            FormDriver.NewDataBase();
+            string Csv = Path.Combine(DataBaseLib.Location.DataDirectory, "ventes.csv");
+            File.WriteAllLines(Csv, new[] { "Code;Désignation;Activité", "V1;Pain;Vente (BIC)", "V2;Livraison;Service (BIC)", "V3;Conseil;Service (BNC)", "V4;Cours;Libérale (BNC)", "V5;Frais de port;Hors CA" });
+            using (FormDriver d = new FormDriver(f => AnswerImport(f, Csv)))
+            {
+                Assert.True(TelriTro.Item.Data.Import.Dialog.Show(TelriTro.Item.Type.Sale));
+                d.Check();
+            }
+            Assert.Equal("1,2,4,3,10", Convert.ToString(FormDriver.Exec("SELECT group_concat([ActivityType]) FROM (SELECT [ActivityType] FROM [ITEM] ORDER BY [Code])")));
+        }
+
+        /// <summary>
         /// Fichier ▸ Supprimer le dossier: the file's rows go (its settings too), another file's
         /// stay, and the file is no longer offered.
         /// </summary>
