@@ -177,11 +177,11 @@ namespace TelriTro
 
 		private void LoadData()
 		{
+			Ed_ShippingCost.Value = System.Convert.ToDecimal(Query_Enter.GetField("ShippingCost"));
 			if (!(Query_Enter.GetField("OrderDate") == System.DBNull.Value)) DateTime_OrderDate.Value = System.Convert.ToDateTime(Query_Enter.GetField("OrderDate")); else DateTime_OrderDate.Value = System.DateTime.Now;
 			Ed_OrderNo.Text = Query_Enter.GetField("OrderRef").ToString();
 			Ed_CustomerNo.Text = Query_Enter.GetField("CustomerNo").ToString();
 			Ed_Comment.Text = Query_Enter.GetField("Comment").ToString();
-			Ed_ShippingCost.Value = System.Convert.ToDecimal(Query_Enter.GetField("ShippingCost"));
 			SelectSupplierCtrl.Id = System.Convert.ToInt32(Query_Enter.GetField("Id_Supplier"));
 		}
 

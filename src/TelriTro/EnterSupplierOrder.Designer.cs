@@ -1523,6 +1523,7 @@ partial class EnterSupplierOrder
         0,
         131072});
 		this.Ed_ShippingCost.TextChanged += new System.EventHandler(this.Ed_ShippingCost_TextChanged);
+		this.Ed_ShippingCost.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Ed_ShippingCost_KeyUp);
 		// 
 		// DateTime_OrderDate
 		// 
