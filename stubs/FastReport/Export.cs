@@ -61,14 +61,10 @@ namespace FastReport.Export.PdfSimple
                                     }
                                     break;
                                 default:
-                                    XFontStyleEx style = (item.FontStyle.HasFlag(FontStyle.Bold) ? XFontStyleEx.Bold : XFontStyleEx.Regular)
-                                                       | (item.FontStyle.HasFlag(FontStyle.Italic) ? XFontStyleEx.Italic : XFontStyleEx.Regular);
-                                    // WinAnsi keeps the text readable in the file (search, copy, indexing). The size
-                                    // is in the page's unit, millimetres: the template's points are converted.
-                                    XFont font = new XFont(item.FontName, item.FontSize * 25.4 / 72, style, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+                                    XFont font = Font(item);
                                     XStringFormat format = item.Align == StringAlignment.Far ? XStringFormats.TopRight
                                                          : item.Align == StringAlignment.Center ? XStringFormats.TopCenter : XStringFormats.TopLeft;
-                                    double lineHeight = item.FontSize * 25.4 / 72 * 1.2;
+                                    double lineHeight = LineHeight(item);
                                     double y = box.Top;
                                     // As on screen, the lines past the box's height are left out; a box with room for
                                     // more lines wraps its text to its width (a one-line box keeps its line whole: the
@@ -79,18 +75,11 @@ namespace FastReport.Export.PdfSimple
                                     {
                                         if (y > box.Top && y + lineHeight > box.Bottom) return;
                                         double width = g.MeasureString(line, font).Width;
-                                        XFont fitted = width > box.Width ? new XFont(item.FontName, font.Size * box.Width / width, style, new XPdfFontOptions(PdfFontEncoding.WinAnsi)) : font;
+                                        XFont fitted = width > box.Width ? new XFont(item.FontName, font.Size * box.Width / width, font.Style, new XPdfFontOptions(PdfFontEncoding.WinAnsi)) : font;
                                         g.DrawString(line, fitted, new XSolidBrush(XColor.FromArgb(item.Color.ToArgb())), new XRect(box.Left, y, box.Width, lineHeight), format);
                                         y += lineHeight;
                                     };
-                                    foreach (string paragraph in item.Text.Replace("\r\n", "\n").Split('\n'))
-                                    {
-                                        string line = null;
-                                        foreach (string word in paragraph.Split(' '))
-                                            if (wrap && line != null && g.MeasureString(line + " " + word, font).Width > box.Width) { draw(line); line = word; }
-                                            else line = line == null ? word : line + " " + word;
-                                        draw(line);
-                                    }
+                                    foreach (string line in Lines(g, item.Text, font, box.Width, wrap)) draw(line);
                                     if (item.Border) g.DrawRectangle(pen, box);
                                     break;
                             }
@@ -99,6 +88,43 @@ namespace FastReport.Export.PdfSimple
                 }
                 document.Save(fileName);
             }
+        }
+
+        // WinAnsi keeps the text readable in the file (search, copy, indexing). The size is in the
+        // page's unit, millimetres: the template's points are converted.
+        private static XFont Font(PageItem item)
+        {
+            XFontStyleEx style = (item.FontStyle.HasFlag(FontStyle.Bold) ? XFontStyleEx.Bold : XFontStyleEx.Regular)
+                               | (item.FontStyle.HasFlag(FontStyle.Italic) ? XFontStyleEx.Italic : XFontStyleEx.Regular);
+            return new XFont(item.FontName, item.FontSize * 25.4 / 72, style, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+        }
+
+        private static double LineHeight(PageItem item) { return item.FontSize * 25.4 / 72 * 1.2; }
+
+        /// <summary>The text's lines: its paragraphs, each wrapped to the width when asked.</summary>
+        private static List<string> Lines(XGraphics g, string text, XFont font, double width, bool wrap)
+        {
+            List<string> lines = new List<string>();
+            foreach (string paragraph in text.Replace("\r\n", "\n").Split('\n'))
+            {
+                string line = null;
+                foreach (string word in paragraph.Split(' '))
+                    if (wrap && line != null && g.MeasureString(line + " " + word, font).Width > width) { lines.Add(line); line = word; }
+                    else line = line == null ? word : line + " " + word;
+                lines.Add(line);
+            }
+            return lines;
+        }
+
+        /// <summary>
+        /// The height (mm, rounded up to a tenth) that a text growing to hold itself (CanGrow) takes:
+        /// its lines wrapped to its width in the PDF's font, the widest of the outputs, so that the
+        /// preview and the printer, which wrap it in the screen's font, find room for it too.
+        /// </summary>
+        public static float TextHeight(PageItem item)
+        {
+            using (XGraphics g = XGraphics.CreateMeasureContext(new XSize(item.Bounds.Width, 297), XGraphicsUnit.Millimeter, XPageDirection.Downwards))
+                return (float)Math.Ceiling(Lines(g, item.Text, Font(item), item.Bounds.Width, true).Count * LineHeight(item) * 10) / 10;
         }
     }
 

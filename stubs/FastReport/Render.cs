@@ -30,12 +30,19 @@ namespace FastReport
                                 g.DrawImage(image, Fit(image.Size, item.Bounds));
                             break;
                         default:
-                            using (Font font = new Font(item.FontName, item.FontSize * 25.4f / 72f, item.FontStyle, GraphicsUnit.World))
+                            // Mono's GDI+ rounds the text's lines to whole units of the world: the text is laid
+                            // out in tenths of a millimetre, so that a box grown to hold its lines holds them, and
+                            // the lines past the box are left out whole, as in the PDF (an ellipsis there cuts a
+                            // wrapped text to its first line).
+                            GraphicsState state = g.Save();
+                            g.ScaleTransform(0.1f, 0.1f);
+                            using (Font font = new Font(item.FontName, item.FontSize * 254f / 72f, item.FontStyle, GraphicsUnit.World))
                             using (Brush brush = new SolidBrush(item.Color))
-                            using (StringFormat format = new StringFormat { Alignment = item.Align, Trimming = StringTrimming.EllipsisWord })
+                            using (StringFormat format = new StringFormat { Alignment = item.Align, Trimming = StringTrimming.Word, FormatFlags = StringFormatFlags.LineLimit })
                             {
-                                g.DrawString(item.Text, font, brush, item.Bounds, format);
+                                g.DrawString(item.Text, font, brush, new RectangleF(item.Bounds.X * 10, item.Bounds.Y * 10, item.Bounds.Width * 10, item.Bounds.Height * 10), format);
                             }
+                            g.Restore(state);
                             if (item.Border) g.DrawRectangle(pen, item.Bounds.X, item.Bounds.Y, item.Bounds.Width, item.Bounds.Height);
                             break;
                     }

@@ -1,10 +1,10 @@
 // Stand-in for FastReport (the report engine), which no package registry serves. It is a plain
 // renderer for .frx templates in their plainest form: a Dictionary of SQL data sources and
 // parameters, and a ReportPage of bands (ReportTitleBand, PageHeaderBand, DataBand with its
-// DataHeaderBand and DataFooterBand, ReportSummaryBand, PageFooterBand) holding TextObject,
-// LineObject and PictureObject (from a file, or from a DataColumn holding its bytes) items placed
-// in millimetres. "[Parameter]", "[ReportName]" and "[DataSource.Column]" in a text are replaced by
-// their values.
+// DataHeaderBand and DataFooterBand, ReportSummaryBand, PageFooterBand) holding TextObject (growing
+// with its band to hold its text when CanGrow="true"), LineObject and PictureObject (from a file, or
+// from a DataColumn holding its bytes) items placed in millimetres. "[Parameter]", "[ReportName]"
+// and "[DataSource.Column]" in a text are replaced by their values.
 // The pages it lays out are shown, printed, or written to PDF (through PDFsharp), PNG/JPEG or
 // xlsx by the exports beside it.
 using System;
@@ -130,6 +130,14 @@ namespace FastReport
                 if (pageHeader != null) y += Place(current, pageHeader, left, y, null, null);
             };
             newPage();
+            // A band is laid out first, grown to hold its growing texts, then goes on a new page if it does not fit.
+            Action<XmlElement, string, DataRow> put = (band, source, row) =>
+            {
+                List<PageItem> items = Layout(band, left, source, row, out float bandHeight);
+                if (y + bandHeight > bottom - footerHeight) newPage();
+                foreach (PageItem item in items) { item.Bounds.Offset(0f, y); current.Items.Add(item); }
+                y += bandHeight;
+            };
 
             foreach (XmlNode node in page.ChildNodes)
             {
@@ -144,24 +152,12 @@ namespace FastReport
                     if (dataHeader != null && table.Rows.Count > 0)
                     {
                         if (y + Num(dataHeader, "Height", 5f) + Num(band, "Height", 5f) > bottom - footerHeight) newPage();
-                        y += Place(current, dataHeader, left, y, null, null);
+                        put(dataHeader, null, null);
                     }
-                    foreach (DataRow row in table.Rows)
-                    {
-                        if (y + Num(band, "Height", 5f) > bottom - footerHeight) newPage();
-                        y += Place(current, band, left, y, source, row);
-                    }
-                    if (dataFooter != null && table.Rows.Count > 0)
-                    {
-                        if (y + Num(dataFooter, "Height", 5f) > bottom - footerHeight) newPage();
-                        y += Place(current, dataFooter, left, y, null, null);
-                    }
+                    foreach (DataRow row in table.Rows) put(band, source, row);
+                    if (dataFooter != null && table.Rows.Count > 0) put(dataFooter, null, null);
                 }
-                else if (band.Name != "DataBand")
-                {
-                    if (y + Num(band, "Height", 5f) > bottom - footerHeight) newPage();
-                    y += Place(current, band, left, y, null, null);
-                }
+                else if (band.Name != "DataBand") put(band, null, null);
             }
             if (pageFooter != null) Place(current, pageFooter, left, bottom - footerHeight, null, null);
             return true;
@@ -169,12 +165,25 @@ namespace FastReport
 
         private float Place(PreparedPage page, XmlElement band, float left, float top, string source, DataRow row)
         {
+            List<PageItem> items = Layout(band, left, source, row, out float height);
+            foreach (PageItem item in items) { item.Bounds.Offset(0f, top); page.Items.Add(item); }
+            return height;
+        }
+
+        /// <summary>
+        /// A band's items, from its top, and its height: a text with CanGrow="true" grows to hold its
+        /// wrapped lines, and its band grows by as much (every output draws these bounds).
+        /// </summary>
+        private List<PageItem> Layout(XmlElement band, float left, string source, DataRow row, out float height)
+        {
+            List<PageItem> items = new List<PageItem>();
+            float grown = 0f;
             foreach (XmlNode node in band.ChildNodes)
             {
                 if (!(node is XmlElement o) || !IsVisible(o, source, row)) continue;
                 PageItem item = new PageItem
                 {
-                    Bounds = new RectangleF(left + Num(o, "Left", 0f), top + Num(o, "Top", 0f), Num(o, "Width", 50f), Num(o, "Height", 5f)),
+                    Bounds = new RectangleF(left + Num(o, "Left", 0f), Num(o, "Top", 0f), Num(o, "Width", 50f), Num(o, "Height", 5f)),
                 };
                 switch (o.Name)
                 {
@@ -185,6 +194,11 @@ namespace FastReport
                         string align = o.GetAttribute("HorzAlign");
                         item.Align = align == "Right" ? StringAlignment.Far : align == "Center" ? StringAlignment.Center : StringAlignment.Near;
                         item.Border = o.GetAttribute("Border") == "true";
+                        if (o.GetAttribute("CanGrow") == "true")
+                        {
+                            float needed = Export.PdfSimple.PDFSimpleExport.TextHeight(item);
+                            if (needed > item.Bounds.Height) { grown = Math.Max(grown, needed - item.Bounds.Height); item.Bounds.Height = needed; }
+                        }
                         break;
                     case "LineObject":
                         item.Type = PageItem.Kind.Line;
@@ -205,9 +219,10 @@ namespace FastReport
                     default:
                         continue;
                 }
-                page.Items.Add(item);
+                items.Add(item);
             }
-            return Num(band, "Height", 5f);
+            height = Num(band, "Height", 5f) + grown;
+            return items;
         }
 
         private bool IsVisible(XmlElement e, string source, DataRow row)
