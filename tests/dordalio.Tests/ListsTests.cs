@@ -112,6 +112,34 @@ namespace dordalio.Tests
             }
         }
 
+        // J15, J24
+        [Fact]
+        public void SupplierListShowsTheSelectedSuppliersOrder()
+        {
+            NewDataBase();
+            int[] Suppliers = new int[2], Orders = new int[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Suppliers[i] = DB.Tools.AddNewEmptyRecord("SUPPLIER");
+                DB.Direct.SetField("SUPPLIER", "Id_File", Suppliers[i], 1);
+                DB.Direct.SetField("SUPPLIER", "CompanyName", Suppliers[i], "Fournisseur " + i);
+                DB.Direct.SetField("SUPPLIER", "Archived", Suppliers[i], false);
+                Orders[i] = TelriTro.Purchases.Order.AddItemOrder(-1, NewItem(Item.Type.Purchase, "Ramette"));
+                DB.Direct.SetField("SUPPLIERORDER", "Id_Supplier", Orders[i], Suppliers[i]);
+            }
+
+            using (EnterSupplierList Screen = Open(new EnterSupplierList()))
+            {
+                SupplierOrderListCtrl SupplierOrders = Part<SupplierOrderListCtrl>(Screen, "SupplierBookDocumentListCtrl");
+                for (int i = 0; i < 2; i++)
+                {
+                    Part<SupplierListCtrl>(Screen, "SupplierListCtrl").Id = Suppliers[i];
+                    Assert.Equal(1, SupplierOrders.RowCount);
+                    Assert.Equal(Orders[i], SupplierOrders.Id);
+                }
+            }
+        }
+
         // J20, J21, J25
         [Fact]
         public void RecordedExpenseIsInThePurchasesRegisterAndItsTotal()

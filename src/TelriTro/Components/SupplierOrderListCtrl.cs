@@ -458,6 +458,8 @@ namespace TelriTro.Components
             object First = DataBaseLib.DB.Command.ExeScalar("MIN([SUPPLIERORDER].[OrderDate])", "[SUPPLIERORDER] LEFT JOIN [SUPPLIER] ON [SUPPLIER].[Id] = [SUPPLIERORDER].[Id_Supplier]", where, "");
             int cYear1 = (First == null || First == DBNull.Value) ? DateTime.Now.Year : Convert.ToDateTime(First).Year;
             int cYear2 = DateTime.Now.Year;
+            // A year that has no tab (the designer's fixed year) gives way to the current one.
+            if (Year != -1 && (Year < cYear1 || Year > cYear2)) Year = cYear2;
             ListCtrlLayout.SetYears(YearsTabsCtrl, cYear1, cYear2, Year);
         }
 
