@@ -17,7 +17,7 @@ namespace dordalio.Tests
     /// </summary>
     public class InvoicePdfTests
     {
-        private static void Exec(string sql, params object[] values)
+        internal static void Exec(string sql, params object[] values)
         {
             using (SQLiteCommand cmd = new SQLiteCommand(sql, DataBaseLib.DB.Connection.DBConnection))
             {
@@ -26,14 +26,14 @@ namespace dordalio.Tests
             }
         }
 
-        private static long LastId()
+        internal static long LastId()
         {
             using (SQLiteCommand cmd = new SQLiteCommand("SELECT last_insert_rowid()", DataBaseLib.DB.Connection.DBConnection))
                 return (long)cmd.ExecuteScalar();
         }
 
         /// <summary>The texts of a PDF page, in drawing order.</summary>
-        private static string PageText(PdfPage page)
+        internal static string PageText(PdfPage page)
         {
             StringBuilder text = new StringBuilder();
             void Walk(CObject o)
@@ -54,7 +54,7 @@ namespace dordalio.Tests
         }
 
         /// <summary>A new database in a folder of its own, made by the program's start-up path, and a company file.</summary>
-        private static string NewFile(string _Name)
+        internal static string NewFile(string _Name)
         {
             string dir = Path.Combine(Path.GetTempPath(), _Name + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -157,7 +157,7 @@ namespace dordalio.Tests
             Assert.DoesNotContain("[", text);
         }
         /// <summary>The texts that a report launcher shows in its preview window.</summary>
-        private static string PreviewText(Action _Launch)
+        internal static string PreviewText(Action _Launch)
         {
             StringBuilder text = new StringBuilder();
             using (FormDriver driver = new FormDriver(f =>
