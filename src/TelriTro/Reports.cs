@@ -477,8 +477,8 @@ namespace TelriTro
         dataExchange.AddInReport(jobSection, "Parameter", "CurrencySymbol", Culture.CurrencySymbolString);
 
         dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalHT%", BookDocument.Purchase.TotalHT.ToString("TotalHT", false));
-        dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalTTC%", BookDocument.Purchase.TotalTTC.ToString("TotalTTC", false));
-        dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalTVA%", BookDocument.Purchase.TotalTVA.ToString("TotalTVA", false));
+        dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalTTC%", BookDocument.Purchase.TotalTTC.ToString("TotalTTC", true));
+        dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_TotalTVA%", BookDocument.Purchase.TotalTVA.ToString("TotalTVA", true));
         dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_SupplierorderQuantity%", BookDocument.Purchase.Quantity.Ordered.ToString("SupplierorderQuantity"));
         dataExchange.AddInReport(jobSection, "Replace", "%Supplierorder_SupplierorderDelivered%", BookDocument.Purchase.Quantity.Delivered.ToString("SupplierorderDelivered"));
 
