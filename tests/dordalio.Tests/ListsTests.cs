@@ -275,6 +275,16 @@ namespace dordalio.Tests
                 Assert.Contains(Year, Part<System.Collections.Generic.List<int>>(Part<Control>(Screen.BookDocumentListCtrl, "YearsTabsCtrl"), "TabsYear"));
         }
 
+        // J83: with no document selected (an empty advance-invoice list), "Produire une facture
+        // d'acompte" is greyed like the other productions; it ran Advance.Can(-1), which threw.
+        [Fact]
+        public void EmptyAdvanceInvoiceListGreysTheAdvance()
+        {
+            NewDataBase();
+            using (EnterBookDocumentList Screen = Open(new EnterBookDocumentList { DocumentType = Sales.BookDocument.Type.AdvanceInvoice }))
+                Assert.False(Screen.BookDocumentListCtrl.ControlToAdvanceInvoiceState.Enabled);
+        }
+
         // J78
         [Fact]
         public void LifeCycleImageFindsTheClosedInvoice()

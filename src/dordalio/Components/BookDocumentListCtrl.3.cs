@@ -339,6 +339,7 @@ namespace dordalio.Components
                 ControlDeliveryState.Visible = false;
                 ControlToOrderState.Enabled = false;
                 ControlToInvoiceState.Enabled = false;
+                ControlToAdvanceInvoiceState.Enabled = false;
                 ControlPaymentState.Enabled = false;
                 ControlAdvanceInvoicePaymentState.Enabled = false;
                 ControlRePaymentState.Enabled = false;
