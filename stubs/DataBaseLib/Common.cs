@@ -41,5 +41,16 @@ namespace DataBaseLib
             }
             return Type.GetType(t.Contains(".") ? t : "System." + t, false, true) ?? typeof(string);
         }
+
+        /// <summary>A Boolean as the imports write it: oui/vrai/true or non/faux/false, any case; null otherwise.</summary>
+        public static bool? StrToBool(string _Value)
+        {
+            switch ((_Value ?? "").Trim().ToLowerInvariant())
+            {
+                case "oui": case "vrai": case "true": return true;
+                case "non": case "faux": case "false": return false;
+            }
+            return null;
+        }
     }
 }

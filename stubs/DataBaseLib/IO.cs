@@ -57,6 +57,7 @@ namespace DataBaseLib
                 {
                     if (_DataType == null || _DataType == typeof(string) || _DataType == typeof(object)) return true;
                     if (_Value == null) return false;
+                    if (_DataType == typeof(bool)) return Common.StrToBool(_Value) != null;
                     TypeCode Code = Type.GetTypeCode(_DataType);
                     if (Code == TypeCode.Object || Code == TypeCode.Empty || Code == TypeCode.DBNull) return true;
                     try

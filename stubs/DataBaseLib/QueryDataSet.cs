@@ -159,6 +159,7 @@ namespace DataBaseLib
                     if (c.DataType == typeof(string)) v = Convert.ToString(v);
                     else if (c.DataType == typeof(byte[])) v = v as byte[] ?? (object)DBNull.Value;
                     else if (v is string && ((string)v).Trim() == "") v = DBNull.Value;
+                    else if (v is string && c.DataType == typeof(bool)) v = (object)Common.StrToBool((string)v) ?? Convert.ChangeType(v, c.DataType);
                     else v = Convert.ChangeType(v, c.DataType);
                 }
                 if (c.ReadOnly) c.ReadOnly = false;

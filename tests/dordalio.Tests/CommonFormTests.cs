@@ -204,20 +204,22 @@ namespace dordalio.Tests
 
         /// <summary>
         /// Outils ▸ Importation ▸ Produits, services et autres recettes reads the activity written as the item tabs
-        /// name it, whatever its case: each of the five tabs gets its item.
+        /// name it, whatever its case: each of the five tabs gets its item; "Revente" "oui" makes an
+        /// item for resale (purchase, Resale), "non" a plain sale item.
         /// </summary>
         [Fact]
         public void SaleItemsAreImportedUnderTheActivityTheirTabNames()
         {
             FormDriver.NewDataBase();
             string Csv = Path.Combine(DataBaseLib.Location.DataDirectory, "ventes.csv");
-            File.WriteAllLines(Csv, new[] { "Code;Désignation;Activité", "V1;Pain;Vente (BIC)", "V2;Livraison;Service (BIC)", "V3;Conseil;Service (BNC)", "V4;Cours;Libérale (BNC)", "V5;Frais de port;Hors CA" });
+            File.WriteAllLines(Csv, new[] { "Code;Désignation;Activité;Revente", "V1;Pain;Vente (BIC);oui", "V2;Livraison;Service (BIC);non", "V3;Conseil;Service (BNC)", "V4;Cours;Libérale (BNC)", "V5;Frais de port;Hors CA" });
             using (FormDriver d = new FormDriver(f => AnswerImport(f, Csv)))
             {
                 Assert.True(TelriTro.Item.Data.Import.Dialog.Show(TelriTro.Item.Type.Sale));
                 d.Check();
             }
             Assert.Equal("1,2,4,3,10", Convert.ToString(FormDriver.Exec("SELECT group_concat([ActivityType]) FROM (SELECT [ActivityType] FROM [ITEM] ORDER BY [Code])")));
+            Assert.Equal("1 1,2 0,2 0,2 0,2 0", Convert.ToString(FormDriver.Exec("SELECT group_concat(x) FROM (SELECT [ItemType] || ' ' || [Resale] AS x FROM [ITEM] ORDER BY [Code])")));
         }
 
         /// <summary>
