@@ -582,6 +582,9 @@ namespace dordalio.Components
 
             Menu_Email.Visible = ControlEmailState.Visible;
             Menu_Email.Enabled = ControlEmailState.Enabled;
+
+            Menu_ExportPdf.Visible = ControlExportPdfState.Visible;
+            Menu_ExportPdf.Enabled = ControlExportPdfState.Enabled;
             
             Menu_Report_Fich.Visible = ControlReportFichState.Visible;
             Menu_Report_Fich.Enabled = ControlReportFichState.Enabled;
