@@ -999,11 +999,13 @@ namespace TelriTro.Components
 						GridHeight += Grid_List.Rows[i].Height;
 					}
 
-					DataBaseLib.DataGrid.MoveToIndex(Grid_List, AId);
-
 					Grid_List.Visible = true;
 
 					OnRefreshGrid(new ListEventArgs(AId));
+
+					// Moved to the line once the host has grown the grid to every line's height, so
+					// no scroll is kept that would hide the first lines.
+					DataBaseLib.DataGrid.MoveToIndex(Grid_List, AId);
 				}
 			}
 
