@@ -79,7 +79,7 @@ namespace FastReport.Export.PdfSimple
                                         g.DrawString(line, fitted, new XSolidBrush(XColor.FromArgb(item.Color.ToArgb())), new XRect(box.Left, y, box.Width, lineHeight), format);
                                         y += lineHeight;
                                     };
-                                    foreach (string line in Lines(g, item.Text, font, box.Width, wrap)) draw(line);
+                                    foreach (string line in item.Lines ?? Lines(g, item.Text, font, box.Width, wrap)) draw(line);
                                     if (item.Border) g.DrawRectangle(pen, box);
                                     break;
                             }
@@ -99,9 +99,12 @@ namespace FastReport.Export.PdfSimple
             return new XFont(item.FontName, item.FontSize * 25.4 / 72, style, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
         }
 
-        private static double LineHeight(PageItem item) { return item.FontSize * 25.4 / 72 * 1.2; }
+        public static double LineHeight(PageItem item) { return item.FontSize * 25.4 / 72 * 1.2; }
 
-        /// <summary>The text's lines: its paragraphs, each wrapped to the width when asked.</summary>
+        /// <summary>
+        /// The text's lines: its paragraphs, each wrapped to the width when asked (a word wider than
+        /// the width is broken where it no longer fits).
+        /// </summary>
         private static List<string> Lines(XGraphics g, string text, XFont font, double width, bool wrap)
         {
             List<string> lines = new List<string>();
@@ -109,22 +112,31 @@ namespace FastReport.Export.PdfSimple
             {
                 string line = null;
                 foreach (string word in paragraph.Split(' '))
+                {
                     if (wrap && line != null && g.MeasureString(line + " " + word, font).Width > width) { lines.Add(line); line = word; }
                     else line = line == null ? word : line + " " + word;
+                    while (wrap && line.Length > 1 && g.MeasureString(line, font).Width > width)
+                    {
+                        int n = line.Length - 1;
+                        while (n > 1 && g.MeasureString(line.Substring(0, n), font).Width > width) n--;
+                        lines.Add(line.Substring(0, n));
+                        line = line.Substring(n);
+                    }
+                }
                 lines.Add(line);
             }
             return lines;
         }
 
         /// <summary>
-        /// The height (mm, rounded up to a tenth) that a text growing to hold itself (CanGrow) takes:
-        /// its lines wrapped to its width in the PDF's font, the widest of the outputs, so that the
-        /// preview and the printer, which wrap it in the screen's font, find room for it too.
+        /// The lines of a text growing to hold itself (CanGrow), wrapped once for every output: to its
+        /// width in the PDF's font, the widest of the outputs, so that the preview and the printer,
+        /// which draw the same lines in the screen's font, find room for them too.
         /// </summary>
-        public static float TextHeight(PageItem item)
+        public static List<string> Wrap(PageItem item)
         {
             using (XGraphics g = XGraphics.CreateMeasureContext(new XSize(item.Bounds.Width, 297), XGraphicsUnit.Millimeter, XPageDirection.Downwards))
-                return (float)Math.Ceiling(Lines(g, item.Text, Font(item), item.Bounds.Width, true).Count * LineHeight(item) * 10) / 10;
+                return Lines(g, item.Text, Font(item), item.Bounds.Width, true);
         }
     }
 

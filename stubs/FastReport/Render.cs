@@ -40,7 +40,14 @@ namespace FastReport
                             using (Brush brush = new SolidBrush(item.Color))
                             using (StringFormat format = new StringFormat { Alignment = item.Align, Trimming = StringTrimming.Word, FormatFlags = StringFormatFlags.LineLimit })
                             {
-                                g.DrawString(item.Text, font, brush, new RectangleF(item.Bounds.X * 10, item.Bounds.Y * 10, item.Bounds.Width * 10, item.Bounds.Height * 10), format);
+                                if (item.Lines == null) g.DrawString(item.Text, font, brush, new RectangleF(item.Bounds.X * 10, item.Bounds.Y * 10, item.Bounds.Width * 10, item.Bounds.Height * 10), format);
+                                else
+                                {
+                                    // A growing text's lines, as the PDF breaks and places them.
+                                    float lineHeight = (float)Export.PdfSimple.PDFSimpleExport.LineHeight(item) * 10;
+                                    for (int i = 0; i < item.Lines.Count; i++)
+                                        g.DrawString(item.Lines[i], font, brush, new RectangleF(item.Bounds.X * 10, item.Bounds.Y * 10 + i * lineHeight, item.Bounds.Width * 10, lineHeight), format);
+                                }
                             }
                             g.Restore(state);
                             if (item.Border) g.DrawRectangle(pen, item.Bounds.X, item.Bounds.Y, item.Bounds.Width, item.Bounds.Height);

@@ -34,6 +34,8 @@ namespace FastReport
         public string ImageFile = "";
         /// <summary>The picture's bytes, when it comes from a data column or a parameter rather than a file.</summary>
         public byte[] ImageData;
+        /// <summary>The lines of a growing text, wrapped once for every output (null: each output wraps the text itself).</summary>
+        public List<string> Lines;
     }
 
     /// <summary>One prepared page.</summary>
@@ -196,7 +198,9 @@ namespace FastReport
                         item.Border = o.GetAttribute("Border") == "true";
                         if (o.GetAttribute("CanGrow") == "true")
                         {
-                            float needed = Export.PdfSimple.PDFSimpleExport.TextHeight(item);
+                            // Its height rounded up to a tenth of a millimetre.
+                            item.Lines = Export.PdfSimple.PDFSimpleExport.Wrap(item);
+                            float needed = (float)Math.Ceiling(item.Lines.Count * Export.PdfSimple.PDFSimpleExport.LineHeight(item) * 10) / 10;
                             if (needed > item.Bounds.Height) { grown = Math.Max(grown, needed - item.Bounds.Height); item.Bounds.Height = needed; }
                         }
                         break;

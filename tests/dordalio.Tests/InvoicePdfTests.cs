@@ -105,6 +105,28 @@ namespace dordalio.Tests
             }
         }
 
+        // J93: a line's description of three lines prints whole; its row grows and the next line prints below it.
+        [Fact]
+        public void InvoicePrintsAMultiLineDescriptionWhole()
+        {
+            string dir = NewFile("dordalio-invoice-lines-");
+            Exec("INSERT INTO [BOOKDOCUMENT] ([Id_File], [Id_Ref], [DocumentType], [DocumentRef], [TVA], [Close], [ShippingCost], [DiscountPercent], [AdvancePercent]) VALUES (@p0, -1, @p1, 'F0014', 0, 1, 0, 0, 0)",
+                 AppLib.AppData.Id_File, (int)TelriTro.Sales.BookDocument.Type.Invoice);
+            int invoice = (int)LastId();
+            Exec("INSERT INTO [BOOKDOCUMENTDETAIL] ([Id_File], [Id_BookDocument], [Pos], [Description], [Quantity], [Price], [VatRate], [DiscountPercent]) VALUES (@p0, @p1, 1, @p2, 1, 300, 0, 0)",
+                 AppLib.AppData.Id_File, invoice, "Pose de carrelage\r\nDépose de l'ancien sol\r\nJoints et nettoyage");
+            Exec("INSERT INTO [BOOKDOCUMENTDETAIL] ([Id_File], [Id_BookDocument], [Pos], [Description], [Quantity], [Price], [VatRate], [DiscountPercent]) VALUES (@p0, @p1, 2, 'Fournitures', 1, 50, 0, 0)",
+                 AppLib.AppData.Id_File, invoice);
+
+            string name = TelriTro.Reports.SaleBookDocument.Form(invoice, dir + Path.DirectorySeparatorChar, ReportLib.Export.Format.Pdf, false);
+            using (PdfDocument pdf = PdfReader.Open(Path.Combine(dir, name + ".pdf"), PdfDocumentOpenMode.Import))
+            {
+                string text = PageText(pdf.Pages[0]);
+                foreach (string printed in new[] { "Pose de carrelage", "Dépose de l'ancien sol", "Joints et nettoyage", "Fournitures", "350,00" })
+                    Assert.Contains(printed, text);
+            }
+        }
+
         // An invoice with VAT prints what its editor prepares: due date, shipping, global discount,
         // the VAT detail per rate, totals that add up, and the drawn signature only while its box is ticked.
         [Fact]
