@@ -85,7 +85,7 @@ namespace TelriTro
                             // filter is applied to ShippingCostVatRate rather than to a detail
                             // line rate.
                             string StrFromShippingCost = "FROM [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "]" +
-                             "WHERE [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "].[Id] = [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "].[Id]";
+                             " AS [ShippingCostDocument] WHERE [ShippingCostDocument].[Id] = [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "].[Id]";
                             if (_VatRate != -1)
                                 StrFromShippingCost += " AND [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "].[ShippingCostVatRate]=" + _VatRate.ToString("0.00").Replace(",", ".");
 
@@ -97,7 +97,7 @@ namespace TelriTro
                                                    Sql.Expression.BookDocument.Sale.Detail.TotalTTC.Sum.ToString(false, StrFrom, _TempTable) +
                                                    " - " +
                                                    Sql.Expression.BookDocument.Sale.Discount.TotalTTC.ToString(false, _ActivityType, _VatRate, _TempTable) +
-                                                   (_WithShippingCost ? " + " + Sql.Expression.BookDocument.Sale.ShippingCost.TTC.ToString(false,_TempTable) : "") + ", 2)";
+                                                   (_WithShippingCost ? " + " + Sql.Expression.BookDocument.Sale.ShippingCost.TTC.ToString(false, "", false, StrFromShippingCost, _TempTable) : "") + ", 2)";
 
                             return StrExpression + (_Alias ? Sql.Alias.ToString(_Alias, _AliasName, "BookDocumentTotalTTC") : "");
 

@@ -760,14 +760,14 @@ namespace TelriTro
 							// Line subselect correlated to the outer document row, plus any
 							// activity and rate filters.
 							string Str = "FROM [" + Sql.Expression.BookDocument.Sale.Detail.TableName(_TempTable) + "] WHERE [" + Sql.Expression.BookDocument.Sale.Detail.TableName(_TempTable) + "].[Id_BookDocument] = [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "].[Id]" + StrActivityType + StrRateVat;
-							string StrShippingCost = "FROM [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "] WHERE [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "].[Id] = [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "].[Id]" + StrRateVatShippingCost;
+							string StrShippingCost = "FROM [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "] AS [ShippingCostDocument] WHERE [ShippingCostDocument].[Id] = [" + Sql.Expression.BookDocument.Sale.TableName(_TempTable) + "].[Id]" + StrRateVatShippingCost;
 
 							// Total before tax = summed line totals, minus the global discount
 							// when _WithGlobalDiscount is set, plus shipping cost when
 							// _WithShippingCost is set. Example: 27.00 - 2.70 + 5.00 gives 29.30.
 							// The discount receives the same activity and rate filters as the
 							// lines.
-							string Expr = "COALESCE(" + Sql.Expression.BookDocument.Sale.Detail.TotalHT.Sum.ToString(false, Str, _TempTable) + (_WithGlobalDiscount ? " - " + Sql.Expression.BookDocument.Sale.Discount.TotalHT.ToString(false, _ActivityType, _VatRate, _TempTable) : "") + (_WithShippingCost ? " + " + Sql.Expression.BookDocument.Sale.ShippingCost.HT.ToString(false, _TempTable) : "") + ", 2)";
+							string Expr = "COALESCE(" + Sql.Expression.BookDocument.Sale.Detail.TotalHT.Sum.ToString(false, Str, _TempTable) + (_WithGlobalDiscount ? " - " + Sql.Expression.BookDocument.Sale.Discount.TotalHT.ToString(false, _ActivityType, _VatRate, _TempTable) : "") + (_WithShippingCost ? " + " + Sql.Expression.BookDocument.Sale.ShippingCost.HT.ToString(false, "", false, StrShippingCost, _TempTable) : "") + ", 2)";
 
                             return Expr + (_Alias ? Sql.Alias.ToString(_Alias, _AliasName, "BookDocumentTotalHT") : "");
                         }

@@ -122,5 +122,30 @@ namespace dordalio.Tests
             Assert.Equal(Advance.ToString(), Convert.ToString(FormDriver.Exec("SELECT GROUP_CONCAT([PieceId]) FROM [BOOKDOCUMENT_LOG] WHERE [LogComment]='Ajout d''une nouvelle pièce'")));
             Assert.Equal(0, Convert.ToInt32(FormDriver.Exec("SELECT COUNT(*) FROM [BOOKDOCUMENT_TEMP]")));
         }
+
+        [Fact]
+        public void CreditNoteOfATwoRateInvoiceCountsTheShippingOnlyAtItsRate()
+        {
+            // Lines 36.00 at 5.5 % and 90.00 at 20 %, 10 % discount, 15.00 shipping at 20 %.
+            int Invoice = AddDocument(Sales.BookDocument.Type.Invoice, NewDataBase(), Micro.Activity.Type.BIC1);
+            FormDriver.Exec("UPDATE [BOOKDOCUMENT] SET [TVA]=1, [DiscountPercent]=10, [ShippingCost]=15, [ShippingCostVatRate]=20 WHERE [Id]=@p0", Invoice);
+            FormDriver.Exec("UPDATE [BOOKDOCUMENTDETAIL] SET [Quantity]=1, [Price]=CASE [Pos] WHEN 1 THEN 90 ELSE 18 END, [VatRate]=CASE [Pos] WHEN 1 THEN 20 ELSE 5.5 END");
+            Assert.Equal(149.38m, Sales.BookDocument.Calc.Total.TTC(Invoice));
+
+            int Credit;
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                // The credit note opens closed: the user leaves it by its 'Fermer' button.
+                if (f is TelriTro.BookDocumentForm) FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Close"));
+                return f is TelriTro.BookDocumentForm || Answer(f);
+            }))
+            {
+                Credit = Sales.BookDocument.Credit.FromInvoice(Invoice, "Avoir");
+                d.Check();
+            }
+
+            Assert.Equal("5.5 32.4, 20.0 96.0", Convert.ToString(FormDriver.Exec("SELECT GROUP_CONCAT([VatRate] || ' ' || [Price], ', ') FROM (SELECT * FROM [BOOKDOCUMENTDETAIL] WHERE [Id_BookDocument]=@p0 ORDER BY [VatRate])", Credit)));
+            Assert.Equal(149.38m, Sales.BookDocument.Calc.Total.TTC(Credit));
+        }
     }
 }
