@@ -64,9 +64,8 @@ namespace HtmlLib
                     else if (tType == typeof(short) || tType == typeof(int) || tType == typeof(long)
                         || tType == typeof(ushort) || tType == typeof(uint) || tType == typeof(ulong))
                     {
-                        // All integer types go through Convert.ToInt32, so long, uint or ulong
-                        // values beyond the Int32 range throw an OverflowException.
-                        tData = Convert.ToInt32(tValue).ToString();
+                        // All integer types are shown with their own full value.
+                        tData = tValue.ToString();
                         tAlign = "center";
                     }
                     else if (tType == typeof(DateTime) && DatesTimes.TestDateStr(tData))
@@ -80,7 +79,7 @@ namespace HtmlLib
                         tData = Convert.ToBoolean(tValue) ? "Oui" : "Non";
                         tAlign = "center";
                     }
-                    Code.TableCell(aStrList, tData, "", tAlign, "top", Code.TableDataCellColor, "8", "#000000", "style = 'border-bottom: 1px solid #444444; border-right: 1px solid #444444'");
+                    Code.TableCell(aStrList, System.Net.WebUtility.HtmlEncode(tData), "", tAlign, "top", Code.TableDataCellColor, "8", "#000000", "style = 'border-bottom: 1px solid #444444; border-right: 1px solid #444444'");
                 }
                 Code.TableEndLine(aStrList);
             }
