@@ -180,6 +180,7 @@ namespace MiscCtrl
     /// </summary>
     private void ScrollBar_Scroll(object sender, ScrollEventArgs e)
     {
+      if (ReadOnly) return;
       // Dans le sens anti-horaire
       if (e.NewValue < e.OldValue)
       {
