@@ -37,13 +37,13 @@ namespace MiscCtrl
     public int ShadowLeftWidth
     {
       get { return GfxLib.Screen.Scale.Factor.ToInt(Shadow_Left.Width); }
-      set { Shadow_Left.Width = value; Invalidate(); }
+      set { Shadow_Left.Width = value; Padding = new Padding(Shadow_Left.Width, Padding.Top, Padding.Right, Padding.Bottom); Invalidate(); }
     }
     [Description("Largeur de l'ombre à droite")]
     public int ShadowRightWidth
     {
       get { return GfxLib.Screen.Scale.Factor.ToInt(Shadow_Right.Width); }
-      set { Shadow_Right.Width = value; Invalidate(); }
+      set { Shadow_Right.Width = value; Padding = new Padding(Padding.Left, Padding.Top, Shadow_Right.Width, Padding.Bottom); Invalidate(); }
     }
 
     public PadShadowCtrl()
