@@ -313,12 +313,12 @@ namespace TelriTro
                     // après confirmation, ils sont sélectionnés pour être clôturés également)
 
                     string sPeriods = "";
-                    // The years are listed only when more than two periods are pending, starting
-                    // from the second one. Example: pending 2018, 2019, 2020, 2021 gives "2019,
-                    // 2020, 2021" and the plural wording, because the count is greater than 3.
-                    if (c.Count > 2)
+                    // The years of the pending periods before the last one (the period being
+                    // closed) are listed. Example: pending 2018, 2019, 2020, 2021 gives "2018,
+                    // 2019, 2020" and the plural wording, because the count is greater than 2.
+                    if (c.Count > 1)
                     {
-                        for (int i = 1; i <= c.Count - 1; i++)
+                        for (int i = 0; i <= c.Count - 2; i++)
                         {
                             if (sPeriods != "")
                                 sPeriods += ", ";
@@ -329,7 +329,7 @@ namespace TelriTro
                                        " au " + _EndDate.ToShortDateString() + " ? \r\n\r\n";
                     if (sPeriods != "")
                     {
-                        if (c.Count > 3)
+                        if (c.Count > 2)
                             dialogStr += "Les exercices précédents " + sPeriods + " seront également clôturés.";
                         else
                             dialogStr += "L'exercice précédent " + sPeriods + " sera également clôturé.";
