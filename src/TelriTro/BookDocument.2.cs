@@ -108,7 +108,6 @@ namespace TelriTro
                                     TiersLib = (dbrBookDoc["CustomerDesc"]).ToString();
                                 if (!(dbrBookDoc["CustomerNoTVADesc"] == DBNull.Value))
                                     TiersTVANum = (dbrBookDoc["CustomerNoTVADesc"]).ToString();
-                                TiersTVANum = "";
                                 if (!(dbrBookDoc["CustomerCityDesc"] == DBNull.Value))
                                     TiersVille = (dbrBookDoc["CustomerCityDesc"]).ToString();
                             }
