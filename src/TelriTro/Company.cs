@@ -728,9 +728,9 @@ namespace TelriTro
         {
             bool ret = false;
 
-            // Both lookups pass Id_File as a company Id, since Desc methods filter on COMPANY.Id.
+            // Both lookups pass the company row Id from GetId, since Desc methods filter on COMPANY.Id.
             // The company counts as SAP only when both the number and the date are filled in.
-            if ((Desc.SAPRegistrationNo(AppLib.AppData.Id_File) != string.Empty) && (Desc.SAPRegistrationDate(AppLib.AppData.Id_File) != System.DateTime.MinValue)) ret = true;
+            if ((Desc.SAPRegistrationNo(GetId()) != string.Empty) && (Desc.SAPRegistrationDate(GetId()) != System.DateTime.MinValue)) ret = true;
 
             return ret;
         }
