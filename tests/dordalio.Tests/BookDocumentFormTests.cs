@@ -204,6 +204,26 @@ namespace dordalio.Tests
         }
 
         [Fact]
+        public void LinesWithoutSelectedRowAreStillDrawn()
+        {
+            int Customer = NewDataBase();
+            Exec("INSERT INTO [BOOKDOCUMENT] ([Id_File], [Id_Ref], [DocumentType], [DocumentNo], [DocumentRef], [DocumentDate], [Delete], [Close], [TVA]) VALUES (1, @p0, @p1, 41, 'F-41', @p2, 0, 1, 1)",
+                 Customer, (int)Sales.BookDocument.Type.Invoice, DateTime.Now);
+            int Id = -1;
+            Run(() => TelriTro.Dialog.BookDocumentForm.Show(ref Id, Sales.BookDocument.Type.Invoice, Customer), delegate (TelriTro.BookDocumentForm f)
+            {
+                BookDocumentFormCtrl Ctrl = (BookDocumentFormCtrl)Private(f, "BookDocumentFormCtrl");
+                AddLine(Ctrl.BookDocumentId, 1, "Pain de campagne", 1m, 10m);
+                Ctrl.RefreshDetail(-1);
+                // As after a Ctrl+click on the selected line: lines, none selected.
+                BookDocumentFormDetailListCtrl List = (BookDocumentFormDetailListCtrl)Private(Ctrl, "BookDocumentFormDetailListCtrl");
+                List.Grid_List.ClearSelection();
+                List.Grid_List.Refresh();
+                Call(f, "Btn_Cancel_Click", Private(f, "Btn_Cancel"), EventArgs.Empty);
+            });
+        }
+
+        [Fact]
         public void ReopenedInvoiceCountsShippingVatOnce()
         {
             int Customer = NewDataBase();

@@ -681,7 +681,7 @@ namespace TelriTro.Components
 
 					// The selection highlight is drawn only when the control is not read-only.
 					// Otherwise every row gets the plain white background.
-					if (e.RowIndex == Grid_List.SelectedRows[0].Index && !ReadOnly)
+					if (Grid_List.SelectedRows.Count > 0 && e.RowIndex == Grid_List.SelectedRows[0].Index && !ReadOnly)
 						CustomGrid.Draw.FlatWebCell(e, (CustomGrid.ModDataGridView)sender);
 					else
 						CustomGrid.Draw.FlatWebCellBackground(e.Graphics, e.CellBounds, Color.White, Color.White, false, true);
