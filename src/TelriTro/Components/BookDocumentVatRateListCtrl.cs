@@ -447,6 +447,9 @@ namespace TelriTro.Components {
 							// row.
 							Grid_List.Visible = false;
 
+							// On vide les lignes existantes
+							DS_List.Tables["LIST"].Rows.Clear();
+
 							// The life cycle id is used so that advances already invoiced on
 							// related documents are counted for this rate.
 							int BookJournalLifeCycleId = Sales.BookDocument.GetLifeCycleId(BookDocumentId);
