@@ -337,6 +337,7 @@ namespace TelriTro.Components
                 {
                     // Masquage de la liste
                     Grid_List.Visible = false;
+                    DS_List.Tables["LIST"].Rows.Clear();
 
                     // Liste des expressions pour filtrage (Id...)
                     string idfilter = "";
@@ -367,7 +368,7 @@ namespace TelriTro.Components
                     // The command runs on the shared connection, and RefreshList only reaches this
                     // point after DBIsOpen returned true.
                     var row = cmd.ExecuteReader();
-                    // When the query returns nothing the table is left as it is and the grid is
+                    // When the query returns nothing the table stays empty and the grid is
                     // shown again.
                     if(row.HasRows == true)
                     {
