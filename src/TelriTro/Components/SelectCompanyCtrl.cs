@@ -226,6 +226,11 @@ namespace TelriTro.Components
         {
             if (!ReadOnly)
             {
+                Btn_Select.Visible = _SelectBtnVisible;
+                Btn_Add.Visible = _AddBtnVisible;
+                Btn_Edit.Visible = _EditBtnVisible;
+                Btn_Delete.Visible = _DeleteBtnVisible;
+                OnResize(new EventArgs());
                 Btn_Select.Enabled = true;
                 Btn_Add.Enabled = true;
                 if (Id != -1)
