@@ -206,6 +206,13 @@ namespace TelriTro.Components
             {
                 Btn_Select.Enabled = true;
                 Btn_Add.Enabled = true;
+
+                Btn_Select.Visible = _SelectBtnVisible;
+                Btn_Add.Visible = _AddBtnVisible;
+                Btn_Edit.Visible = _EditBtnVisible;
+                Btn_Delete.Visible = _DeleteBtnVisible;
+                OnResize(new EventArgs());
+
                 // Edit and Delete need a current selection. Select and Add do not.
                 if (Id != -1)
                 {
