@@ -233,6 +233,11 @@ namespace TelriTro.Components
             {
                 Btn_Select.Enabled = true;
                 Btn_Add.Enabled    = true;
+                Btn_Select.Visible = _SelectBtnVisible;
+                Btn_Add.Visible    = _AddBtnVisible;
+                Btn_Edit.Visible   = _EditBtnVisible;
+                Btn_Delete.Visible = _DeleteBtnVisible;
+                OnResize(new System.EventArgs());
                 if (Id!=-1)
                 {
                     Btn_Edit.Enabled   = true;
@@ -250,8 +255,8 @@ namespace TelriTro.Components
                 Btn_Add.Enabled    = false;
                 Btn_Edit.Enabled   = false;
                 Btn_Delete.Enabled = false;
-                // Read-only also hides the buttons, and clearing ReadOnly does not make them
-                // visible again here.
+                // Read-only also hides the buttons; clearing ReadOnly shows them again according
+                // to their visibility properties.
                 Btn_Select.Visible = false;
                 Btn_Add.Visible    = false;
                 Btn_Edit.Visible   = false;
