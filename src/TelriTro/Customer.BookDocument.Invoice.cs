@@ -99,12 +99,9 @@ namespace TelriTro
                                 // Advance-invoice payments count only when their life cycle holds
                                 // an invoice with Close=0, so a deposit is not counted twice after
                                 // its invoice is closed.
-                                string array = "ROUND(COALESCE((" + Sql.Expression.Customer.BookDocument.Payment.TotalTTC.ToString(false, "", "[BOOKDOCUMENT].[Close]=0 AND [BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(Sales.BookDocument.Type.Invoice).ToString()) + " + " + Sql.Expression.Customer.BookDocument.Payment.TotalTTC.ToString(false, "", "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(Sales.BookDocument.Type.AdvanceInvoice).ToString() + " AND (SELECT COUNT(ID) FROM [BOOKDOCUMENT] AS BOOKDOCUMENTLIFECYCLE WHERE [BOOKDOCUMENTLIFECYCLE].[Id_LifeCycle] = [BOOKDOCUMENT].[Id_LifeCycle] AND [BOOKDOCUMENTLIFECYCLE].[Close]=0 AND [BOOKDOCUMENTLIFECYCLE].[DocumentType] = " + Convert.ToInt32(Sales.BookDocument.Type.Invoice).ToString() + ") > 0") + ") - " + Sql.Expression.Customer.BookDocument.TotalTTC.ToString(false, "", Sales.BookDocument.Type.Invoice, "[BOOKDOCUMENT].[Close]=0") + ", 0.00),2)";
-
-                                // A non-empty _Expression is appended after the ROUND, after the
-                                // balance value itself, so callers must pass a fragment that fits
-                                // that position.
-                                array += _Expression != "" ? " AND " + _Expression : "" ;
+                                // A non-empty _Expression is added to the filter of each subquery.
+                                string filter = _Expression != "" ? " AND (" + _Expression + ")" : "";
+                                string array = "ROUND(COALESCE((" + Sql.Expression.Customer.BookDocument.Payment.TotalTTC.ToString(false, "", "[BOOKDOCUMENT].[Close]=0 AND [BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(Sales.BookDocument.Type.Invoice).ToString() + filter) + " + " + Sql.Expression.Customer.BookDocument.Payment.TotalTTC.ToString(false, "", "[BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(Sales.BookDocument.Type.AdvanceInvoice).ToString() + " AND (SELECT COUNT(ID) FROM [BOOKDOCUMENT] AS BOOKDOCUMENTLIFECYCLE WHERE [BOOKDOCUMENTLIFECYCLE].[Id_LifeCycle] = [BOOKDOCUMENT].[Id_LifeCycle] AND [BOOKDOCUMENTLIFECYCLE].[Close]=0 AND [BOOKDOCUMENTLIFECYCLE].[DocumentType] = " + Convert.ToInt32(Sales.BookDocument.Type.Invoice).ToString() + ") > 0" + filter) + ") - " + Sql.Expression.Customer.BookDocument.TotalTTC.ToString(false, "", Sales.BookDocument.Type.Invoice, "[BOOKDOCUMENT].[Close]=0" + filter) + ", 0.00),2)";
 
                                 return array + (_Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerInvoiceBalance") : "");      
                             }
