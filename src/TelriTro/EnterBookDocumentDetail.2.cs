@@ -681,8 +681,8 @@ namespace TelriTro
       // Discount applies to the unit price: 100 with 15 % gives 85; times quantity 3 gives a total
       // of 255.
       decimal PrixUniteHt = Ed_HT_Amount.Value * (1 - (Ed_DiscountPercent.Value/100));
-      // Only the unit text decides between duration and quantity here.
-      decimal TotalHt     = IsTimeQuantity() ? PrixUniteHt * Ed_Duration.ToDecimal() : PrixUniteHt * Ed_Quantity.Value;
+      // Personal-service and hour-based lines use the duration, other lines the quantity.
+      decimal TotalHt     = (IsSAP || IsTimeQuantity()) ? PrixUniteHt * Ed_Duration.ToDecimal() : PrixUniteHt * Ed_Quantity.Value;
 
       // The HT total is rounded only when the fractional-part text is longer than two characters.
       // It is then rounded to 3 or 2 decimals depending on the RoundUp setting.
