@@ -413,7 +413,7 @@ namespace TelriTro
 			}
 			if(IsLinked || Resale || (ActivityTypeCtrl.Activity == Micro.Activity.Type.NOCA && !Add)) ActivityTypeCtrl.ReadOnly = true; else ActivityTypeCtrl.ReadOnly = false;
 			if(IsLinked || CheckBox_Resale.Checked || (ExpensesTypeCtrl.Value == Types.Expenses.Item.Disbursement && !Add)) ExpensesTypeCtrl.ReadOnly = true; else ExpensesTypeCtrl.ReadOnly = false;
-			Pan_Options.Height = Ed_Comment.Height = Pan_Options.Height-(Lab_Comment.Top + Lab_Comment.Height)-15;
+			Ed_Comment.Height = Pan_Options.Height-(Lab_Comment.Top + Lab_Comment.Height)-15;
 		}
 
 		private void Ed_Title_TextChanged(object sender, EventArgs e)
