@@ -32,6 +32,7 @@ namespace TelriTro
 		bool 							Loading = true;
 		QueryDataSet					Query_Enter = new QueryDataSet();
 		string							TableName = "JOURNALVALUES";
+		bool							FreeRate = false;
 
 		public EnterJournalValues()
 		{
@@ -126,7 +127,7 @@ namespace TelriTro
 
 			// The rounding button is shown only when rounding up and rounding down give different
 			// TTC amounts for the current HT and rate.
-			if(Financial.TVA.GetTTC(Ed_HT_Amount.Value,(Id_BookDocument != -1 ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),true) != Financial.TVA.GetTTC(Ed_HT_Amount.Value,(Id_BookDocument != -1 ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),false)) Ed_VAT.VatRoundButtonVisible = true; else Ed_VAT.VatRoundButtonVisible = false;
+			if(Financial.TVA.GetTTC(Ed_HT_Amount.Value,(Id_BookDocument != -1 && !FreeRate ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),true) != Financial.TVA.GetTTC(Ed_HT_Amount.Value,(Id_BookDocument != -1 && !FreeRate ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),false)) Ed_VAT.VatRoundButtonVisible = true; else Ed_VAT.VatRoundButtonVisible = false;
 		}
 
 		private void Ed_TextChanged(object sender,EventArgs e)
@@ -169,10 +170,10 @@ namespace TelriTro
 
 					if(Add)
 					{
-						Ed_VAT.VatRound = Financial.TVA.Round.Down;
-						if(Financial.TVA.GetTTC(Ed_HT_Amount.Value,(Id_BookDocument != -1 ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),true) == Ed_TTC_Amount.Value) Ed_VAT.VatRound = Financial.TVA.Round.Up;
-
 						Ed_HT_Amount.Value = Ed_HT_Amount.Maximum;
+
+						Ed_VAT.VatRound = Financial.TVA.Round.Down;
+						if(Financial.TVA.GetTTC(Ed_HT_Amount.Value,(Id_BookDocument != -1 ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),true) == Ed_TTC_Amount.Maximum) Ed_VAT.VatRound = Financial.TVA.Round.Up;
 					}
 				}
 				else
@@ -180,6 +181,7 @@ namespace TelriTro
 					Ed_VAT.Value = Convert.ToDecimal(Query_Enter.GetField("VATRate"));
 					Ed_VAT.VatRound = (Convert.ToInt32(Query_Enter.GetField("VatRound")) == 10000 ? Financial.TVA.Round.Up : Financial.TVA.Round.Down);
 					Ed_VAT.Visible = true;
+					FreeRate = true;
 					SelectBookDocumentVatRateCtrl.Visible = false;
 
 					Lab_MaxAmountHT.Visible = true;
@@ -219,12 +221,12 @@ namespace TelriTro
 			}
 
 			Query_Enter.SetField("HTAmount",Ed_HT_Amount.Value);
-			Query_Enter.SetField("VATRate",(Id_BookDocument != -1 ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value));
+			Query_Enter.SetField("VATRate",(Id_BookDocument != -1 && !FreeRate ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value));
 
 			// VatRound is stored as 10000 for rounding up and 100 for rounding down. A rate of
 			// zero or below is stored as 1000. LoadData reads only 10000 as up and everything else
 			// as down.
-			if((Id_BookDocument != -1 ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value) > 0) Query_Enter.SetField("VatRound",(Ed_VAT.VatRound == Financial.TVA.Round.Up ? (int)10000 : (int)100));
+			if((Id_BookDocument != -1 && !FreeRate ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value) > 0) Query_Enter.SetField("VatRound",(Ed_VAT.VatRound == Financial.TVA.Round.Up ? (int)10000 : (int)100));
 			else Query_Enter.SetField("VatRound",(int)1000);
 
 			Query_Enter.SetField("Mod_Date",(DateTime)DateTime.Now);
@@ -234,7 +236,7 @@ namespace TelriTro
 		{
 			// HT is derived back from TTC using the same rate and rounding mode as the forward
 			// calculation.
-			Ed_HT_Amount.Value = Financial.TVA.GetHTFromTTC(Ed_TTC_Amount.Value,(Id_BookDocument != -1 ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),Ed_VAT.VatRound);
+			Ed_HT_Amount.Value = Financial.TVA.GetHTFromTTC(Ed_TTC_Amount.Value,(Id_BookDocument != -1 && !FreeRate ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),Ed_VAT.VatRound);
 		}
 
 		private void Refresh_VAT_Amount()
@@ -246,7 +248,7 @@ namespace TelriTro
 
 		private void Refresh_TTC_Amount()
 		{
-			Ed_TTC_Amount.Value = Financial.TVA.GetTTC(Ed_HT_Amount.Value,(Id_BookDocument != -1 ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),Ed_VAT.VatRound);
+			Ed_TTC_Amount.Value = Financial.TVA.GetTTC(Ed_HT_Amount.Value,(Id_BookDocument != -1 && !FreeRate ? SelectBookDocumentVatRateCtrl.Value : Ed_VAT.Value),Ed_VAT.VatRound);
 		}
 
 		private void Refresh_MaxAmountHT()
