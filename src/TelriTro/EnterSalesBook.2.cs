@@ -755,7 +755,7 @@ namespace TelriTro {
                     ActivityTypeCtrl.Activity = (Micro.Activity.Type)Convert.ToInt32(Direct.GetField("ITEM", "ActivityType", SelectItemCtrl.Id));
                     //
                     decimal Montant = Convert.ToDecimal(Direct.GetField("ITEM", "SalePrice", SelectItemCtrl.Id));
-                    decimal Amount = Montant * Quantity;
+                    decimal Amount = Quantity != 0 ? Montant * Quantity : Montant;
                     //
                     if (IsSAP) {
                         // For example, a price of 30.00 for 1:45 gives 30.00 + 30.00 × 45 / 60 =

@@ -166,6 +166,42 @@ namespace dordalio.Tests
             Assert.Equal(255, Convert.ToInt32(FormDriver.Exec("SELECT " + TelriTro.Sql.Expression.Customer.SAP.Duration.ToString(false, DateTime.Now.Year) + " FROM [CUSTOMER] WHERE [CUSTOMER].[Id]=@p0", Customer)));
         }
 
+        // J26: picking a 45.00 item (no quantity asked) records a receipt of 45.00, not 0.00.
+        [Fact]
+        public void ReceiptOfAPickedItemTakesItsPrice()
+        {
+            NewDataBase();
+            FormDriver.Exec("INSERT INTO [CUSTOMER] ([Id_File], [Code], [Name]) VALUES (1, 'C01', 'Durand')");
+            int Customer = Convert.ToInt32(FormDriver.Exec("SELECT last_insert_rowid()"));
+            FormDriver.Exec("INSERT INTO [ITEM] ([Id_File], [Title], [SAP], [SalePrice], [SaleVatRate], [SaleVatRound], [ActivityType]) VALUES (1, 'Tarte', 0, 45, 0, 10000, @p0)", (int)Micro.Activity.Type.BIC1);
+            int Item = Convert.ToInt32(FormDriver.Exec("SELECT last_insert_rowid()"));
+
+            int Id = -1;
+            bool Started = false, Saved;
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (!(f is TelriTro.EnterSalesBook)) return true;
+                if (!Started)
+                {
+                    Started = true;
+                    FormDriver.Get<TextBox>(f, "Ed_RefBook").Text = "R1";
+                    FormDriver.Get<Control>(f, "Cb_PaymentType").Text = "Chèque";
+                    FormDriver.Get<TelriTro.Components.SelectCustomerCtrl>(f, "SelectCustomerCtrl").Id = Customer;
+                    TelriTro.Components.SelectItemCtrl Select = FormDriver.Get<TelriTro.Components.SelectItemCtrl>(f, "SelectItemCtrl");
+                    f.BeginInvoke((MethodInvoker)delegate { Select.Id = Item; });
+                    return false;
+                }
+                FormDriver.Call(f, "Btn_Ok_Click", FormDriver.Get<Control>(f, "Btn_Ok"), EventArgs.Empty);
+                return true;
+            }))
+            {
+                Saved = TelriTro.Dialog.EnterSalesBook.Show(ref Id, true);
+                d.Check();
+            }
+            Assert.True(Saved);
+            Assert.Equal(45m, Convert.ToDecimal(FormDriver.Exec("SELECT [PaymentAmount] FROM [JOURNAL] WHERE [Id]=@p0", Id)));
+        }
+
         // J18: the customer screen's own rule (a company name or a name) decides its OK, also
         // after the required-field bars have checked again (twice a second).
         [Fact]
