@@ -423,7 +423,7 @@ namespace TelriTro
 					int NewId = Journal.TempTable.ToTable(JournalId, Journal.Type.Sale);
 
 					// Passe le Tag de classement en définitif
-					DataBaseLib.GED.ChangeRefId(-999, this.JournalId, Journal.Tag());
+					DataBaseLib.GED.ChangeRefId(-999, NewId, Journal.Tag());
 
 					// Refresh du CHECKSUM
 					Journal.CRC.Set(Journal.Type.Sale, this.DateTime_PaymentDate.Date.Year, NewId, true);
@@ -681,7 +681,6 @@ namespace TelriTro
 					// Arrondi du HT au TVA : au plus juste
 					if (Financial.TVA.GetTTC(this.Ed_HT_Amount.Value, this.SelectBookDocumentVatRateCtrl.Value, true) == this.Ed_TTC_Amount.Value) this.Ed_VAT.VatRound = Financial.TVA.Round.Up;
 					else this.Ed_VAT.VatRound = Financial.TVA.Round.Down;
-					MessageBox.Show("");
 					// Précharge les entêtes
 					Journal.JournalValue.Set(this.TempTable, JournalValueId, "HTAmount", this.Ed_HT_Amount.Value);
 					Journal.JournalValue.Set(this.TempTable, JournalValueId, "VATRate", this.SelectBookDocumentVatRateCtrl.Value);
