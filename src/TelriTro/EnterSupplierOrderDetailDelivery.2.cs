@@ -840,18 +840,21 @@ namespace TelriTro {
 		private void Btn_Ok_Click(object sender, EventArgs e) {
 			((Control)sender).Focus();
 
+			// Quantity already recorded by an existing movement; a new entry has none.
+			decimal Previous_Quantity = (Id_Move == -1) ? 0 : Convert.ToDecimal(Query_MoveIn.GetField("Quantity"));
+
 			SaveData();
 			// Saves the movement first. Then the item stock and the line's delivered quantity are
-			// each read back and raised by the entered quantity.
+			// each read back and raised by the change in quantity.
 			Query_MoveIn.Post();
 
 			//--
 			decimal Initial_Stock = Convert.ToDecimal(Direct.GetField("ITEM","Stock",Id_Item));
-			decimal With_Entry = Initial_Stock + Ed_Quantity.Value;
+			decimal With_Entry = Initial_Stock + Ed_Quantity.Value - Previous_Quantity;
 			Direct.SetField("ITEM","Stock",Id_Item,With_Entry);
 
 			decimal Initial_DeliveredQuantity = Convert.ToDecimal(Direct.GetField("SUPPLIERORDERDETAIL","Delivered",Id_OrderDetail));
-			decimal With_Entry2 = Initial_DeliveredQuantity + Ed_Quantity.Value;
+			decimal With_Entry2 = Initial_DeliveredQuantity + Ed_Quantity.Value - Previous_Quantity;
 			Direct.SetField("SUPPLIERORDERDETAIL","Delivered",Id_OrderDetail,With_Entry2);
 
 			DialogResult = DialogResult.OK;
