@@ -75,10 +75,10 @@ namespace TelriTro
                                 string expression = "ROUND(COALESCE(" + Sql.Expression.BookDocument.Sale.TotalHT.ToString(false) + " - " + Sql.Expression.BookDocument.Sale.Payment.TotalHT.ToString(false) + ", 0.00),2)";
 
                                 // The parameterless and shorter overloads pass true, so by default
-                                // a positive amount owed becomes 0.00 and only zero or negative
-                                // results pass through. Pass false to get the raw difference.
+                                // a negative result (overpayment) becomes 0.00 and only zero or
+                                // positive results pass through. Pass false to get the raw difference.
                                 if (_ZeroBase)
-                                    expression = "(CASE WHEN " + expression + " <= 0 THEN " + expression + " ELSE 0.00 END)";
+                                    expression = "(CASE WHEN " + expression + " >= 0 THEN " + expression + " ELSE 0.00 END)";
 
                                 return expression + (_Alias ? Sql.Alias.ToString(_Alias, _AliasName, "BookDocumentToPayHT") : "");
                             }
@@ -113,7 +113,7 @@ namespace TelriTro
                                 string expression = "ROUND(COALESCE(" + Sql.Expression.BookDocument.Sale.TotalTTC.ToString(false) + " - " + Sql.Expression.BookDocument.Sale.Payment.TotalTTC.ToString(false) + ", 0.00),2)";
                                 
                                 if (_ZeroBase)
-                                    expression = "(CASE WHEN " + expression + " <= 0 THEN " + expression + " ELSE 0.00 END)";
+                                    expression = "(CASE WHEN " + expression + " >= 0 THEN " + expression + " ELSE 0.00 END)";
 
                                 return expression + (_Alias ? Sql.Alias.ToString(_Alias, _AliasName, "BookDocumentToPayTTC") : "");
                             }
@@ -149,7 +149,7 @@ namespace TelriTro
                                 string expression = "ROUND(COALESCE(" + Sql.Expression.BookDocument.Sale.TotalTVA.ToString(false) + " - " + Sql.Expression.BookDocument.Sale.Payment.TotalTVA.ToString(false) + ", 0.00),2)";
                                 
                                 if (_ZeroBase)
-                                    expression = "(CASE WHEN " + expression + " <= 0 THEN " + expression + " ELSE 0.00 END)";
+                                    expression = "(CASE WHEN " + expression + " >= 0 THEN " + expression + " ELSE 0.00 END)";
 
                                 return expression + (_Alias ? Sql.Alias.ToString(_Alias, _AliasName, "BookDocumentToPayTVA") : "");
                             }
