@@ -145,7 +145,7 @@ namespace TelriTro
                         Frm_Gauge.Pan_Top.Visible = true; Frm_Gauge.Lab_Info1.Visible = true; Frm_Gauge.Lab_Info2.Visible = false;
                         Frm_Gauge.Pan_ProgressBar1.Visible = true; Frm_Gauge.Pan_Middle.Visible = false; Frm_Gauge.Pan_ProgressBar2.Visible = false;
                         Frm_Gauge.Lab_Info3.Visible = true; Frm_Gauge.Lab_Info4.Visible = false;
-                        Frm_Gauge.ProgressBar1.Minimum = 0; Frm_Gauge.ProgressBar1.Maximum = DB.Command.RecordCount("ITEM", _WhereCommand) - 1; Frm_Gauge.ProgressBar1.Value = 0;
+                        Frm_Gauge.ProgressBar1.Minimum = 0; Frm_Gauge.ProgressBar1.Maximum = Math.Max(0, DB.Command.RecordCount("ITEM", _WhereCommand) - 1); Frm_Gauge.ProgressBar1.Value = 0;
                         Frm_Gauge.Show(); Frm_Gauge.Refresh(); System.Windows.Forms.Application.DoEvents();
 
                         // On exporte les articles
@@ -160,8 +160,8 @@ namespace TelriTro
                             while (dr1.Read())
                             {
                                 // The bar maximum is the row count minus one, so the value is
-                                // capped to stay in range; with zero rows the maximum is -1 and
-                                // the cap never lets the value increase.
+                                // capped to stay in range; with zero rows the maximum is 0 and
+                                // no row is read.
                                 if (Frm_Gauge.ProgressBar1.Value < Frm_Gauge.ProgressBar1.Maximum) Frm_Gauge.ProgressBar1.Value++;
                                 System.Windows.Forms.Application.DoEvents();
 
