@@ -90,7 +90,7 @@ namespace TelriTro
             // The number is one past the highest OperationNo found for the payment year, counting
             // deleted rows too. For example, with numbers 1 to 7 in 2023, the new entry gets 8.
             // Two inserts that run at the same time can read the same maximum.
-            da.SetField(@"OperationNo", Journal.OperationNo.Last(Journal.Type.Sale, _PaymentDate.Year) + 1);
+            da.SetField(@"OperationNo", Journal.OperationNo.Last(_OperationType, _PaymentDate.Year) + 1);
             da.SetField(@"TVA", _TVA);
             da.SetField(@"Close", _Close);
             da.SetField(@"CloseDate", _CloseDate);
@@ -409,10 +409,9 @@ namespace TelriTro
                                         {
                                             if (DataBaseLib.IO.GetTableName(mn) == @"ITEM")
                                             {
-                                                // Values are put into the XML without escaping, so a
-                                                // value containing '<' or '&' makes ExportModel
-                                                // unreadable.
-                                                ExportModel += @"<Column name='" + ju + @"'>" + "" + '\n' + @"<Value>" + pz + @"</Value>" + "" + '\n' + @"</Column>" + '\n';
+                                                // Values are escaped before they are put into the
+                                                // XML.
+                                                ExportModel += @"<Column name='" + ju + @"'>" + "" + '\n' + @"<Value>" + System.Security.SecurityElement.Escape(pz) + @"</Value>" + "" + '\n' + @"</Column>" + '\n';
                                             }
                                         }
                                     }
@@ -1571,7 +1570,6 @@ namespace TelriTro
                             if (dtr[r_PreFix + @"CodeDesc"] != System.DBNull.Value) TiersCode = dtr[r_PreFix + @"CodeDesc"].ToString();
                             if (dtr[r_PreFix + @"Desc"] != System.DBNull.Value) TiersLib = dtr[r_PreFix + @"Desc"].ToString();
                             if (dtr[r_PreFix + @"NoTVADesc"] != System.DBNull.Value) TiersTVANum = dtr[r_PreFix + @"NoTVADesc"].ToString();
-                            TiersTVANum = "";
                             if (dtr[r_PreFix + @"CityDesc"] != System.DBNull.Value) TiersVille = dtr[r_PreFix + @"CityDesc"].ToString();
                         }
                     }

@@ -160,6 +160,19 @@ namespace dordalio.Tests
             }
         }
 
+        // J20
+        [Fact]
+        public void ExpenseRecordedAfterASaleIsNumberedAmongPurchases()
+        {
+            NewDataBase();
+            Journal.Add(false, true, false, -1, -1, -1, Journal.Type.Sale, DateTime.Now, 40m, 0m, 10000, 40m, "Espèces", "", "Vente", "",
+                        Micro.Activity.Type.None, false, 0m, "", "", false, false, DateTime.Now, false, DateTime.Now);
+            int Id = Journal.Add(false, true, false, -1, -1, -1, Journal.Type.Purchase, DateTime.Now, 100m, 0m, 10000, 100m, "Chèque", "FA-12", "Papier", "",
+                                 Micro.Activity.Type.None, false, 0m, "", "", false, false, DateTime.Now, false, DateTime.Now);
+
+            Assert.Equal(1, Convert.ToInt32(DB.Direct.GetField("JOURNAL", "OperationNo", Id)));
+        }
+
         // J22, J27
         [Fact]
         public void PurchaseItemIsListedOnlyAmongPurchaseItems()
