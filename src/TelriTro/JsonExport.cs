@@ -2089,6 +2089,8 @@ namespace TelriTro
                                 m.IdKey = (Tools.GetObject(dbRead["IdKey"], "").ToString());
                                 m.AddDate = Convert.ToDateTime(Tools.GetObject(dbRead["Add_Date"], DateTime.Now));
                                 m.ModDate = Convert.ToDateTime(Tools.GetObject(dbRead["Mod_Date"], DateTime.Now));
+                                m.AvatarType = Avatar_Type;
+                                m.AvatarImage = Avatar;
                                 m.AvatarIconFontFamily = "";
                                 m.AvatarIconCodePoint = -1;
                                 m.AvatarIconColor = "115;0;0;0";
@@ -2199,6 +2201,8 @@ namespace TelriTro
                                 }
                                 r = new Data.Models.Customer()
                                 {
+                                    AvatarType = Avatar_Type,
+                                    AvatarImage = Avatar,
                                     IdFile = IdKey.FromIdFile(Convert.ToInt32(Tools.GetObject(dbRead["Id_File"], -1))),
                                     IdKey = (Tools.GetObject(dbRead["IdKey"], "").ToString()),
                                     AddDate = Convert.ToDateTime(Tools.GetObject(dbRead["Add_Date"], DateTime.Now)),
@@ -2289,6 +2293,8 @@ namespace TelriTro
                                 }
                                 r = new Data.Models.Supplier()
                                 {
+                                    AvatarType = Avatar_Type,
+                                    AvatarImage = Avatar,
                                     IdFile = IdKey.FromIdFile(Convert.ToInt32(Tools.GetObject(dbRead["Id_File"], -1))),
                                     IdKey = (Tools.GetObject(dbRead["IdKey"], "").ToString()),
                                     AddDate = Convert.ToDateTime(Tools.GetObject(dbRead["Add_Date"], DateTime.Now)),
@@ -2428,6 +2434,8 @@ namespace TelriTro
                                 }
                                 r = new Data.Models.Item()
                                 {
+                                    AvatarType = Avatar_Type,
+                                    AvatarImage = Avatar,
                                     IdFile = IdKey.FromIdFile(Convert.ToInt32(Tools.GetObject(dbRead["Id_File"], -1))),
                                     IdKey = (Tools.GetObject(dbRead["IdKey"], "").ToString()),
                                     AddDate = Convert.ToDateTime(Tools.GetObject(dbRead["Add_Date"], DateTime.Now)),
@@ -2530,6 +2538,7 @@ namespace TelriTro
                                 }
                                 r = new Data.Models.BookDocument()
                                 {
+                                    CompanySigningImg = Signing,
                                     IdFile = IdKey.FromIdFile(Convert.ToInt32(Tools.GetObject(dbRead["Id_File"], -1))),
                                     IdKey = (Tools.GetObject(dbRead["IdKey"], "").ToString()),
                                     IdCustomer = IdKey.FromIdCustomer(Convert.ToInt32(Tools.GetObject(dbRead["Id_Ref"], -1))),
