@@ -157,6 +157,7 @@ namespace TelriTro
         private void Btn_Ok_Click(object sender, System.EventArgs e)
 		{
 			// Also reached through Grid_List.DoubleClick, not only the Ok button.
+			if (!this.Btn_Ok.Enabled) return;
 			this.Id_Order = DataBaseLib.DataGrid.GetSelectedRowId(this.Grid_List);
 			this.DialogResult = System.Windows.Forms.DialogResult.OK;
 		}
