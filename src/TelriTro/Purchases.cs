@@ -141,7 +141,7 @@ namespace TelriTro
             {
                 public static Int32 Count()
                 {
-                    return TelriTro.Journal.Calc.Count("");
+                    return Count("");
                 }
 
                 /// <summary>
@@ -731,10 +731,12 @@ namespace TelriTro
                     Int32 NewOrderId = DataBaseLib.DB.Tools.DuplicateRecord("SUPPLIERORDER", "SUPPLIERORDER", OldOrderId);
                     DataBaseLib.DB.Direct.SetField("SUPPLIERORDER", "State", NewOrderId, State.Prepared);
                     DataBaseLib.DB.Direct.SetField("SUPPLIERORDER", "OrderDate", NewOrderId, DateTime.Now);
-                    // The counter is read but not incremented here, unlike in AddItemOrder, so the
-                    // copy takes the same number the next new order will get.
+                    // The counter is read and then incremented, as in AddItemOrder, so the
+                    // copy takes its own number. When the copy is shown, the editor opens it as
+                    // added and increments the counter on OK.
                     DataBaseLib.DB.Direct.SetField("SUPPLIERORDER", "OrderNo", NewOrderId, DataBaseLib.CodeCounter.CurrentNumber("SupplierOrder"));
                     DataBaseLib.DB.Direct.SetField("SUPPLIERORDER", "OrderRef", NewOrderId, DataBaseLib.CodeCounter.CurrentString("SupplierOrder"));
+                    if (!_ShowAfterCopy) DataBaseLib.CodeCounter.IncInDataBase("SupplierOrder");
                     // Header Add/Mod dates are cleared while the copied lines get the current
                     // time.
                     DataBaseLib.DB.Direct.SetField("SUPPLIERORDER", "Add_date", NewOrderId, null);
