@@ -191,7 +191,7 @@ namespace TelriTro
                 // With a landscape image, width is height scaled by width over height. For
                 // example, a height of 4.5 for a 600 × 300 image gives 4.5 × 2 = 9.
                 if (newImageFileSize.Height < newImageFileSize.Width)  newCompanyLogoWidth = newCompanyLogoHeight * ((float)newImageFileSize.Width / (float)newImageFileSize.Height);
-                if (newImageFileSize.Height > newImageFileSize.Width)  newCompanyLogoWidth = newCompanyLogoHeight * ((float)newImageFileSize.Height / (float)newImageFileSize.Width);
+                if (newImageFileSize.Height > newImageFileSize.Width)  newCompanyLogoWidth = newCompanyLogoHeight * ((float)newImageFileSize.Width / (float)newImageFileSize.Height);
               }
 
               // Both sizes are written with the current culture's ToString. Under a French culture
