@@ -233,7 +233,8 @@ namespace TelriTro
                             // ------------------------------
                             // - Trace dans la chronologie -
                             // ------------------------------
-                            Inssuance.Add(_Id, ReportLib.Type.Value.Email, "Envoyé à : " + To);
+                            if (Completed)
+                                Inssuance.Add(_Id, ReportLib.Type.Value.Email, "Envoyé à : " + To);
                         }
                     }
                 }
