@@ -203,6 +203,7 @@ namespace TelriTro
                             int iLastBookDocumentId = -1;
                             int iBookDocumentId = -1;
                             //rattraper les accomptes sur la facture si reste du avant
+                            JL = new DataBaseLib.DB.QueryDataSet();
                             JL.Sql.Lines.Clear();
                             // Rows are ordered by document so that entries of the same advance
                             // invoice are together and the change of document can be detected.
@@ -298,6 +299,7 @@ namespace TelriTro
                         string c_paymentmode = BookDocument.GetPaymentMode(iId);
                         // After the form is shown, all journal entries of the credit note take the
                         // payment mode now stored on it.
+                        JL = new DataBaseLib.DB.QueryDataSet();
                         JL.Sql.Lines.Clear();
                         JL.Sql.Lines.Add("SELECT * FROM [JOURNAL] WHERE [JOURNAL].[Id_Document]=" + iId.ToString());
                         JL.Open();
