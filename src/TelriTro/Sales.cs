@@ -23,7 +23,7 @@ namespace TelriTro
                 {
                     // Goes through the filtered overload with an empty filter, so the count keeps
                     // the sale operation type condition.
-                    return TelriTro.Journal.Calc.Count("");
+                    return Count("");
                 }
 
                 /// <summary>
