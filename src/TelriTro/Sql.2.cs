@@ -376,10 +376,10 @@ namespace TelriTro
 
                             public static string ToString(bool _Alias, string _AliasName)
                             {
-                                // Passes true together with an alias name that is already
+                                // Passes _Alias together with an alias name that is already
                                 // resolved, or '' when _Alias is false. Separating the numbers
                                 // with a newline puts each on its own line.
-                                return Sql.Expression.Customer.Desc.Phone.ToString(true, _Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerPhoneMultipleLinesDesc") : "", "\n");
+                                return Sql.Expression.Customer.Desc.Phone.ToString(_Alias, _Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerPhoneMultipleLinesDesc") : "", "\n");
                             }
                         }
                     }
@@ -503,7 +503,7 @@ namespace TelriTro
                             {
                                 // Newline-separated form of Email. The alias is decided here and
                                 // passed down as the alias name.
-                                return Sql.Expression.Customer.Desc.Email.ToString(true, _Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerEmailMultipleLinesDesc") : "", "\n");
+                                return Sql.Expression.Customer.Desc.Email.ToString(_Alias, _Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerEmailMultipleLinesDesc") : "", "\n");
                             }
                         }
                     }
@@ -696,7 +696,7 @@ namespace TelriTro
                             {
                                 // With "\n" as the separator, the country moves to its own line:
                                 // "75001 Paris\n(France)".
-                                return Sql.Expression.Customer.Desc.City.ToString(true, _Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerCityMultipleLinesDesc") : "", "\n");
+                                return Sql.Expression.Customer.Desc.City.ToString(_Alias, _Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerCityMultipleLinesDesc") : "", "\n");
                             }
                         }
                     }
@@ -840,7 +840,7 @@ namespace TelriTro
 
                                 public static string ToString(bool _Alias, string _AliasName)
                                 {
-                                    return Sql.Expression.Customer.Desc.Delivery.City.ToString(true, _Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerDeliveryCityMultipleLinesDesc") : "", "\n");
+                                    return Sql.Expression.Customer.Desc.Delivery.City.ToString(_Alias, _Alias ? Sql.Alias.ToString(_Alias, _AliasName, "CustomerDeliveryCityMultipleLinesDesc") : "", "\n");
                                 }
                             }
                         }
