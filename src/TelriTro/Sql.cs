@@ -148,7 +148,7 @@ namespace TelriTro
                                 // This passes an already built " as ..." suffix as the alias name.
                                 // The outer call keeps it as it is, because it already contains "
                                 // as ". "\n" puts each phone on its own line.
-                                return Company.Desc.Phone.ToString(true, (_Alias? Alias.ToString(_Alias, _AliasName, "SupplierPhoneMultipleLinesDesc"): ""), "\n");
+                                return Company.Desc.Phone.ToString(true, (_Alias? Alias.ToString(_Alias, _AliasName, "CompanyPhoneMultipleLinesDesc"): ""), "\n");
                             }
                         }
                     }
