@@ -329,7 +329,7 @@ namespace TelriTro
                                         {
                                             lXmlRecord = lXmlRecord
                                             + "<Column name='" + columnFieldName + "'>\n"
-                                            + "<Value>" + importSplitData + "</Value>\n"
+                                            + "<Value>" + System.Security.SecurityElement.Escape(importSplitData) + "</Value>\n"
                                             + "</Column>\n";
                                         }
                                 }

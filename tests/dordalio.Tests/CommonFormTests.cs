@@ -203,6 +203,25 @@ namespace dordalio.Tests
         }
 
         /// <summary>
+        /// Outils ▸ Importation ▸ Fournisseurs reads a supplier whose company name holds an
+        /// ampersand, and stores the name as it is written.
+        /// </summary>
+        [Fact]
+        public void SupplierNamedWithAnAmpersandIsImported()
+        {
+            FormDriver.NewDataBase();
+            string Csv = Path.Combine(DataBaseLib.Location.DataDirectory, "fournisseurs.csv");
+            File.WriteAllLines(Csv, new[] { "Code;Société;Nom", "F01;Dupont & Fils;Dupont" });
+            using (FormDriver d = new FormDriver(f => AnswerImport(f, Csv)))
+            {
+                Assert.True(TelriTro.Supplier.Data.Import.Dialog.Show());
+                d.Check();
+                Assert.Equal(new[] { "Information" }, d.Messages);
+            }
+            Assert.Equal("Dupont & Fils", Convert.ToString(FormDriver.Exec("SELECT [CompanyName] FROM [SUPPLIER] WHERE [Code]='F01'")));
+        }
+
+        /// <summary>
         /// Outils ▸ Importation ▸ Produits, services et autres recettes reads the activity written as the item tabs
         /// name it, whatever its case: each of the five tabs gets its item; "Revente" "oui" makes an
         /// item for resale (purchase, Resale), "non" a plain sale item.
