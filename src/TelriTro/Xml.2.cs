@@ -322,7 +322,7 @@ namespace TelriTro
                             // dropped.
                             if (_Activity >= 1 && _Activity <= 5)
                             {
-                                _Amount[Convert.ToInt32(_Reader["Month"]), _Activity] = Convert.ToDecimal(_Reader["Amount"]);
+                                _Amount[Convert.ToInt32(_Reader["Month"]), _Activity] = _Amount[Convert.ToInt32(_Reader["Month"]), _Activity] + Convert.ToDecimal(_Reader["Amount"]);
                             }
                         }
                     }
@@ -958,7 +958,7 @@ namespace TelriTro
                                                "strftime('%m', " +
                                                "[BOOKDOCUMENT].[DocumentDate]) as Month, " +
                                                "[BOOKDOCUMENT].[ShippingCostVatRate] as VatRate, " +
-                                               "ROUND(CAST(CAST([BOOKDOCUMENT].[ShippingCost] * (1 + ([BOOKDOCUMENT].[ShippingCostVatRate]/100)) * 100 as integer) as float)/100, 2) - [BOOKDOCUMENT].[ShippingCost] as Amount " +
+                                               "SUM(ROUND(CAST(CAST([BOOKDOCUMENT].[ShippingCost] * (1 + ([BOOKDOCUMENT].[ShippingCostVatRate]/100)) * 100 as integer) as float)/100, 2) - [BOOKDOCUMENT].[ShippingCost]) as Amount " +
                                                "FROM [BOOKDOCUMENT] " +
                                                "WHERE [BOOKDOCUMENT].[Id_File]=" + AppData.Id_File.ToString() + " " +
                                                "AND strftime('%Y', " +
