@@ -570,10 +570,11 @@ namespace TelriTro
                                 public static string ToString(bool _Alias, string _AliasName)
                                 {
                                     // Only open sale documents ([Close]=0) of the Order type are
-                                    // counted. Unlike the delivery builder below, this filter does
-                                    // not test [Delete].
+                                    // counted. Like the delivery builder below, this filter also
+                                    // skips deleted documents.
                                     string tmp = "FROM [BOOKDOCUMENTDETAIL] LEFT JOIN [BOOKDOCUMENT] ON [BOOKDOCUMENT].[Id] = [BOOKDOCUMENTDETAIL].[Id_BookDocument]"
                                         + " WHERE [BOOKDOCUMENTDETAIL].[Id_Item]=[ITEM].[Id]"
+                                        + " AND [BOOKDOCUMENT].[Delete]=0"
                                         + " AND [BOOKDOCUMENT].[Close]=0"
                                         + " AND [BOOKDOCUMENT].[DocumentType]=" + Convert.ToInt32(Sales.BookDocument.Type.Order).ToString();
                                     string In = "ROUND(COALESCE(" + Expression.BookDocument.Sale.Detail.TotalQuantity.Sum.ToString(false, tmp) + ", 0.00), 2)";
