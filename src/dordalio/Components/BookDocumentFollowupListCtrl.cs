@@ -514,7 +514,7 @@ namespace dordalio.Components
                      foreach (DataGridViewColumn c in Grid_List.Columns) if (c.Name != "Tag") c.Width = Factor.ToInt(c.Width);
 
                     // Tri sur la date
-                    Grid_List.Sort(Grid_List.Columns["Date"], ListSortDirection.Ascending);
+                    Grid_List.Sort(Grid_List.Columns["FollowupDate"], ListSortDirection.Ascending);
 
                     // Masque les colonnes non visible
                     if (VisibleColumns.Length > 0) DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns); else DataBaseLib.DataGrid.VisibleColumns(Grid_List, DefaultColumns);
