@@ -276,10 +276,10 @@ namespace dordalio.Components
                 // Menu_Estimate_ToOrder, whatever the branches above assigned.
                 Btn_EstimateOrder.Enabled = Menu_Estimate_ToOrder.Enabled;
 
-                // ContainSAP is asked about the invoice tile's document id here. When it returns
+                // ContainSAP is asked about the estimate tile's document id here. When it returns
                 // true, the deposit entry on the estimate menu is disabled, whatever the lock
                 // state set above.
-                if (TelriTro.Sales.BookDocument.Detail.ContainSAP(BookDocumentImg_Invoice.GetDocumentId()))
+                if (TelriTro.Sales.BookDocument.Detail.ContainSAP(BookDocumentImg_Estimate.GetDocumentId()))
                 {
                     Menu_Estimate_AdvanceInvoicePayment.Enabled = false;
                 }
