@@ -288,6 +288,25 @@ namespace dordalio.Tests
                 Assert.Contains(Year, Part<System.Collections.Generic.List<int>>(Part<Control>(Screen.BookDocumentListCtrl, "YearsTabsCtrl"), "TabsYear"));
         }
 
+        // J29: a closed, archived invoice is taken out of the archive with the toolbar's archive
+        // button, shown checked (it was hidden, and the unarchive button always is).
+        [Fact]
+        public void ArchivedInvoiceShowsTheArchiveButton()
+        {
+            NewDataBase();
+            int Id = NewInvoice(true);
+            DB.Direct.SetField("BOOKDOCUMENT", "DeadLineDate", Id, DateTime.Now.AddDays(30));
+            DB.Direct.SetField("BOOKDOCUMENT", "Archived", Id, true);
+            DB.Direct.SetField("BOOKDOCUMENT", "DiscountPercent", Id, 0m);
+            DB.Direct.SetField("BOOKDOCUMENT", "Id_Credit", Id, -1);
+
+            using (EnterBookDocumentList Screen = Open(new EnterBookDocumentList { DocumentType = Sales.BookDocument.Type.Invoice }))
+            {
+                Control Archive = Part<Control>(Screen.BookDocumentListCtrl, "Btn_Archive");
+                Assert.True(Archive.Visible && Archive.Enabled, "Bouton d'archivage absent");
+            }
+        }
+
         // J83: with no document selected (an empty advance-invoice list), "Produire une facture
         // d'acompte" is greyed like the other productions; it ran Advance.Can(-1), which threw.
         [Fact]

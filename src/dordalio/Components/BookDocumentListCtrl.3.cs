@@ -604,12 +604,12 @@ namespace dordalio.Components
             Btn_Close.Visible = ControlCloseState.Visible;
             Btn_Close.Tag = ControlCloseState.Visible ? "1" : "0";
 
-            Btn_Archive.Enabled = ControlArchiveState.Enabled;
-            Btn_Archive.Visible = ControlArchiveState.Visible;
+            Btn_Archive.Enabled = ControlUnArchiveState.Visible ? ControlUnArchiveState.Enabled : ControlArchiveState.Enabled;
+            Btn_Archive.Visible = ControlArchiveState.Visible || ControlUnArchiveState.Visible;
             // Unarchiving goes through the archive button's checked state. Btn_UnArchive itself is
             // always kept hidden below.
             Btn_Archive.Checked = ControlUnArchiveState.Visible;
-            Btn_Archive.Tag = ControlArchiveState.Visible ? "1" : "0";
+            Btn_Archive.Tag = Btn_Archive.Visible ? "1" : "0";
 
             Btn_UnArchive.Enabled = ControlUnArchiveState.Enabled;
             Btn_UnArchive.Visible = false;
