@@ -113,14 +113,17 @@ namespace dordalio.Components
                         if (HideTotalTTCColumn) VisibleColumns = Array.FindAll(VisibleColumns, val => val != "BookDocumentTotalTTC");
                         if (HideCustomerNameColumn) VisibleColumns = Array.FindAll(VisibleColumns, val => val != "CustomerDesc");
                         if (HideReferenceColumn) VisibleColumns = Array.FindAll(VisibleColumns, val => val != "Reference");
-
-                        DataGrid.VisibleColumns(Grid_List, VisibleColumns);
                     }
 
-                    foreach (string HideColumn in HideColumns)
+                    if (VisibleColumns != null)
                     {
-                        VisibleColumns = Array.FindAll(VisibleColumns, val => val != HideColumn);
+                        foreach (string HideColumn in HideColumns)
+                        {
+                            VisibleColumns = Array.FindAll(VisibleColumns, val => val != HideColumn);
+                        }
                     }
+
+                    if (AutoColumns) DataGrid.VisibleColumns(Grid_List, VisibleColumns);
                     
                     // Every query is restricted to rows not marked deleted and to the current
                     // file.
