@@ -117,9 +117,10 @@ namespace dordalio.Components
                 // - GetCorrection(). With the blank entry: Good 1, Cost 2, Disbursement 3. Without
                 // it: Good 0, Cost 1, Disbursement 2, and None gives -1, which clears the
                 // selection.
-                Cb_List.SelectedIndex = i - GetCorrection();
+                int idx = i - GetCorrection();
+                Cb_List.SelectedIndex = idx < Cb_List.Items.Count ? idx : -1;
 
-                Ed_ReadOnly.Text = Cb_List.Text;
+                Ed_ReadOnly.Text = Cb_List.Text != string.Empty ? "      " + TelriTro.Types.Expenses.ToString(Value) : EmptyContent;
             }
         }
         private TelriTro.Types.Expenses.Item _Value = TelriTro.Types.Expenses.Item.Good;
