@@ -97,7 +97,7 @@ namespace dordalio.Components
         public bool AllActivitiesItem
         {
             get { return _AllActivitiesItem; }
-            set { _AllActivitiesItem = value; }
+            set { _AllActivitiesItem = value; RefreshComboBox(); }
         }
 
         /// <summary>
