@@ -312,11 +312,16 @@ namespace TelriTro.Components {
 
     /// <summary>
     /// Edit and delete need a current document, so they stay disabled while Id is -1. Read-only
-    /// mode also hides all four buttons, and clearing ReadOnly does not show them again; only the
-    /// *BtnVisible setters restore Visible. Layout is not recalculated here.
+    /// mode also hides all four buttons; clearing ReadOnly shows them again according to their
+    /// *BtnVisible properties.
     /// </summary>
     private void ControlsState() {
       if (!ReadOnly) {
+        Btn_Select.Visible = _SelectBtnVisible;
+        Btn_Add.Visible = _AddBtnVisible;
+        Btn_Edit.Visible = _EditBtnVisible;
+        Btn_Delete.Visible = _DeleteBtnVisible;
+        OnResize(new EventArgs());
         Btn_Select.Enabled = true;
         Btn_Add.Enabled = true;
         if (Id != -1) {
