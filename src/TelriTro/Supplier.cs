@@ -207,7 +207,7 @@ namespace TelriTro
                         aGaugeForm.Pan_ProgressBar1.Visible = true; aGaugeForm.Pan_Middle.Visible = false; aGaugeForm.Pan_ProgressBar2.Visible = false;
                         aGaugeForm.Lab_Info3.Visible = true; aGaugeForm.Lab_Info4.Visible = false;
                         aGaugeForm.ProgressBar1.Minimum = 0;
-                        aGaugeForm.ProgressBar1.Maximum = DataBaseLib.DB.Command.RecordCount("SUPPLIER", _WhereCommand) - 1;
+                        aGaugeForm.ProgressBar1.Maximum = Math.Max(0, DataBaseLib.DB.Command.RecordCount("SUPPLIER", _WhereCommand) - 1);
                         aGaugeForm.ProgressBar1.Value = 0;
                         aGaugeForm.Show(); aGaugeForm.Refresh(); System.Windows.Forms.Application.DoEvents();
 
