@@ -284,7 +284,7 @@ namespace TelriTro
                                         if (DataBaseLib.IO.GetTableName(tTableColName) =="CUSTOMER")
                                             {                                        
                                             tCreateExp = tCreateExp+"<Column name='"+tFieldName+"'>\n";
-                                            tCreateExp = tCreateExp+"<Value>"+tValue+"</Value>\n";
+                                            tCreateExp = tCreateExp+"<Value>"+System.Security.SecurityElement.Escape(tValue)+"</Value>\n";
                                             tCreateExp = tCreateExp+"</Column>\n";
                                             }
                                         }         
