@@ -148,7 +148,7 @@ namespace TelriTro
                                 // This passes an already built " as ..." suffix as the alias name.
                                 // The outer call keeps it as it is, because it already contains "
                                 // as ". "\n" puts each phone on its own line.
-                                return Company.Desc.Phone.ToString(true, (_Alias? Alias.ToString(_Alias, _AliasName, "CompanyPhoneMultipleLinesDesc"): ""), "\n");
+                                return Company.Desc.Phone.ToString(_Alias, (_Alias? Alias.ToString(_Alias, _AliasName, "CompanyPhoneMultipleLinesDesc"): ""), "\n");
                             }
                         }
                     }
@@ -253,7 +253,7 @@ namespace TelriTro
                                 // Same pattern as the multi-line phone. The pre-built alias passes
                                 // through Alias.ToString unchanged, and the separator is a
                                 // newline.
-                                return Company.Desc.Email.ToString(true, (_Alias? Alias.ToString(_Alias, _AliasName, "CompanyEmailMultipleLinesDesc"): ""), "\n");
+                                return Company.Desc.Email.ToString(_Alias, (_Alias? Alias.ToString(_Alias, _AliasName, "CompanyEmailMultipleLinesDesc"): ""), "\n");
                             }
                         }
                     }
@@ -435,9 +435,9 @@ namespace TelriTro
                             }
                             public static string ToString(bool _Alias, string _AliasName)
                             {
-                                // With _Alias false, an empty name is passed while the alias flag
-                                // stays true, so the default CompanyCityDesc is applied.
-                                return Company.Desc.City.ToString(true, (_Alias? Alias.ToString(_Alias, _AliasName, "CompanyCityMultipleLinesDesc"): ""), "\n");
+                                // With _Alias false, an empty name is passed and the alias flag
+                                // stays false, so no alias is added.
+                                return Company.Desc.City.ToString(_Alias, (_Alias? Alias.ToString(_Alias, _AliasName, "CompanyCityMultipleLinesDesc"): ""), "\n");
                             }
                         }
                     }
@@ -623,7 +623,7 @@ namespace TelriTro
                             {
                                 // The alias is built here and passed through. Alias.ToString keeps
                                 // it as it is because it already holds " as ".
-                                return Supplier.Desc.Phone.ToString(true, (_Alias? Alias.ToString(_Alias, _AliasName, "SupplierPhoneMultipleLinesDesc"): ""), "\n");
+                                return Supplier.Desc.Phone.ToString(_Alias, (_Alias? Alias.ToString(_Alias, _AliasName, "SupplierPhoneMultipleLinesDesc"): ""), "\n");
                             }
                         }
                     }
@@ -722,7 +722,7 @@ namespace TelriTro
                             }
                             public static string ToString(bool _Alias, string _AliasName)
                             {
-                                return Supplier.Desc.Email.ToString(true, (_Alias? Alias.ToString(_Alias, _AliasName, "SupplierEmailMultipleLinesDesc"): ""), "\n");
+                                return Supplier.Desc.Email.ToString(_Alias, (_Alias? Alias.ToString(_Alias, _AliasName, "SupplierEmailMultipleLinesDesc"): ""), "\n");
                             }
                         }
                     }
@@ -873,7 +873,7 @@ namespace TelriTro
                             }
                             public static string ToString(bool _Alias, string _AliasName)
                             {
-                                return Supplier.Desc.City.ToString(true, (_Alias? Alias.ToString(_Alias, _AliasName, "SupplierCityMultipleLinesDesc"): ""), "\n");
+                                return Supplier.Desc.City.ToString(_Alias, (_Alias? Alias.ToString(_Alias, _AliasName, "SupplierCityMultipleLinesDesc"): ""), "\n");
                             }
                         }
                     }
