@@ -160,6 +160,19 @@ namespace dordalio.Tests
             }
         }
 
+        // J20
+        [Fact]
+        public void ExpenseRecordedAfterASaleIsNumberedAmongPurchases()
+        {
+            NewDataBase();
+            Journal.Add(false, true, false, -1, -1, -1, Journal.Type.Sale, DateTime.Now, 40m, 0m, 10000, 40m, "Espèces", "", "Vente", "",
+                        Micro.Activity.Type.None, false, 0m, "", "", false, false, DateTime.Now, false, DateTime.Now);
+            int Id = Journal.Add(false, true, false, -1, -1, -1, Journal.Type.Purchase, DateTime.Now, 100m, 0m, 10000, 100m, "Chèque", "FA-12", "Papier", "",
+                                 Micro.Activity.Type.None, false, 0m, "", "", false, false, DateTime.Now, false, DateTime.Now);
+
+            Assert.Equal(1, Convert.ToInt32(DB.Direct.GetField("JOURNAL", "OperationNo", Id)));
+        }
+
         // J22, J27
         [Fact]
         public void PurchaseItemIsListedOnlyAmongPurchaseItems()
@@ -273,6 +286,25 @@ namespace dordalio.Tests
             // No estimate: the year strip shows the current year, not year 1 (DateTime.MinValue).
             using (EnterBookDocumentList Screen = Open(new EnterBookDocumentList { DocumentType = Sales.BookDocument.Type.Estimate }))
                 Assert.Contains(Year, Part<System.Collections.Generic.List<int>>(Part<Control>(Screen.BookDocumentListCtrl, "YearsTabsCtrl"), "TabsYear"));
+        }
+
+        // J29: a closed, archived invoice is taken out of the archive with the toolbar's archive
+        // button, shown checked (it was hidden, and the unarchive button always is).
+        [Fact]
+        public void ArchivedInvoiceShowsTheArchiveButton()
+        {
+            NewDataBase();
+            int Id = NewInvoice(true);
+            DB.Direct.SetField("BOOKDOCUMENT", "DeadLineDate", Id, DateTime.Now.AddDays(30));
+            DB.Direct.SetField("BOOKDOCUMENT", "Archived", Id, true);
+            DB.Direct.SetField("BOOKDOCUMENT", "DiscountPercent", Id, 0m);
+            DB.Direct.SetField("BOOKDOCUMENT", "Id_Credit", Id, -1);
+
+            using (EnterBookDocumentList Screen = Open(new EnterBookDocumentList { DocumentType = Sales.BookDocument.Type.Invoice }))
+            {
+                Control Archive = Part<Control>(Screen.BookDocumentListCtrl, "Btn_Archive");
+                Assert.True(Archive.Visible && Archive.Enabled, "Bouton d'archivage absent");
+            }
         }
 
         // J83: with no document selected (an empty advance-invoice list), "Produire une facture
