@@ -262,7 +262,7 @@ namespace AppLib
 
 namespace AppLib.Resources.Icons
 {
-  // Named by a using directive only (EnterJournalValues.2.cs).
+  // Named by a using directive only (EnterJournalValues.Form.cs).
   internal static class NamespaceMarker { }
 }
 
