@@ -254,7 +254,7 @@ namespace AppLib
     }
   }
 
-  /// <summary>Named by an alias in BookDocumentListCtrl.5.cs; no member is called.</summary>
+  /// <summary>Named by an alias in BookDocumentListCtrl.Refresh.cs; no member is called.</summary>
   public static class PDFProcess
   {
   }
@@ -274,6 +274,6 @@ namespace AppLib.GfxLib
 
 namespace AppLib.Datas
 {
-  // Named by a using directive only (fMain.4.cs).
+  // Named by a using directive only (fMain.Refresh.cs).
   internal static class NamespaceMarker { }
 }

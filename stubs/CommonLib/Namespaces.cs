@@ -11,6 +11,6 @@ namespace CommonLib.XPlatform { internal static class NamespaceMarker { } }
 
 namespace CommonLib.Log
 {
-  /// <summary>Named by an alias in BookDocumentListCtrl.5.cs; no member is called.</summary>
+  /// <summary>Named by an alias in BookDocumentListCtrl.Refresh.cs; no member is called.</summary>
   public static class Logs { }
 }
