@@ -105,7 +105,7 @@ namespace dordalio.Tests
             }
         }
 
-        // J93: a line's description of three lines prints whole; its row grows and the next line prints below it.
+        // A line's description of three lines prints whole; its row grows and the next line prints below it.
         [Fact]
         public void InvoicePrintsAMultiLineDescriptionWhole()
         {
@@ -166,7 +166,7 @@ namespace dordalio.Tests
             }
         }
 
-        // J40: Impressions > Liste des clients, read from its preview window.
+        // Impressions > Liste des clients, read from its preview window.
         [Fact]
         public void CustomerListCarriesItsTitle()
         {
@@ -196,7 +196,7 @@ namespace dordalio.Tests
             return text.ToString();
         }
 
-        // J43: the home-help certificate prints the year's total, its CESU part and the deductible amount.
+        // The home-help certificate prints the year's total, its CESU part and the deductible amount.
         [Fact]
         public void SapCertificatePrintsItsTotals()
         {
@@ -215,7 +215,7 @@ namespace dordalio.Tests
             Assert.Contains(65m.ToString(format), text);
         }
 
-        // J103: the payments tab of a document (its list filtered on the document's life cycle) prints its list.
+        // The payments tab of a document (its list filtered on the document's life cycle) prints its list.
         [Fact]
         public void PaymentsTabPrintsItsList()
         {

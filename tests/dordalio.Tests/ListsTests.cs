@@ -90,7 +90,6 @@ namespace dordalio.Tests
             return Id;
         }
 
-        // J15, J16
         [Fact]
         public void SupplierIsListedAmongActiveSuppliers()
         {
@@ -112,7 +111,6 @@ namespace dordalio.Tests
             }
         }
 
-        // J15, J24
         [Fact]
         public void SupplierListShowsTheSelectedSuppliersOrder()
         {
@@ -140,7 +138,6 @@ namespace dordalio.Tests
             }
         }
 
-        // J20, J21, J25
         [Fact]
         public void RecordedExpenseIsInThePurchasesRegisterAndItsTotal()
         {
@@ -160,7 +157,6 @@ namespace dordalio.Tests
             }
         }
 
-        // J22, J27
         [Fact]
         public void PurchaseItemIsListedOnlyAmongPurchaseItems()
         {
@@ -179,7 +175,6 @@ namespace dordalio.Tests
             }
         }
 
-        // J23, J28
         [Fact]
         public void StockEntryIsListedInTheEntriesOnly()
         {
@@ -194,7 +189,6 @@ namespace dordalio.Tests
             }
         }
 
-        // J24
         [Fact]
         public void NewOrderIsListedWithItsLine()
         {
@@ -213,7 +207,6 @@ namespace dordalio.Tests
                 Assert.Equal(1, Part<SupplierOrderDetailListCtrl>(Screen, "SupplierOrderDetailListCtrl").RowCount);
         }
 
-        // J32
         [Fact]
         public void AccountingPeriodIsListed()
         {
@@ -224,7 +217,6 @@ namespace dordalio.Tests
                 Assert.Equal(1, Part<FinancialYearListCtrl>(Screen, "AccountingPeriodListCtrl").RowCount);
         }
 
-        // J34
         [Fact]
         public void IssuanceIsListedUnderItsDocumentType()
         {
@@ -242,7 +234,7 @@ namespace dordalio.Tests
                 Assert.Equal(0, Part<BookDocumentInssuanceListCtrl>(Screen, "BookDocumentInssuanceListCtrl").RowCount);
         }
 
-        // J29: the grid paints each cell (value included) before the list's own overlays: the
+        // The grid paints each cell (value included) before the list's own overlays: the
         // number of a saved invoice shows in its cell.
         [Fact]
         public void InvoiceListDrawsTheInvoiceNumber()
@@ -275,7 +267,7 @@ namespace dordalio.Tests
                 Assert.Contains(Year, Part<System.Collections.Generic.List<int>>(Part<Control>(Screen.BookDocumentListCtrl, "YearsTabsCtrl"), "TabsYear"));
         }
 
-        // J83: with no document selected (an empty advance-invoice list), "Produire une facture
+        // With no document selected (an empty advance-invoice list), "Produire une facture
         // d'acompte" is greyed like the other productions; it ran Advance.Can(-1), which threw.
         [Fact]
         public void EmptyAdvanceInvoiceListGreysTheAdvance()
@@ -285,7 +277,6 @@ namespace dordalio.Tests
                 Assert.False(Screen.BookDocumentListCtrl.ControlToAdvanceInvoiceState.Enabled);
         }
 
-        // J78
         [Fact]
         public void LifeCycleImageFindsTheClosedInvoice()
         {

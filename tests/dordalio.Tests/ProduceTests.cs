@@ -1,5 +1,5 @@
-// Documents produced from a document of the sales list (J81, J82) and the advance invoice of an
-// order with its payment (J83, J85), through the calls that the list's menu makes.
+// Documents produced from a document of the sales list and the advance invoice of an
+// order with its payment, through the calls that the list's menu makes.
 using System;
 using System.Windows.Forms;
 using DataBaseLib;

@@ -35,7 +35,7 @@ namespace dordalio.Tests
                                         _Activity, false, 0m, "", "", false, false, _Date, false, _Date);
         }
 
-        // J30: fMain sets the quarter and the year of the dashboard, then refreshes it.
+        // fMain sets the quarter and the year of the dashboard, then refreshes it.
         [Fact]
         public void DashBoardQuarterTurnoverEqualsReceipts()
         {
@@ -54,7 +54,7 @@ namespace dordalio.Tests
             Assert.Equal(150m, ctrl.Turnover);
         }
 
-        // J33: a row written into JOURNAL behind the program carries no seal and is reported.
+        // A row written into JOURNAL behind the program carries no seal and is reported.
         [Fact]
         public void IntegrityCheckFailsOnRowAddedBehindTheProgram()
         {
@@ -74,7 +74,7 @@ namespace dordalio.Tests
             Assert.Contains(r.Failures, f => f.Id == id);
         }
 
-        // J35: the FEC dates read AAAAMMJJ.
+        // The FEC dates read AAAAMMJJ.
         [Fact]
         public void FecDatesReadYearMonthDay()
         {
@@ -87,7 +87,7 @@ namespace dordalio.Tests
             Assert.Contains("<PieceDate>20310310</PieceDate>", Xml);
         }
 
-        // J35: the FEC window opens on its first year (last year here) and "Exporter", pressed at
+        // The FEC window opens on its first year (last year here) and "Exporter", pressed at
         // once, writes that year's entries.
         [Fact]
         public void FecExportWritesTheFirstYearShown()
@@ -117,7 +117,7 @@ namespace dordalio.Tests
             Assert.DoesNotContain((Year + 1).ToString() + "0105", Text);
         }
 
-        // J26, J43: home-help receipts of 1:30 and 2:45, their durations entered as the receipt
+        // Home-help receipts of 1:30 and 2:45, their durations entered as the receipt
         // screen asks for them, count 4:15 (255 minutes) on the customer's certificate.
         [Fact]
         public void HomeHelpDurationsAddUpOnTheCertificate()
@@ -166,7 +166,7 @@ namespace dordalio.Tests
             Assert.Equal(255, Convert.ToInt32(FormDriver.Exec("SELECT " + TelriTro.Sql.Expression.Customer.SAP.Duration.ToString(false, DateTime.Now.Year) + " FROM [CUSTOMER] WHERE [CUSTOMER].[Id]=@p0", Customer)));
         }
 
-        // J18: the customer screen's own rule (a company name or a name) decides its OK, also
+        // The customer screen's own rule (a company name or a name) decides its OK, also
         // after the required-field bars have checked again (twice a second).
         [Fact]
         public void CustomerWithOnlyACompanyNameIsSaved()
@@ -191,7 +191,7 @@ namespace dordalio.Tests
             Assert.Equal("Boulangerie Martin", Convert.ToString(DataBaseLib.DB.Direct.GetField("CUSTOMER", "CompanyName", Id)));
         }
 
-        // J27: the activity picked in the item screen's list reaches the saved item (under Mono a
+        // The activity picked in the item screen's list reaches the saved item (under Mono a
         // pick in a drop-down list raises SelectedIndexChanged, not TextChanged).
         [Fact]
         public void SaleItemKeepsTheActivityPickedInTheList()
@@ -217,7 +217,7 @@ namespace dordalio.Tests
             Assert.Equal((int)Micro.Activity.Type.BIC2, Convert.ToInt32(DataBaseLib.DB.Direct.GetField("ITEM", "ActivityType", Id)));
         }
 
-        // J23, J28: the save of EnterMove's OK button; an out movement beyond the stock is refused.
+        // The save of EnterMove's OK button; an out movement beyond the stock is refused.
         [Fact]
         public void StockMovementsMoveItemStock()
         {

@@ -167,7 +167,7 @@ namespace dordalio.Tests
             Assert.Contains("Tag", ListColumns);
         }
 
-        // J08: the micro-enterprise data of the years 2024 to 2026 comes from DataModel/MicroParam.xml
+        // The micro-enterprise data of the years 2024 to 2026 comes from DataModel/MicroParam.xml
         // through Micro.Data.MustUpdateFromXmlFile.
         [Fact]
         public void FirstStartFillsTheYearsMicroDataFromTheShippedFile()
