@@ -370,11 +370,11 @@ namespace TelriTro
                     f.Refresh();
                     System.Windows.Forms.Application.DoEvents();
 
-                    System.Xml.XmlDocument xd = new System.Xml.XmlDocument();
-                    xd.Load(new System.Xml.XmlTextReader(new System.IO.StringReader(_XmlImportModel)));
+                    System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+                    xmlDoc.Load(new System.Xml.XmlTextReader(new System.IO.StringReader(_XmlImportModel)));
 
-                    var nl = XmlLib.Struc.GetNodeNameList(xd, @"Columns/Column");
-                    if (nl != null)
+                    var columnNames = XmlLib.Struc.GetNodeNameList(xmlDoc, @"Columns/Column");
+                    if (columnNames != null)
                     {
                         // Starts at 1 to skip the header line.
                         for (int k = 1; k < _ImportData.Length; k++)
@@ -386,32 +386,32 @@ namespace TelriTro
 
                             // Every character of _Separator acts as a separator on its own, so a
                             // separator of two characters splits on either one.
-                            string[] pp = _ImportData[k].Split(_Separator.ToCharArray());
-                            foreach (string jp in XmlLib.Struc.GetNodeNameList(xd, @"Columns/Column"))
+                            string[] splitLine = _ImportData[k].Split(_Separator.ToCharArray());
+                            foreach (string columnName in XmlLib.Struc.GetNodeNameList(xmlDoc, @"Columns/Column"))
                             {
-                                string ju = XmlLib.Struc.GetNodeContent(xd, @"Columns/Column[@name='" + jp + @"']/FieldName");
-                                string up = XmlLib.Struc.GetNodeContent(xd, @"Columns/Column[@name='" + jp + @"']/ImportColumnTitle");
+                                string fieldName = XmlLib.Struc.GetNodeContent(xmlDoc, @"Columns/Column[@name='" + columnName + @"']/FieldName");
+                                string importColumnTitle = XmlLib.Struc.GetNodeContent(xmlDoc, @"Columns/Column[@name='" + columnName + @"']/ImportColumnTitle");
                                 // A column whose title is not in the header gives -1 and is
                                 // skipped.
-                                int kz = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], up, _Separator);
+                                int indxInSource = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], importColumnTitle, _Separator);
 
-                                string mn = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"Sql", ju);
-                                if (kz > -1 & kz < pp.Length)
+                                string sqlFieldName = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"Sql", fieldName);
+                                if (indxInSource > -1 & indxInSource < splitLine.Length)
                                 {
                                     // Empty cells and values that fail the type check are left out
                                     // of the row rather than stored as empty values.
-                                    if (pp[kz] != string.Empty)
+                                    if (splitLine[indxInSource] != string.Empty)
                                     {
-                                        string pz = pp[kz];
+                                        string importSplitData = splitLine[indxInSource];
 
-                                        System.Type ot = DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"DataType", ju));
-                                        if (DataBaseLib.IO.Text.Import.CheckDataType(ot, pz))
+                                        System.Type dataType = DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"DataType", fieldName));
+                                        if (DataBaseLib.IO.Text.Import.CheckDataType(dataType, importSplitData))
                                         {
-                                            if (DataBaseLib.IO.GetTableName(mn) == @"ITEM")
+                                            if (DataBaseLib.IO.GetTableName(sqlFieldName) == @"ITEM")
                                             {
                                                 // Values are escaped before they are put into the
                                                 // XML.
-                                                ExportModel += @"<Column name='" + ju + @"'>" + "" + '\n' + @"<Value>" + System.Security.SecurityElement.Escape(pz) + @"</Value>" + "" + '\n' + @"</Column>" + '\n';
+                                                ExportModel += @"<Column name='" + fieldName + @"'>" + "" + '\n' + @"<Value>" + System.Security.SecurityElement.Escape(importSplitData) + @"</Value>" + "" + '\n' + @"</Column>" + '\n';
                                             }
                                         }
                                     }
