@@ -443,9 +443,9 @@ namespace TelriTro
                                 DataBaseLib.DB.QueryDataSet qry = new DataBaseLib.DB.QueryDataSet();
 
                                 string new_sql_1 = "SELECT [ITEM].[Id], [ITEM].[Id_File], [ITEM].[Add_Date], [ITEM].[Mod_Date], [ITEM].[Img]";
-                                foreach (string ax in CommonLib.DataList.Xml.GetNameList(_XmlImportModel))
+                                foreach (string nodeName in CommonLib.DataList.Xml.GetNameList(_XmlImportModel))
                                 {
-                                    new_sql_1 += ", " + XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"Sql", ax) + " as " + ax;
+                                    new_sql_1 += ", " + XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"Sql", nodeName) + " as " + nodeName;
                                 }
 
                                 qry.Sql.Lines.Add(new_sql_1);
@@ -470,15 +470,15 @@ namespace TelriTro
                                 qry.Post();
 
 
-                                foreach (string ax in XmlLib.DataModel.GetNameList(ExportModel))
+                                foreach (string nodeName in XmlLib.DataModel.GetNameList(ExportModel))
                                 {
-                                    string v = XmlLib.DataModel.GetData(ExportModel, ax, @"Value");
+                                    string v = XmlLib.DataModel.GetData(ExportModel, nodeName, @"Value");
 
-                                    qry.SetField(ax, v);
+                                    qry.SetField(nodeName, v);
 
                                     // Each imported value is also added to the combo list named in
                                     // the fields model for that column.
-                                    DataBaseLib.IO.Text.Import.UpDateComboBox(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"ComboBoxFieldName", ax), ax, v, -1);
+                                    DataBaseLib.IO.Text.Import.UpDateComboBox(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"ComboBoxFieldName", nodeName), nodeName, v, -1);
                                 }
                                 qry.Post();
                                 qry.Close();
@@ -2039,18 +2039,18 @@ namespace TelriTro
             {
                 decimal result = -1;
 
-                decimal[] jr = Sales.BookDocument.TVA.GetRateList(_BookDocumentId, true, true, _Activity);
-                foreach (decimal kr in jr)
+                decimal[] documentRates = Sales.BookDocument.TVA.GetRateList(_BookDocumentId, true, true, _Activity);
+                foreach (decimal documentRate in documentRates)
                 {
-                    bool ip = false;
-                    foreach (decimal xc in Journal.TVA.GetRateList(_JournalId, _Activity))
+                    bool used = false;
+                    foreach (decimal journalRate in Journal.TVA.GetRateList(_JournalId, _Activity))
                     {
-                        if (kr == xc) ip = true;
+                        if (documentRate == journalRate) used = true;
                     }
 
-                    if (!ip)
+                    if (!used)
                     {
-                        result = kr;
+                        result = documentRate;
                         break;
                     }
                 }
