@@ -176,9 +176,9 @@ namespace TelriTro
 
             // A year of 1000 or below means no year filter. The year is matched as text against
             // strftime('%Y').
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"SELECT COUNT([JOURNAL].[Id]) FROM [JOURNAL] WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() +
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"SELECT COUNT([JOURNAL].[Id]) FROM [JOURNAL] WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() +
                 (_Year > 1000 ? @" AND strftime('%Y', [JOURNAL].[PaymentDate])='" + _Year.ToString() + "'" : ""));
-            if (ox != System.DBNull.Value) sum = Convert.ToInt32(ox);
+            if (obj != System.DBNull.Value) sum = Convert.ToInt32(obj);
 
             return sum;
         }
@@ -199,8 +199,8 @@ namespace TelriTro
         {
             int sum = 0;
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"SELECT COUNT([JOURNAL].[Id]) FROM [JOURNAL] WHERE " + _Expression);
-            if (ox != System.DBNull.Value) sum = Convert.ToInt32(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"SELECT COUNT([JOURNAL].[Id]) FROM [JOURNAL] WHERE " + _Expression);
+            if (obj != System.DBNull.Value) sum = Convert.ToInt32(obj);
 
             return sum;
         }
@@ -209,8 +209,8 @@ namespace TelriTro
             decimal Result = new decimal();
 
             // Returns 0 when the entry is missing or its amount is null.
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"[JOURNAL].[PaymentAmount]", @"[JOURNAL]", @"[JOURNAL].[Id]=" + AId.ToString(), "");
-            if (ox != System.DBNull.Value && ox != null) Result = Convert.ToDecimal(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"[JOURNAL].[PaymentAmount]", @"[JOURNAL]", @"[JOURNAL].[Id]=" + AId.ToString(), "");
+            if (obj != System.DBNull.Value && obj != null) Result = Convert.ToDecimal(obj);
 
             return Result;
         }
@@ -222,8 +222,8 @@ namespace TelriTro
         {
             string result = "";
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[PaymentType]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
-            if (ox != System.DBNull.Value && ox != null) result = ox.ToString();
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[PaymentType]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
+            if (obj != System.DBNull.Value && obj != null) result = obj.ToString();
             return result;
         }
         public static string GetDesignation(int _Id)
@@ -234,8 +234,8 @@ namespace TelriTro
         {
             string result = "";
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[Title]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
-            if (ox != System.DBNull.Value && ox != null) result = ox.ToString();
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[Title]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
+            if (obj != System.DBNull.Value && obj != null) result = obj.ToString();
             return result;
         }
         public static DateTime GetDate(int _Id)
@@ -246,8 +246,8 @@ namespace TelriTro
         {
             // DateTime.MinValue means no row or no date.
             DateTime result = DateTime.MinValue;
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[PaymentDate]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
-            if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[PaymentDate]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
+            if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
             return result;
         }
@@ -264,8 +264,8 @@ namespace TelriTro
             string sqlwhere = (aWhere != "" ? aWhere : "") + @"[JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() + @" AND [JOURNAL].[OperationType]=" + Convert.ToInt32(aOperationType).ToString();
             string sqlend = @"MIN([JOURNAL].[PaymentDate])";
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(sqlend, tablesel, sqlwhere, "");
-            if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(sqlend, tablesel, sqlwhere, "");
+            if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
             return result;
         }
@@ -282,8 +282,8 @@ namespace TelriTro
             string sqlwhere = (aWhere != "" ? aWhere : "") + @"[JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() + @" AND [JOURNAL].[OperationType]=" + Convert.ToInt32(aOperationType).ToString();
             string sqlend = @"MAX([JOURNAL].[PaymentDate])";
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(sqlend, tablesel, sqlwhere, "");
-            if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(sqlend, tablesel, sqlwhere, "");
+            if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
             return result;
         }
@@ -598,12 +598,12 @@ namespace TelriTro
             {
                 DateTime result = DateTime.MinValue;
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(
+                object obj = DataBaseLib.DB.Command.ExeScalar(
                     "SELECT MIN([JOURNAL].[PaymentDate])",
                     Sql.Expression.Journal.Command.From.ToString(),
                     (_Expression != "" ? _Expression + " AND " : "") + (_ActiveOnly ? "[JOURNAL].[Delete]=0 AND " : "") + @"[JOURNAL].[Id_File]=" + _FileId.ToString(),
                     "");
-                if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+                if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
                 return result;
             }
@@ -669,12 +669,12 @@ namespace TelriTro
             {
                 DateTime result = DateTime.MinValue;
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(
+                object obj = DataBaseLib.DB.Command.ExeScalar(
                     "SELECT MAX([JOURNAL].[PaymentDate])",
                     Sql.Expression.Journal.Command.From.ToString(),
                     (_Expression != "" ? _Expression + " AND " : "") + (_ActiveOnly ? "[JOURNAL].[Delete]=0 AND " : "") + @"[JOURNAL].[Id_File]=" + _FileId.ToString(),
                     "");
-                if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+                if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
                 return result;
             }
@@ -722,10 +722,10 @@ namespace TelriTro
                 // stored value of -1.
                 decimal result = -1;
 
-                object ox = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), _Field, _Id);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), _Field, _Id);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = Convert.ToDecimal(ox);
+                    result = Convert.ToDecimal(obj);
                 }
 
                 return result;
@@ -735,10 +735,10 @@ namespace TelriTro
                 // 100 is returned when the row or the field is missing.
                 int result = 100;
 
-                object ox = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), @"VatRound", _Id);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), @"VatRound", _Id);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = Convert.ToInt32(ox);
+                    result = Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -753,10 +753,10 @@ namespace TelriTro
                 // so any decimals are dropped.
                 int result = 100;
 
-                object ox = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), @"VatRate", _Id);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), @"VatRate", _Id);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = Convert.ToInt32(ox);
+                    result = Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -773,10 +773,10 @@ namespace TelriTro
 
                 string r_Sql = @"SELECT " + (_TempTable ? Sql.Expression.Journal.Temp.TotalHT.ToString() : Sql.Expression.Journal.TotalHT.ToString()) + @" FROM [" + r_Table + @"] WHERE [" + r_Table + @"].[Id]=" + _JournalId.ToString();
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                if (ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                if (obj != System.DBNull.Value)
                 {
-                    result = System.Convert.ToDecimal(ox);
+                    result = System.Convert.ToDecimal(obj);
                 }
 
                 return result;
@@ -811,10 +811,10 @@ namespace TelriTro
                 }
 
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                if (ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                if (obj != System.DBNull.Value)
                 {
-                    result = System.Convert.ToDecimal(ox);
+                    result = System.Convert.ToDecimal(obj);
                 }
 
                 return result;
@@ -827,10 +827,10 @@ namespace TelriTro
 
                 string r_Sql = @"SELECT " + (_TempTable ? Sql.Expression.Journal.Temp.Values.TTC.ToString() : Sql.Expression.Journal.Values.TTC.ToString()) + @" FROM [" + r_Table + @"] WHERE [" + r_Table + @"].[Id]=" + _Id.ToString();
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                if (ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                if (obj != System.DBNull.Value)
                 {
-                    result = System.Convert.ToDecimal(ox);
+                    result = System.Convert.ToDecimal(obj);
                 }
 
                 return result;
@@ -841,10 +841,10 @@ namespace TelriTro
 
                 string r_Table = "JOURNALVALUES" + (_TempTable ? "_TEMP" : "");
 
-                object ox = DataBaseLib.DB.Command.ExeScalar("COUNT([" + r_Table + @"].[Id])", "[" + r_Table + @"]", "[" + r_Table + @"].[Id_Journal]=" + _JournalId.ToString(), "");
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar("COUNT([" + r_Table + @"].[Id])", "[" + r_Table + @"]", "[" + r_Table + @"].[Id_Journal]=" + _JournalId.ToString(), "");
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    sum = Convert.ToInt32(ox);
+                    sum = Convert.ToInt32(obj);
                 }
 
                 return sum;
@@ -875,10 +875,10 @@ namespace TelriTro
                 // is added with AND.
                 string r_Sql = "SELECT " + Sql.Expression.Journal.Count.ToString() + " FROM [JOURNAL] WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() + (_WhereExpression != string.Empty ? " AND " : "") + _WhereExpression;
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = System.Convert.ToInt32(ox);
+                    result = System.Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -920,10 +920,10 @@ namespace TelriTro
                         // when nothing matches.
                         string r_Sql = "SELECT SUM(" + Sql.Expression.Journal.TotalHT.ToString(false) + ") FROM JOURNAL WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + _FileId.ToString() + (_Expression != "" ? " AND " + _Expression : "");
 
-                        object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                        if (ox != null && ox != System.DBNull.Value)
+                        object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                        if (obj != null && obj != System.DBNull.Value)
                         {
-                            result = System.Convert.ToDecimal(ox);
+                            result = System.Convert.ToDecimal(obj);
                         }
 
                         return result;
@@ -953,10 +953,10 @@ namespace TelriTro
 
                         string r_Sql = "SELECT SUM(" + Sql.Expression.Journal.TotalTVA.ToString(false) + ") FROM JOURNAL WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + _FileId.ToString() + (_Expression != "" ? " AND " + _Expression : "");
 
-                        object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                        if (ox != null && ox != System.DBNull.Value)
+                        object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                        if (obj != null && obj != System.DBNull.Value)
                         {
-                            result = System.Convert.ToDecimal(ox);
+                            result = System.Convert.ToDecimal(obj);
                         }
 
                         return result;
@@ -982,10 +982,10 @@ namespace TelriTro
 
                         string r_Sql = "SELECT SUM(" + Sql.Expression.Journal.TotalTTC.ToString(false) + ") FROM JOURNAL WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + _FileId.ToString() + (_Expression != "" ? " AND " + _Expression : "");
 
-                        object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                        if (ox != null && ox != System.DBNull.Value)
+                        object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                        if (obj != null && obj != System.DBNull.Value)
                         {
-                            result = System.Convert.ToDecimal(ox);
+                            result = System.Convert.ToDecimal(obj);
                         }
 
                         return result;
@@ -1011,10 +1011,10 @@ namespace TelriTro
 
                 string r_Table = "JOURNAL" + (_TempTable ? "_TEMP" : "");
 
-                object ox = DataBaseLib.DB.Command.ExeScalar("[" + r_Table + @"].[OperationType]", "[" + r_Table + @"]", "[" + r_Table + @"].[Id]=" + _JournalId.ToString(), "");
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar("[" + r_Table + @"].[OperationType]", "[" + r_Table + @"]", "[" + r_Table + @"].[Id]=" + _JournalId.ToString(), "");
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = (Journal.Type)Convert.ToInt32(ox);
+                    result = (Journal.Type)Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -1095,10 +1095,10 @@ namespace TelriTro
                 // Defaults to None when the row is missing.
                 Journal.Type result = Journal.Type.None;
 
-                object ox = DataBaseLib.DB.Direct.GetField(@"JOURNAL", @"OperationType", _Id);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Direct.GetField(@"JOURNAL", @"OperationType", _Id);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = (Journal.Type)Convert.ToInt32(ox);
+                    result = (Journal.Type)Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -1119,8 +1119,8 @@ namespace TelriTro
             {
                 int result = 0;
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(@"SELECT MAX([JOURNAL].[OperationNo]) FROM [JOURNAL] WHERE [JOURNAL].[Id_File]=" + _FileId.ToString() + " AND [JOURNAL].[OperationType]=" + Convert.ToInt32(_OperationType).ToString() + @" AND strftime('%Y', [JOURNAL].[PaymentDate])='" + _Year.ToString() + "'");
-                if (ox != null && ox != System.DBNull.Value) result = Convert.ToInt32(ox);
+                object obj = DataBaseLib.DB.Command.ExeScalar(@"SELECT MAX([JOURNAL].[OperationNo]) FROM [JOURNAL] WHERE [JOURNAL].[Id_File]=" + _FileId.ToString() + " AND [JOURNAL].[OperationType]=" + Convert.ToInt32(_OperationType).ToString() + @" AND strftime('%Y', [JOURNAL].[PaymentDate])='" + _Year.ToString() + "'");
+                if (obj != null && obj != System.DBNull.Value) result = Convert.ToInt32(obj);
 
                 return result;
             }
@@ -1959,8 +1959,8 @@ namespace TelriTro
                 if (_Id != -1) where_Sql += " AND [JOURNAL].[Id]=" + _Id.ToString();
                 if (_OperationType != Journal.Type.None) where_Sql += " AND [JOURNAL].[OperationType]=" + Convert.ToInt32(_OperationType).ToString();
 
-                object ox = DataBaseLib.DB.Command.ExeScalar("COUNT(DISTINCT [JOURNALVALUES].[VatRate])", "[JOURNALVALUES] LEFT JOIN [JOURNAL] ON [JOURNALVALUES].[Id_Journal] = [JOURNAL].[Id] ", where_Sql, "");
-                if (ox != System.DBNull.Value) result += Convert.ToInt32(ox);
+                object obj = DataBaseLib.DB.Command.ExeScalar("COUNT(DISTINCT [JOURNALVALUES].[VatRate])", "[JOURNALVALUES] LEFT JOIN [JOURNAL] ON [JOURNALVALUES].[Id_Journal] = [JOURNAL].[Id] ", where_Sql, "");
+                if (obj != System.DBNull.Value) result += Convert.ToInt32(obj);
 
                 return result;
             }
