@@ -59,46 +59,46 @@ namespace TelriTro
         /// </summary>
         public static int Add(bool _TempTable, bool _AddJournalValue, bool _AddLog, int _RefId, int _ItemId, int _DocumentId, Journal.Type _OperationType, DateTime _PaymentDate, decimal _AmountHT, decimal _VatRate, int _VatRound, decimal _AmountTTC, string _PaymentType, string _DocumentRef, string _Title, string _Comment, Micro.Activity.Type _RefType, bool _SAP, decimal _SAPHourlyRate, string _SAPDuration, string _SAPTitle, bool _TVA, bool _Close, DateTime _CloseDate, bool _Delete, DateTime _DeleteDate)
         {
-            string tband = @"JOURNAL" + (_TempTable ? "_TEMP" : "");
+            string r_Table = @"JOURNAL" + (_TempTable ? "_TEMP" : "");
 
             // The row exists with no fields set until Post runs. A failure between these steps
             // leaves an empty row in the table.
-            int id = DataBaseLib.DB.Tools.AddNewEmptyRecord("[" + tband + "]");
+            int id = DataBaseLib.DB.Tools.AddNewEmptyRecord("[" + r_Table + "]");
 
-            var da = new DataBaseLib.DB.QueryDataSet();
-            da.Sql.Lines.Add(@"SELECT * FROM [" + tband + "] WHERE [Id]=" + id.ToString());
-            da.Open();
-            da.SetField(@"Add_Date", DateTime.Now);
-            da.SetField(@"Mod_Date", DateTime.Now);
-            da.SetField(@"Id_File", AppData.Id_File);
-            da.SetField(@"Id_Ref", _RefId);
-            da.SetField(@"Id_Item", _ItemId);
-            da.SetField(@"Id_Document", _DocumentId);
-            da.SetField(@"OperationType", Convert.ToInt32(_OperationType));
-            da.SetField(@"PaymentDate", _PaymentDate);
-            da.SetField(@"PaymentAmount", _AmountTTC);
-            da.SetField(@"PaymentType", _PaymentType);
-            da.SetField(@"DocumentRef", _DocumentRef);
-            da.SetField(@"Title", _Title);
-            da.SetField(@"Comment", _Comment);
-            da.SetField(@"RefType", Convert.ToInt32(_RefType));
-            da.SetField(@"SAP", _SAP);
-            da.SetField(@"SAP_HourlyRate", _SAPHourlyRate);
+            var qry = new DataBaseLib.DB.QueryDataSet();
+            qry.Sql.Lines.Add(@"SELECT * FROM [" + r_Table + "] WHERE [Id]=" + id.ToString());
+            qry.Open();
+            qry.SetField(@"Add_Date", DateTime.Now);
+            qry.SetField(@"Mod_Date", DateTime.Now);
+            qry.SetField(@"Id_File", AppData.Id_File);
+            qry.SetField(@"Id_Ref", _RefId);
+            qry.SetField(@"Id_Item", _ItemId);
+            qry.SetField(@"Id_Document", _DocumentId);
+            qry.SetField(@"OperationType", Convert.ToInt32(_OperationType));
+            qry.SetField(@"PaymentDate", _PaymentDate);
+            qry.SetField(@"PaymentAmount", _AmountTTC);
+            qry.SetField(@"PaymentType", _PaymentType);
+            qry.SetField(@"DocumentRef", _DocumentRef);
+            qry.SetField(@"Title", _Title);
+            qry.SetField(@"Comment", _Comment);
+            qry.SetField(@"RefType", Convert.ToInt32(_RefType));
+            qry.SetField(@"SAP", _SAP);
+            qry.SetField(@"SAP_HourlyRate", _SAPHourlyRate);
             // An empty duration is stored as "00:00".
-            da.SetField(@"SAP_Duration", (_SAPDuration == "" ? "00:00" : _SAPDuration));
-            da.SetField(@"SAP_Title", _SAPTitle);
+            qry.SetField(@"SAP_Duration", (_SAPDuration == "" ? "00:00" : _SAPDuration));
+            qry.SetField(@"SAP_Title", _SAPTitle);
             // The number is one past the highest OperationNo found for the payment year, counting
             // deleted rows too. For example, with numbers 1 to 7 in 2023, the new entry gets 8.
             // Two inserts that run at the same time can read the same maximum.
-            da.SetField(@"OperationNo", Journal.OperationNo.Last(_OperationType, _PaymentDate.Year) + 1);
-            da.SetField(@"TVA", _TVA);
-            da.SetField(@"Close", _Close);
-            da.SetField(@"CloseDate", _CloseDate);
-            da.SetField(@"Delete", _Delete);
-            da.SetField(@"DeleteDate", _DeleteDate);
-            da.Post();
-            da.Close();
-            da.Dispose();
+            qry.SetField(@"OperationNo", Journal.OperationNo.Last(_OperationType, _PaymentDate.Year) + 1);
+            qry.SetField(@"TVA", _TVA);
+            qry.SetField(@"Close", _Close);
+            qry.SetField(@"CloseDate", _CloseDate);
+            qry.SetField(@"Delete", _Delete);
+            qry.SetField(@"DeleteDate", _DeleteDate);
+            qry.Post();
+            qry.Close();
+            qry.Dispose();
 
             // Only one value line is added, holding the full HT amount at one rate. Entries with
             // several rates need further calls to JournalValue.Add.
@@ -147,21 +147,21 @@ namespace TelriTro
             int newid = DataBaseLib.DB.Tools.DuplicateRecord(@"JOURNAL", _Id);
             DataBaseLib.DB.Direct.SetField(@"JOURNAL", @"IdKey", newid, Guid.NewGuid().ToString());
 
-            var da = new DataBaseLib.DB.QueryDataSet();
-            da.Sql.Lines.Add(@"SELECT * FROM [JOURNALVALUES] WHERE [JOURNALVALUES].[Id_Journal]=" + _Id.ToString());
+            var qry = new DataBaseLib.DB.QueryDataSet();
+            qry.Sql.Lines.Add(@"SELECT * FROM [JOURNALVALUES] WHERE [JOURNALVALUES].[Id_Journal]=" + _Id.ToString());
 
-            da.Open();
-            if (!da.IsEmpty())
+            qry.Open();
+            if (!qry.IsEmpty())
             {
                 do
                 {
-                    int id = DataBaseLib.DB.Tools.DuplicateRecord(@"JOURNALVALUES", Convert.ToInt32(da.GetField(@"Id")));
+                    int id = DataBaseLib.DB.Tools.DuplicateRecord(@"JOURNALVALUES", Convert.ToInt32(qry.GetField(@"Id")));
                     DataBaseLib.DB.Direct.SetField(@"JOURNALVALUES", @"Id_Journal", id, newid);
                     DataBaseLib.DB.Direct.SetField(@"JOURNALVALUES", @"IdKey", id, Guid.NewGuid().ToString());
-                    da.Next();
-                } while (!da.Eof);
+                    qry.Next();
+                } while (!qry.Eof);
             }
-            da.Dispose();
+            qry.Dispose();
 
             return newid;
         }
@@ -690,25 +690,25 @@ namespace TelriTro
             /// </summary>
             public static int Add(bool _TempTable, int _JournalId, decimal _HTAmount, decimal _VatRate, int _VatRound)
             {
-                string tband = @"JOURNALVALUES" + (_TempTable ? "_TEMP" : "");
+                string r_Table = @"JOURNALVALUES" + (_TempTable ? "_TEMP" : "");
 
-                int id = DataBaseLib.DB.Tools.AddNewEmptyRecord(@"[" + tband + "]");
+                int id = DataBaseLib.DB.Tools.AddNewEmptyRecord(@"[" + r_Table + "]");
 
-                var da = new DataBaseLib.DB.QueryDataSet();
-                da.Sql.Lines.Add(@"SELECT *");
-                da.Sql.Lines.Add(@"FROM [" + tband + "] WHERE [Id]=" + id.ToString());
+                var qry = new DataBaseLib.DB.QueryDataSet();
+                qry.Sql.Lines.Add(@"SELECT *");
+                qry.Sql.Lines.Add(@"FROM [" + r_Table + "] WHERE [Id]=" + id.ToString());
 
-                da.Open();
-                da.SetField(@"Id_File", AppData.Id_File);
-                da.SetField(@"Id_Journal", _JournalId);
-                da.SetField(@"Add_Date", DateTime.Now);
-                da.SetField(@"Mod_Date", DateTime.Now);
-                da.SetField(@"HTAmount", _HTAmount);
-                da.SetField(@"VatRate", _VatRate);
-                da.SetField(@"VatRound", _VatRound);
-                da.Post();
-                da.Close();
-                da.Dispose();
+                qry.Open();
+                qry.SetField(@"Id_File", AppData.Id_File);
+                qry.SetField(@"Id_Journal", _JournalId);
+                qry.SetField(@"Add_Date", DateTime.Now);
+                qry.SetField(@"Mod_Date", DateTime.Now);
+                qry.SetField(@"HTAmount", _HTAmount);
+                qry.SetField(@"VatRate", _VatRate);
+                qry.SetField(@"VatRound", _VatRound);
+                qry.Post();
+                qry.Close();
+                qry.Dispose();
 
                 return id;
             }
