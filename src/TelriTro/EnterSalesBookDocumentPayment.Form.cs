@@ -170,7 +170,7 @@ namespace TelriTro
 				this.BookDocumentLifeCycleId = Sales.BookDocument.GetLifeCycleId(this.BookDocumentId);
 			}
 			// Decides once whether the HT/VAT layout is used; every later branch keys on this.TVA.
-			if (Sales.BookDocument.TVA.Enabled(this.BookDocumentId) || (!this.TempTable && Journal.TVA.With((int)this.JournalId)))
+			if (Sales.BookDocument.TVA.Enabled(this.BookDocumentId) || (!this.TempTable && Journal.TVA.With(this.JournalId)))
 				this.TVA = true;
 
 			// JournalId -1 means a new entry, and new entries are always built in the temp table.

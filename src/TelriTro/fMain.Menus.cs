@@ -168,7 +168,7 @@ namespace TelriTro
 						{
 								// With only one panel visible, both get a third of Pan_Right;
 								// integer division truncates, so 100 px gives 33 px each.
-								Pan_Right_ChartYearCAEvolution.Height	= (int)(Pan_Right.Height / 3);
+								Pan_Right_ChartYearCAEvolution.Height	= Pan_Right.Height / 3;
 								Pan_Right_DashBoard.Height				= Pan_Right_ChartYearCAEvolution.Height;
 						}
 						
