@@ -113,8 +113,7 @@ namespace TelriTro
                 /// </summary>
                 public static int Count(int _BookDocumentId, int _DetailId, bool _TempTable)
                 {
-                    int iCount = DataBaseLib.DB.Command.RecordCount("[" + TableName(_TempTable) + "]", "[" + TableName(_TempTable) + "].[Id_BookDocument]=" + _BookDocumentId.ToString() + (_DetailId != -1 ? " AND [" + TableName(_TempTable) + "].[Id]!=" + _DetailId.ToString() : ""));
-                    return iCount;
+                    return DataBaseLib.DB.Command.RecordCount("[" + TableName(_TempTable) + "]", "[" + TableName(_TempTable) + "].[Id_BookDocument]=" + _BookDocumentId.ToString() + (_DetailId != -1 ? " AND [" + TableName(_TempTable) + "].[Id]!=" + _DetailId.ToString() : ""));
                 }
 
                 public static int GetItemId(int aId)

@@ -145,8 +145,7 @@ namespace TelriTro
 
             public static String GetFromCommand()
             {
-                String result = "[SUPPLIER]";
-                return result;
+                return "[SUPPLIER]";
             }
 
             public class Keyword
