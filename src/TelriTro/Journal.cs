@@ -59,46 +59,46 @@ namespace TelriTro
         /// </summary>
         public static int Add(bool _TempTable, bool _AddJournalValue, bool _AddLog, int _RefId, int _ItemId, int _DocumentId, Journal.Type _OperationType, DateTime _PaymentDate, decimal _AmountHT, decimal _VatRate, int _VatRound, decimal _AmountTTC, string _PaymentType, string _DocumentRef, string _Title, string _Comment, Micro.Activity.Type _RefType, bool _SAP, decimal _SAPHourlyRate, string _SAPDuration, string _SAPTitle, bool _TVA, bool _Close, DateTime _CloseDate, bool _Delete, DateTime _DeleteDate)
         {
-            string tband = @"JOURNAL" + (_TempTable ? "_TEMP" : "");
+            string r_Table = @"JOURNAL" + (_TempTable ? "_TEMP" : "");
 
             // The row exists with no fields set until Post runs. A failure between these steps
             // leaves an empty row in the table.
-            int id = DataBaseLib.DB.Tools.AddNewEmptyRecord("[" + tband + "]");
+            int id = DataBaseLib.DB.Tools.AddNewEmptyRecord("[" + r_Table + "]");
 
-            var da = new DataBaseLib.DB.QueryDataSet();
-            da.Sql.Lines.Add(@"SELECT * FROM [" + tband + "] WHERE [Id]=" + id.ToString());
-            da.Open();
-            da.SetField(@"Add_Date", DateTime.Now);
-            da.SetField(@"Mod_Date", DateTime.Now);
-            da.SetField(@"Id_File", AppData.Id_File);
-            da.SetField(@"Id_Ref", _RefId);
-            da.SetField(@"Id_Item", _ItemId);
-            da.SetField(@"Id_Document", _DocumentId);
-            da.SetField(@"OperationType", Convert.ToInt32(_OperationType));
-            da.SetField(@"PaymentDate", _PaymentDate);
-            da.SetField(@"PaymentAmount", _AmountTTC);
-            da.SetField(@"PaymentType", _PaymentType);
-            da.SetField(@"DocumentRef", _DocumentRef);
-            da.SetField(@"Title", _Title);
-            da.SetField(@"Comment", _Comment);
-            da.SetField(@"RefType", Convert.ToInt32(_RefType));
-            da.SetField(@"SAP", _SAP);
-            da.SetField(@"SAP_HourlyRate", _SAPHourlyRate);
+            var qry = new DataBaseLib.DB.QueryDataSet();
+            qry.Sql.Lines.Add(@"SELECT * FROM [" + r_Table + "] WHERE [Id]=" + id.ToString());
+            qry.Open();
+            qry.SetField(@"Add_Date", DateTime.Now);
+            qry.SetField(@"Mod_Date", DateTime.Now);
+            qry.SetField(@"Id_File", AppData.Id_File);
+            qry.SetField(@"Id_Ref", _RefId);
+            qry.SetField(@"Id_Item", _ItemId);
+            qry.SetField(@"Id_Document", _DocumentId);
+            qry.SetField(@"OperationType", Convert.ToInt32(_OperationType));
+            qry.SetField(@"PaymentDate", _PaymentDate);
+            qry.SetField(@"PaymentAmount", _AmountTTC);
+            qry.SetField(@"PaymentType", _PaymentType);
+            qry.SetField(@"DocumentRef", _DocumentRef);
+            qry.SetField(@"Title", _Title);
+            qry.SetField(@"Comment", _Comment);
+            qry.SetField(@"RefType", Convert.ToInt32(_RefType));
+            qry.SetField(@"SAP", _SAP);
+            qry.SetField(@"SAP_HourlyRate", _SAPHourlyRate);
             // An empty duration is stored as "00:00".
-            da.SetField(@"SAP_Duration", (_SAPDuration == "" ? "00:00" : _SAPDuration));
-            da.SetField(@"SAP_Title", _SAPTitle);
+            qry.SetField(@"SAP_Duration", (_SAPDuration == "" ? "00:00" : _SAPDuration));
+            qry.SetField(@"SAP_Title", _SAPTitle);
             // The number is one past the highest OperationNo found for the payment year, counting
             // deleted rows too. For example, with numbers 1 to 7 in 2023, the new entry gets 8.
             // Two inserts that run at the same time can read the same maximum.
-            da.SetField(@"OperationNo", Journal.OperationNo.Last(_OperationType, _PaymentDate.Year) + 1);
-            da.SetField(@"TVA", _TVA);
-            da.SetField(@"Close", _Close);
-            da.SetField(@"CloseDate", _CloseDate);
-            da.SetField(@"Delete", _Delete);
-            da.SetField(@"DeleteDate", _DeleteDate);
-            da.Post();
-            da.Close();
-            da.Dispose();
+            qry.SetField(@"OperationNo", Journal.OperationNo.Last(_OperationType, _PaymentDate.Year) + 1);
+            qry.SetField(@"TVA", _TVA);
+            qry.SetField(@"Close", _Close);
+            qry.SetField(@"CloseDate", _CloseDate);
+            qry.SetField(@"Delete", _Delete);
+            qry.SetField(@"DeleteDate", _DeleteDate);
+            qry.Post();
+            qry.Close();
+            qry.Dispose();
 
             // Only one value line is added, holding the full HT amount at one rate. Entries with
             // several rates need further calls to JournalValue.Add.
@@ -147,21 +147,21 @@ namespace TelriTro
             int newid = DataBaseLib.DB.Tools.DuplicateRecord(@"JOURNAL", _Id);
             DataBaseLib.DB.Direct.SetField(@"JOURNAL", @"IdKey", newid, Guid.NewGuid().ToString());
 
-            var da = new DataBaseLib.DB.QueryDataSet();
-            da.Sql.Lines.Add(@"SELECT * FROM [JOURNALVALUES] WHERE [JOURNALVALUES].[Id_Journal]=" + _Id.ToString());
+            var qry = new DataBaseLib.DB.QueryDataSet();
+            qry.Sql.Lines.Add(@"SELECT * FROM [JOURNALVALUES] WHERE [JOURNALVALUES].[Id_Journal]=" + _Id.ToString());
 
-            da.Open();
-            if (!da.IsEmpty())
+            qry.Open();
+            if (!qry.IsEmpty())
             {
                 do
                 {
-                    int id = DataBaseLib.DB.Tools.DuplicateRecord(@"JOURNALVALUES", Convert.ToInt32(da.GetField(@"Id")));
+                    int id = DataBaseLib.DB.Tools.DuplicateRecord(@"JOURNALVALUES", Convert.ToInt32(qry.GetField(@"Id")));
                     DataBaseLib.DB.Direct.SetField(@"JOURNALVALUES", @"Id_Journal", id, newid);
                     DataBaseLib.DB.Direct.SetField(@"JOURNALVALUES", @"IdKey", id, Guid.NewGuid().ToString());
-                    da.Next();
-                } while (!da.Eof);
+                    qry.Next();
+                } while (!qry.Eof);
             }
-            da.Dispose();
+            qry.Dispose();
 
             return newid;
         }
@@ -176,9 +176,9 @@ namespace TelriTro
 
             // A year of 1000 or below means no year filter. The year is matched as text against
             // strftime('%Y').
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"SELECT COUNT([JOURNAL].[Id]) FROM [JOURNAL] WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() +
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"SELECT COUNT([JOURNAL].[Id]) FROM [JOURNAL] WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() +
                 (_Year > 1000 ? @" AND strftime('%Y', [JOURNAL].[PaymentDate])='" + _Year.ToString() + "'" : ""));
-            if (ox != System.DBNull.Value) sum = Convert.ToInt32(ox);
+            if (obj != System.DBNull.Value) sum = Convert.ToInt32(obj);
 
             return sum;
         }
@@ -199,8 +199,8 @@ namespace TelriTro
         {
             int sum = 0;
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"SELECT COUNT([JOURNAL].[Id]) FROM [JOURNAL] WHERE " + _Expression);
-            if (ox != System.DBNull.Value) sum = Convert.ToInt32(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"SELECT COUNT([JOURNAL].[Id]) FROM [JOURNAL] WHERE " + _Expression);
+            if (obj != System.DBNull.Value) sum = Convert.ToInt32(obj);
 
             return sum;
         }
@@ -209,8 +209,8 @@ namespace TelriTro
             decimal Result = new decimal();
 
             // Returns 0 when the entry is missing or its amount is null.
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"[JOURNAL].[PaymentAmount]", @"[JOURNAL]", @"[JOURNAL].[Id]=" + AId.ToString(), "");
-            if (ox != System.DBNull.Value && ox != null) Result = Convert.ToDecimal(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"[JOURNAL].[PaymentAmount]", @"[JOURNAL]", @"[JOURNAL].[Id]=" + AId.ToString(), "");
+            if (obj != System.DBNull.Value && obj != null) Result = Convert.ToDecimal(obj);
 
             return Result;
         }
@@ -222,8 +222,8 @@ namespace TelriTro
         {
             string result = "";
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[PaymentType]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
-            if (ox != System.DBNull.Value && ox != null) result = ox.ToString();
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[PaymentType]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
+            if (obj != System.DBNull.Value && obj != null) result = obj.ToString();
             return result;
         }
         public static string GetDesignation(int _Id)
@@ -234,8 +234,8 @@ namespace TelriTro
         {
             string result = "";
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[Title]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
-            if (ox != System.DBNull.Value && ox != null) result = ox.ToString();
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[Title]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
+            if (obj != System.DBNull.Value && obj != null) result = obj.ToString();
             return result;
         }
         public static DateTime GetDate(int _Id)
@@ -246,8 +246,8 @@ namespace TelriTro
         {
             // DateTime.MinValue means no row or no date.
             DateTime result = DateTime.MinValue;
-            object ox = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[PaymentDate]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
-            if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(@"[" + TableName(_TempTable) + "].[PaymentDate]", @"[" + TableName(_TempTable) + "]", @"[" + TableName(_TempTable) + "].[Id]=" + _Id.ToString(), "");
+            if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
             return result;
         }
@@ -264,8 +264,8 @@ namespace TelriTro
             string sqlwhere = (aWhere != "" ? aWhere : "") + @"[JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() + @" AND [JOURNAL].[OperationType]=" + Convert.ToInt32(aOperationType).ToString();
             string sqlend = @"MIN([JOURNAL].[PaymentDate])";
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(sqlend, tablesel, sqlwhere, "");
-            if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(sqlend, tablesel, sqlwhere, "");
+            if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
             return result;
         }
@@ -282,8 +282,8 @@ namespace TelriTro
             string sqlwhere = (aWhere != "" ? aWhere : "") + @"[JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() + @" AND [JOURNAL].[OperationType]=" + Convert.ToInt32(aOperationType).ToString();
             string sqlend = @"MAX([JOURNAL].[PaymentDate])";
 
-            object ox = DataBaseLib.DB.Command.ExeScalar(sqlend, tablesel, sqlwhere, "");
-            if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+            object obj = DataBaseLib.DB.Command.ExeScalar(sqlend, tablesel, sqlwhere, "");
+            if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
             return result;
         }
@@ -370,11 +370,11 @@ namespace TelriTro
                     f.Refresh();
                     System.Windows.Forms.Application.DoEvents();
 
-                    System.Xml.XmlDocument xd = new System.Xml.XmlDocument();
-                    xd.Load(new System.Xml.XmlTextReader(new System.IO.StringReader(_XmlImportModel)));
+                    System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+                    xmlDoc.Load(new System.Xml.XmlTextReader(new System.IO.StringReader(_XmlImportModel)));
 
-                    var nl = XmlLib.Struc.GetNodeNameList(xd, @"Columns/Column");
-                    if (nl != null)
+                    var columnNames = XmlLib.Struc.GetNodeNameList(xmlDoc, @"Columns/Column");
+                    if (columnNames != null)
                     {
                         // Starts at 1 to skip the header line.
                         for (int k = 1; k < _ImportData.Length; k++)
@@ -386,32 +386,32 @@ namespace TelriTro
 
                             // Every character of _Separator acts as a separator on its own, so a
                             // separator of two characters splits on either one.
-                            string[] pp = _ImportData[k].Split(_Separator.ToCharArray());
-                            foreach (string jp in XmlLib.Struc.GetNodeNameList(xd, @"Columns/Column"))
+                            string[] splitLine = _ImportData[k].Split(_Separator.ToCharArray());
+                            foreach (string columnName in XmlLib.Struc.GetNodeNameList(xmlDoc, @"Columns/Column"))
                             {
-                                string ju = XmlLib.Struc.GetNodeContent(xd, @"Columns/Column[@name='" + jp + @"']/FieldName");
-                                string up = XmlLib.Struc.GetNodeContent(xd, @"Columns/Column[@name='" + jp + @"']/ImportColumnTitle");
+                                string fieldName = XmlLib.Struc.GetNodeContent(xmlDoc, @"Columns/Column[@name='" + columnName + @"']/FieldName");
+                                string importColumnTitle = XmlLib.Struc.GetNodeContent(xmlDoc, @"Columns/Column[@name='" + columnName + @"']/ImportColumnTitle");
                                 // A column whose title is not in the header gives -1 and is
                                 // skipped.
-                                int kz = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], up, _Separator);
+                                int indxInSource = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], importColumnTitle, _Separator);
 
-                                string mn = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"Sql", ju);
-                                if (kz > -1 & kz < pp.Length)
+                                string sqlFieldName = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"Sql", fieldName);
+                                if (indxInSource > -1 & indxInSource < splitLine.Length)
                                 {
                                     // Empty cells and values that fail the type check are left out
                                     // of the row rather than stored as empty values.
-                                    if (pp[kz] != string.Empty)
+                                    if (splitLine[indxInSource] != string.Empty)
                                     {
-                                        string pz = pp[kz];
+                                        string importSplitData = splitLine[indxInSource];
 
-                                        System.Type ot = DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"DataType", ju));
-                                        if (DataBaseLib.IO.Text.Import.CheckDataType(ot, pz))
+                                        System.Type dataType = DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"DataType", fieldName));
+                                        if (DataBaseLib.IO.Text.Import.CheckDataType(dataType, importSplitData))
                                         {
-                                            if (DataBaseLib.IO.GetTableName(mn) == @"ITEM")
+                                            if (DataBaseLib.IO.GetTableName(sqlFieldName) == @"ITEM")
                                             {
                                                 // Values are escaped before they are put into the
                                                 // XML.
-                                                ExportModel += @"<Column name='" + ju + @"'>" + "" + '\n' + @"<Value>" + System.Security.SecurityElement.Escape(pz) + @"</Value>" + "" + '\n' + @"</Column>" + '\n';
+                                                ExportModel += @"<Column name='" + fieldName + @"'>" + "" + '\n' + @"<Value>" + System.Security.SecurityElement.Escape(importSplitData) + @"</Value>" + "" + '\n' + @"</Column>" + '\n';
                                             }
                                         }
                                     }
@@ -443,9 +443,9 @@ namespace TelriTro
                                 DataBaseLib.DB.QueryDataSet qry = new DataBaseLib.DB.QueryDataSet();
 
                                 string new_sql_1 = "SELECT [ITEM].[Id], [ITEM].[Id_File], [ITEM].[Add_Date], [ITEM].[Mod_Date], [ITEM].[Img]";
-                                foreach (string ax in CommonLib.DataList.Xml.GetNameList(_XmlImportModel))
+                                foreach (string nodeName in CommonLib.DataList.Xml.GetNameList(_XmlImportModel))
                                 {
-                                    new_sql_1 += ", " + XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"Sql", ax) + " as " + ax;
+                                    new_sql_1 += ", " + XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"Sql", nodeName) + " as " + nodeName;
                                 }
 
                                 qry.Sql.Lines.Add(new_sql_1);
@@ -470,15 +470,15 @@ namespace TelriTro
                                 qry.Post();
 
 
-                                foreach (string ax in XmlLib.DataModel.GetNameList(ExportModel))
+                                foreach (string nodeName in XmlLib.DataModel.GetNameList(ExportModel))
                                 {
-                                    string v = XmlLib.DataModel.GetData(ExportModel, ax, @"Value");
+                                    string v = XmlLib.DataModel.GetData(ExportModel, nodeName, @"Value");
 
-                                    qry.SetField(ax, v);
+                                    qry.SetField(nodeName, v);
 
                                     // Each imported value is also added to the combo list named in
                                     // the fields model for that column.
-                                    DataBaseLib.IO.Text.Import.UpDateComboBox(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"ComboBoxFieldName", ax), ax, v, -1);
+                                    DataBaseLib.IO.Text.Import.UpDateComboBox(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, @"Name", @"ComboBoxFieldName", nodeName), nodeName, v, -1);
                                 }
                                 qry.Post();
                                 qry.Close();
@@ -598,12 +598,12 @@ namespace TelriTro
             {
                 DateTime result = DateTime.MinValue;
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(
+                object obj = DataBaseLib.DB.Command.ExeScalar(
                     "SELECT MIN([JOURNAL].[PaymentDate])",
                     Sql.Expression.Journal.Command.From.ToString(),
                     (_Expression != "" ? _Expression + " AND " : "") + (_ActiveOnly ? "[JOURNAL].[Delete]=0 AND " : "") + @"[JOURNAL].[Id_File]=" + _FileId.ToString(),
                     "");
-                if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+                if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
                 return result;
             }
@@ -669,12 +669,12 @@ namespace TelriTro
             {
                 DateTime result = DateTime.MinValue;
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(
+                object obj = DataBaseLib.DB.Command.ExeScalar(
                     "SELECT MAX([JOURNAL].[PaymentDate])",
                     Sql.Expression.Journal.Command.From.ToString(),
                     (_Expression != "" ? _Expression + " AND " : "") + (_ActiveOnly ? "[JOURNAL].[Delete]=0 AND " : "") + @"[JOURNAL].[Id_File]=" + _FileId.ToString(),
                     "");
-                if (ox != null && ox != System.DBNull.Value) result = Convert.ToDateTime(ox);
+                if (obj != null && obj != System.DBNull.Value) result = Convert.ToDateTime(obj);
 
                 return result;
             }
@@ -690,25 +690,25 @@ namespace TelriTro
             /// </summary>
             public static int Add(bool _TempTable, int _JournalId, decimal _HTAmount, decimal _VatRate, int _VatRound)
             {
-                string tband = @"JOURNALVALUES" + (_TempTable ? "_TEMP" : "");
+                string r_Table = @"JOURNALVALUES" + (_TempTable ? "_TEMP" : "");
 
-                int id = DataBaseLib.DB.Tools.AddNewEmptyRecord(@"[" + tband + "]");
+                int id = DataBaseLib.DB.Tools.AddNewEmptyRecord(@"[" + r_Table + "]");
 
-                var da = new DataBaseLib.DB.QueryDataSet();
-                da.Sql.Lines.Add(@"SELECT *");
-                da.Sql.Lines.Add(@"FROM [" + tband + "] WHERE [Id]=" + id.ToString());
+                var qry = new DataBaseLib.DB.QueryDataSet();
+                qry.Sql.Lines.Add(@"SELECT *");
+                qry.Sql.Lines.Add(@"FROM [" + r_Table + "] WHERE [Id]=" + id.ToString());
 
-                da.Open();
-                da.SetField(@"Id_File", AppData.Id_File);
-                da.SetField(@"Id_Journal", _JournalId);
-                da.SetField(@"Add_Date", DateTime.Now);
-                da.SetField(@"Mod_Date", DateTime.Now);
-                da.SetField(@"HTAmount", _HTAmount);
-                da.SetField(@"VatRate", _VatRate);
-                da.SetField(@"VatRound", _VatRound);
-                da.Post();
-                da.Close();
-                da.Dispose();
+                qry.Open();
+                qry.SetField(@"Id_File", AppData.Id_File);
+                qry.SetField(@"Id_Journal", _JournalId);
+                qry.SetField(@"Add_Date", DateTime.Now);
+                qry.SetField(@"Mod_Date", DateTime.Now);
+                qry.SetField(@"HTAmount", _HTAmount);
+                qry.SetField(@"VatRate", _VatRate);
+                qry.SetField(@"VatRound", _VatRound);
+                qry.Post();
+                qry.Close();
+                qry.Dispose();
 
                 return id;
             }
@@ -722,10 +722,10 @@ namespace TelriTro
                 // stored value of -1.
                 decimal result = -1;
 
-                object ox = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), _Field, _Id);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), _Field, _Id);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = Convert.ToDecimal(ox);
+                    result = Convert.ToDecimal(obj);
                 }
 
                 return result;
@@ -735,10 +735,10 @@ namespace TelriTro
                 // 100 is returned when the row or the field is missing.
                 int result = 100;
 
-                object ox = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), @"VatRound", _Id);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), @"VatRound", _Id);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = Convert.ToInt32(ox);
+                    result = Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -753,10 +753,10 @@ namespace TelriTro
                 // so any decimals are dropped.
                 int result = 100;
 
-                object ox = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), @"VatRate", _Id);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Direct.GetField(@"JOURNALVALUES" + (_TempTable ? "_TEMP" : ""), @"VatRate", _Id);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = Convert.ToInt32(ox);
+                    result = Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -773,10 +773,10 @@ namespace TelriTro
 
                 string r_Sql = @"SELECT " + (_TempTable ? Sql.Expression.Journal.Temp.TotalHT.ToString() : Sql.Expression.Journal.TotalHT.ToString()) + @" FROM [" + r_Table + @"] WHERE [" + r_Table + @"].[Id]=" + _JournalId.ToString();
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                if (ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                if (obj != System.DBNull.Value)
                 {
-                    result = System.Convert.ToDecimal(ox);
+                    result = System.Convert.ToDecimal(obj);
                 }
 
                 return result;
@@ -811,10 +811,10 @@ namespace TelriTro
                 }
 
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                if (ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                if (obj != System.DBNull.Value)
                 {
-                    result = System.Convert.ToDecimal(ox);
+                    result = System.Convert.ToDecimal(obj);
                 }
 
                 return result;
@@ -827,10 +827,10 @@ namespace TelriTro
 
                 string r_Sql = @"SELECT " + (_TempTable ? Sql.Expression.Journal.Temp.Values.TTC.ToString() : Sql.Expression.Journal.Values.TTC.ToString()) + @" FROM [" + r_Table + @"] WHERE [" + r_Table + @"].[Id]=" + _Id.ToString();
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                if (ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                if (obj != System.DBNull.Value)
                 {
-                    result = System.Convert.ToDecimal(ox);
+                    result = System.Convert.ToDecimal(obj);
                 }
 
                 return result;
@@ -841,10 +841,10 @@ namespace TelriTro
 
                 string r_Table = "JOURNALVALUES" + (_TempTable ? "_TEMP" : "");
 
-                object ox = DataBaseLib.DB.Command.ExeScalar("COUNT([" + r_Table + @"].[Id])", "[" + r_Table + @"]", "[" + r_Table + @"].[Id_Journal]=" + _JournalId.ToString(), "");
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar("COUNT([" + r_Table + @"].[Id])", "[" + r_Table + @"]", "[" + r_Table + @"].[Id_Journal]=" + _JournalId.ToString(), "");
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    sum = Convert.ToInt32(ox);
+                    sum = Convert.ToInt32(obj);
                 }
 
                 return sum;
@@ -875,10 +875,10 @@ namespace TelriTro
                 // is added with AND.
                 string r_Sql = "SELECT " + Sql.Expression.Journal.Count.ToString() + " FROM [JOURNAL] WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + AppData.Id_File.ToString() + (_WhereExpression != string.Empty ? " AND " : "") + _WhereExpression;
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = System.Convert.ToInt32(ox);
+                    result = System.Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -920,10 +920,10 @@ namespace TelriTro
                         // when nothing matches.
                         string r_Sql = "SELECT SUM(" + Sql.Expression.Journal.TotalHT.ToString(false) + ") FROM JOURNAL WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + _FileId.ToString() + (_Expression != "" ? " AND " + _Expression : "");
 
-                        object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                        if (ox != null && ox != System.DBNull.Value)
+                        object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                        if (obj != null && obj != System.DBNull.Value)
                         {
-                            result = System.Convert.ToDecimal(ox);
+                            result = System.Convert.ToDecimal(obj);
                         }
 
                         return result;
@@ -953,10 +953,10 @@ namespace TelriTro
 
                         string r_Sql = "SELECT SUM(" + Sql.Expression.Journal.TotalTVA.ToString(false) + ") FROM JOURNAL WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + _FileId.ToString() + (_Expression != "" ? " AND " + _Expression : "");
 
-                        object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                        if (ox != null && ox != System.DBNull.Value)
+                        object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                        if (obj != null && obj != System.DBNull.Value)
                         {
-                            result = System.Convert.ToDecimal(ox);
+                            result = System.Convert.ToDecimal(obj);
                         }
 
                         return result;
@@ -982,10 +982,10 @@ namespace TelriTro
 
                         string r_Sql = "SELECT SUM(" + Sql.Expression.Journal.TotalTTC.ToString(false) + ") FROM JOURNAL WHERE [JOURNAL].[Delete]=0 AND [JOURNAL].[Id_File]=" + _FileId.ToString() + (_Expression != "" ? " AND " + _Expression : "");
 
-                        object ox = DataBaseLib.DB.Command.ExeScalar(r_Sql);
-                        if (ox != null && ox != System.DBNull.Value)
+                        object obj = DataBaseLib.DB.Command.ExeScalar(r_Sql);
+                        if (obj != null && obj != System.DBNull.Value)
                         {
-                            result = System.Convert.ToDecimal(ox);
+                            result = System.Convert.ToDecimal(obj);
                         }
 
                         return result;
@@ -1011,10 +1011,10 @@ namespace TelriTro
 
                 string r_Table = "JOURNAL" + (_TempTable ? "_TEMP" : "");
 
-                object ox = DataBaseLib.DB.Command.ExeScalar("[" + r_Table + @"].[OperationType]", "[" + r_Table + @"]", "[" + r_Table + @"].[Id]=" + _JournalId.ToString(), "");
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Command.ExeScalar("[" + r_Table + @"].[OperationType]", "[" + r_Table + @"]", "[" + r_Table + @"].[Id]=" + _JournalId.ToString(), "");
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = (Journal.Type)Convert.ToInt32(ox);
+                    result = (Journal.Type)Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -1095,10 +1095,10 @@ namespace TelriTro
                 // Defaults to None when the row is missing.
                 Journal.Type result = Journal.Type.None;
 
-                object ox = DataBaseLib.DB.Direct.GetField(@"JOURNAL", @"OperationType", _Id);
-                if (ox != null && ox != System.DBNull.Value)
+                object obj = DataBaseLib.DB.Direct.GetField(@"JOURNAL", @"OperationType", _Id);
+                if (obj != null && obj != System.DBNull.Value)
                 {
-                    result = (Journal.Type)Convert.ToInt32(ox);
+                    result = (Journal.Type)Convert.ToInt32(obj);
                 }
 
                 return result;
@@ -1119,8 +1119,8 @@ namespace TelriTro
             {
                 int result = 0;
 
-                object ox = DataBaseLib.DB.Command.ExeScalar(@"SELECT MAX([JOURNAL].[OperationNo]) FROM [JOURNAL] WHERE [JOURNAL].[Id_File]=" + _FileId.ToString() + " AND [JOURNAL].[OperationType]=" + Convert.ToInt32(_OperationType).ToString() + @" AND strftime('%Y', [JOURNAL].[PaymentDate])='" + _Year.ToString() + "'");
-                if (ox != null && ox != System.DBNull.Value) result = Convert.ToInt32(ox);
+                object obj = DataBaseLib.DB.Command.ExeScalar(@"SELECT MAX([JOURNAL].[OperationNo]) FROM [JOURNAL] WHERE [JOURNAL].[Id_File]=" + _FileId.ToString() + " AND [JOURNAL].[OperationType]=" + Convert.ToInt32(_OperationType).ToString() + @" AND strftime('%Y', [JOURNAL].[PaymentDate])='" + _Year.ToString() + "'");
+                if (obj != null && obj != System.DBNull.Value) result = Convert.ToInt32(obj);
 
                 return result;
             }
@@ -1959,8 +1959,8 @@ namespace TelriTro
                 if (_Id != -1) where_Sql += " AND [JOURNAL].[Id]=" + _Id.ToString();
                 if (_OperationType != Journal.Type.None) where_Sql += " AND [JOURNAL].[OperationType]=" + Convert.ToInt32(_OperationType).ToString();
 
-                object ox = DataBaseLib.DB.Command.ExeScalar("COUNT(DISTINCT [JOURNALVALUES].[VatRate])", "[JOURNALVALUES] LEFT JOIN [JOURNAL] ON [JOURNALVALUES].[Id_Journal] = [JOURNAL].[Id] ", where_Sql, "");
-                if (ox != System.DBNull.Value) result += Convert.ToInt32(ox);
+                object obj = DataBaseLib.DB.Command.ExeScalar("COUNT(DISTINCT [JOURNALVALUES].[VatRate])", "[JOURNALVALUES] LEFT JOIN [JOURNAL] ON [JOURNALVALUES].[Id_Journal] = [JOURNAL].[Id] ", where_Sql, "");
+                if (obj != System.DBNull.Value) result += Convert.ToInt32(obj);
 
                 return result;
             }
@@ -2039,18 +2039,18 @@ namespace TelriTro
             {
                 decimal result = -1;
 
-                decimal[] jr = Sales.BookDocument.TVA.GetRateList(_BookDocumentId, true, true, _Activity);
-                foreach (decimal kr in jr)
+                decimal[] documentRates = Sales.BookDocument.TVA.GetRateList(_BookDocumentId, true, true, _Activity);
+                foreach (decimal documentRate in documentRates)
                 {
-                    bool ip = false;
-                    foreach (decimal xc in Journal.TVA.GetRateList(_JournalId, _Activity))
+                    bool used = false;
+                    foreach (decimal journalRate in Journal.TVA.GetRateList(_JournalId, _Activity))
                     {
-                        if (kr == xc) ip = true;
+                        if (documentRate == journalRate) used = true;
                     }
 
-                    if (!ip)
+                    if (!used)
                     {
-                        result = kr;
+                        result = documentRate;
                         break;
                     }
                 }
