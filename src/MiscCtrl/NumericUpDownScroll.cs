@@ -154,13 +154,13 @@ namespace MiscCtrl
 
     /// <summary>
     /// Centres the text box vertically: Height 67 and box height 13 give Top 27. The scroll bar
-    /// width (17 in the designer) is subtracted only when ReadOnly is true.
+    /// width (17 in the designer) is subtracted only when ReadOnly is false.
     /// </summary>
     void ControlsSize()
     {
       NumericTextBox.Left = 0;
       NumericTextBox.Top = (Height - NumericTextBox.Height) / 2;
-      NumericTextBox.Width = Width - (ReadOnly ? ScrollBar.Width : 0);
+      NumericTextBox.Width = Width - (ReadOnly ? 0 : ScrollBar.Width);
     }
 
     /// <summary>

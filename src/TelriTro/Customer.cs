@@ -120,7 +120,7 @@ namespace TelriTro
                         Frm.Lab_Info3.Visible=true;
                         Frm.Lab_Info4.Visible=false;
                         Frm.ProgressBar1.Minimum=0;
-                        Frm.ProgressBar1.Maximum=DataBaseLib.DB.Command.RecordCount("CUSTOMER", _WhereCommand)-1;
+                        Frm.ProgressBar1.Maximum=Math.Max(0, DataBaseLib.DB.Command.RecordCount("CUSTOMER", _WhereCommand)-1);
                         Frm.ProgressBar1.Value=0;
                         Frm.Show(); 
                         Frm.Refresh();

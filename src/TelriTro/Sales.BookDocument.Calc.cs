@@ -374,7 +374,7 @@ namespace TelriTro
 
                             if (_SelfDocument) where = "[BOOKDOCUMENT].[Id]=" + _BookDocumentId.ToString();
 
-                            string request = "SELECT " + Sql.Expression.BookDocument.Sale.Payment.TotalHT.ToString(_SelfDocument, _VatRate, _ActivityType) + " FROM [BOOKDOCUMENT] WHERE " + where;
+                            string request = "SELECT " + Sql.Expression.BookDocument.Sale.Payment.TotalHT.ToString(true, "", _SelfDocument, _VatRate, _ActivityType, _AmountType) + " FROM [BOOKDOCUMENT] WHERE " + where;
 
                             object result = DataBaseLib.DB.Command.ExeScalar(request);
                             if (result != System.DBNull.Value) retour = Convert.ToDecimal(result);
@@ -423,8 +423,8 @@ namespace TelriTro
                         }
 
                         /// <summary>
-                        /// Only this TTC form passes _AmountType on to the payment expression; the
-                        /// HT and TVA forms accept or use no such filter.
+                        /// This TTC form and the HT one pass _AmountType on to the payment
+                        /// expression; the TVA forms accept no such filter.
                         /// </summary>
                         public static decimal TTC(int _BookDocumentId, bool _SelfDocument, decimal _VatRate, Micro.Activity.Type _ActivityType, int _LifeCycleId, Types.Amount _AmountType)
                         {

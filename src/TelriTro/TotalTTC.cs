@@ -39,9 +39,8 @@ namespace TelriTro
                                 // 0.000" keeps SQLite in real arithmetic.
                                 string Str = "COALESCE(<SubQuery><Sum>ROUND(CAST(CAST(ROUND(([" + TableTemp + "].[Price] * [" + TableTemp + "].[Quantity]) * (1-([" + TableTemp + "].[DiscountPercent]/100)) + 0.000  ," + (Properties.Math.RoundUp.Value ? "3" : "2") + ") * (1 + ([" + TableTemp + "].[VatRate]/100)) * [" + TableTemp + "].[VatRound] as integer) as float) / [" + TableTemp + "].[VatRound] + 0.000  ," + (Properties.Math.RoundUp.Value ? "3" : "2") + ")</Sum></SubQuery>, 0.00)";
 
-								// ABS is applied here only, so a summed TTC total is always
-								// reported without its sign. The other summed fragments keep
-								// theirs.
+								// ABS is applied as in Detail.TotalHT, so a summed TTC total is
+								// reported without its sign, like the summed HT total.
 								if (_Sum)
 									Str = Str.Replace("<Sum>", "ABS(SUM(").Replace("</Sum>", "))");
 

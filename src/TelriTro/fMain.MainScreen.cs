@@ -203,11 +203,11 @@ namespace TelriTro
             // is chosen, and otherwise the reverse. ControlsState applies the choice.
             if (pieChartControl_Micro2.Visible)
             {
-                Config.MainFormGraph = MainFormGraph.LimitGraph;
+                Config.MainFormGraph = MainFormGraph.LiquidityRecap;
             }
             else
             {
-                Config.MainFormGraph = MainFormGraph.LiquidityRecap;
+                Config.MainFormGraph = MainFormGraph.LimitGraph;
             }
             ControlsState();
         }
