@@ -200,7 +200,7 @@ namespace TelriTro
         private void Btn_ShowGraph_Click(object sender, EventArgs e)
         {
             // This toggles between the two views: if the limit pie is showing, the payment recap
-            // is chosen, and otherwise the reverse. ControlsState applies the choice.
+            // is chosen, and otherwise the reverse. The choice is kept in Config.MainFormGraph.
             if (pieChartControl_Micro2.Visible)
             {
                 Config.MainFormGraph = MainFormGraph.LiquidityRecap;
