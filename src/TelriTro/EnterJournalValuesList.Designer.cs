@@ -643,9 +643,9 @@ namespace TelriTro
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(371, 314);
+            this.Controls.Add(this.JournalValuesListCtrl);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.modPanel1);
-            this.Controls.Add(this.JournalValuesListCtrl);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
