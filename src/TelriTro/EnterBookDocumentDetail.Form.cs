@@ -59,6 +59,7 @@ namespace TelriTro
     private bool    SAPForbidden     = false;
     private int     LifeCycleId      = -1;
     private int     BookDocumentParentId = -1;
+    private object[] LineValues      = null;
     private Sales.BookDocument.Type BookDocumentType = Sales.BookDocument.Type.None;
 
     private string          TableName   = "BOOKDOCUMENTDETAIL";
@@ -100,6 +101,11 @@ namespace TelriTro
 
       Query_Line.Sql.Lines.Add("SELECT * FROM ["+TableName+"] WHERE ["+TableName+"].[Id]="+BookDocumentDetailId.ToString());
       Query_Line.Open();
+
+      // An existing line keeps the values it opened with: OK posts the line before its checks,
+      // so FormClosing puts them back unless the dialog ends with OK.
+      if (!Add)
+        LineValues = Query_Line.CurrentRow().ItemArray;
 
       if (Add)
       {
@@ -231,6 +237,12 @@ namespace TelriTro
       if (DialogResult!=DialogResult.OK && Add)
       {
         DataBaseLib.DB.Command.DeleteRecord(TableName, BookDocumentDetailId);
+      }
+      else if (DialogResult!=DialogResult.OK)
+      {
+        foreach (DataColumn Column in Query_Line.CurrentRow().Table.Columns)
+          Query_Line.SetField(Column.ColumnName, LineValues[Column.Ordinal]);
+        Query_Line.Post();
       }
 
       // Query_Line is disposed on every close, so it must not be used after FormClosing.

@@ -124,6 +124,47 @@ namespace dordalio.Tests
         }
 
         [Fact]
+        public void CancelledEditOfAnAdvanceLineAboveTheBalanceKeepsItsAmount()
+        {
+            int Order = AddDocument(Sales.BookDocument.Type.Order, NewDataBase(), Micro.Activity.Type.BIC1);
+            int Advance;
+            using (FormDriver p = new FormDriver(Answer))
+            {
+                // An unpaid advance invoice of 100.00, saved as the list's menu leaves it.
+                Advance = Sales.BookDocument.Advance.Produce(Order, null, 100m, "", false, false);
+                p.Check();
+            }
+            int Id = Convert.ToInt32(FormDriver.Exec("SELECT [Id] FROM [BOOKDOCUMENTDETAIL] WHERE [Id_BookDocument]=@p0", Advance));
+
+            // 1000.00 on the 310.00 order is refused (two messages); the user then cancels.
+            FormDriver d = null;
+            d = new FormDriver(delegate (Form f)
+            {
+                MiscCtrl.NumericTextBox Amount = FormDriver.Get<MiscCtrl.NumericTextBox>(f, "Ed_HT_Amount");
+                if (Amount.Value == 100m)
+                {
+                    Amount.Value = 1000m;
+                    FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Ok"));
+                    return false;
+                }
+                if (d.Messages.Count < 2) return false;
+                FormDriver.ClickLater(FormDriver.Get<Button>(f, "Btn_Cancel"));
+                return true;
+            });
+            bool Ok;
+            using (d)
+            {
+                // As the document's line list opens its selected line.
+                Ok = TelriTro.Dialog.EnterBookDocumentDetail.Show(ref Id, Advance, false, false);
+                d.Check();
+            }
+
+            Assert.False(Ok);
+            Assert.Equal(new[] { "ATTENTION !!", "ATTENTION !!" }, d.Messages);
+            Assert.Equal("ACOMPTE 1.0 x 100.0", Lines(Advance));
+        }
+
+        [Fact]
         public void CreditNoteOfATwoRateInvoiceCountsTheShippingOnlyAtItsRate()
         {
             // Lines 36.00 at 5.5 % and 90.00 at 20 %, 10 % discount, 15.00 shipping at 20 %.
