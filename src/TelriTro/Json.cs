@@ -35,8 +35,9 @@ namespace TelriTro
             {
                 // Record keys are completed before writing so the exported JSON carries them.
                 Update.AddIdKey.Execute();
-                JsonExport.start(selectedFilename);
-                MessageBox.Show("Sauvegarde terminée.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                if (JsonExport.start(selectedFilename))
+                    MessageBox.Show("Sauvegarde terminée.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                else MessageBox.Show("La sauvegarde a échoué.", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             else MessageBox.Show("Sauvegarde annulée.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }

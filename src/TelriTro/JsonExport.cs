@@ -26,9 +26,10 @@ namespace TelriTro
         /// <summary>
         /// Entry point of the export. It loads the row id lists, fills the backup header, then
         /// writes the JSON file to the given full path. Exceptions are caught and passed to
-        /// Log.Error, so the caller never sees a failure.
+        /// Log.Error; the result tells the caller: true when the file was written, false when
+        /// the export failed.
         /// </summary>
-        public static void start(String filename)
+        public static bool start(String filename)
         {
             try
             {
@@ -55,7 +56,9 @@ namespace TelriTro
             catch (Exception ex)
             {
                 Log.Error("start: " + ex.Message);
+                return false;
             }
+            return true;
         }
         #endregion
 
@@ -117,6 +120,7 @@ namespace TelriTro
             catch (Exception ex)
             {
                 Log.Error("init: " + ex.Message);
+                throw;
             }
         }
         #endregion
@@ -367,9 +371,10 @@ namespace TelriTro
                 Misc.MyDebug("EXPORT JSON => ERROR:" + ex.Message);
                 gaugeForm.Dispose();
                 Log.Error("init: " + ex.Message);
+                throw;
             }
-            // This dispose runs on both the normal and the error path, so after an exception the
-            // form is disposed twice.
+            // Only the normal path reaches here: the error path disposes the form in the catch and
+            // rethrows, so no truncated file is written.
             gaugeForm.Dispose();
             lines.Lines.Add("}");
 

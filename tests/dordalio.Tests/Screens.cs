@@ -268,5 +268,25 @@ namespace dordalio.Tests
             Assert.Equal(-1, refused);
             Assert.Equal(6, Convert.ToInt32(DataBaseLib.DB.Direct.GetField("ITEM", "Stock", item)));
         }
+
+        // A JSON backup named in a folder that does not exist writes nothing and says so,
+        // instead of "Sauvegarde terminée.".
+        [Fact]
+        public void JsonBackupIntoAMissingFolderReportsTheFailure()
+        {
+            NewDataBase();
+            string Json = Path.Combine(AppLib.AppData.DataDirectory, "absent", "sauvegarde.json");
+            using (FormDriver d = new FormDriver(delegate (Form f)
+            {
+                if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Json);
+                return true;
+            }))
+            {
+                TelriTro.Json.Start("sauvegarde.json");
+                d.Check();
+                Assert.False(File.Exists(Json));
+                Assert.Equal(new[] { "Erreur" }, d.Messages);
+            }
+        }
     }
 }
