@@ -102,6 +102,8 @@ namespace dordalio.Tests
             using (FormDriver d = new FormDriver(delegate (Form f)
             {
                 if (FormDriver.IsFileDialog(f)) return FormDriver.AnswerFileDialog(f, Csv);
+                // Save is pressed once the first preview is built (its year is in the title).
+                if (!f.Text.Contains("Exercice")) return false;
                 if (!Clicked) f.BeginInvoke((MethodInvoker)delegate { FormDriver.Call(f, "Btn_Save_Click", f, EventArgs.Empty); });
                 Clicked = true;
                 if (!File.Exists(Csv)) return false;
