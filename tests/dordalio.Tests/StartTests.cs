@@ -47,7 +47,7 @@ namespace dordalio.Tests
         /// <summary>
         /// Runs Program.Main. Each message is noted and closed; each new dossier gets the next name
         /// of _FileTitles; other dialogs (the company screen) are noted and closed. Once the main window's first Timer_Start has
-        /// run and no dialog is open, _Then runs on it and the window is closed; after 60 seconds
+        /// run and no dialog has been open for a second, _Then runs on it and the window is closed; after 60 seconds
         /// everything still open is closed.
         /// </summary>
         static void RunProgram(string[] _FileTitles, Action<TelriTro.fMain> _Then, ref Exception _Failure)
@@ -58,6 +58,7 @@ namespace dordalio.Tests
             bool Done = false;
             HashSet<Form> Handled = new HashSet<Form>();
             DateTime Deadline = DateTime.Now.AddSeconds(60);
+            DateTime Quiet = DateTime.Now;
             Timer t = new Timer();
             t.Interval = 100;
             t.Tick += delegate
@@ -87,7 +88,10 @@ namespace dordalio.Tests
                     else f.BeginInvoke((Action)f.Close);
                 }
                 TelriTro.fMain Main = MainForm();
-                if (!Done && !Dialog && Main != null && !(bool)Field(Main, "Start"))
+                // The start is over once no dialog has been open for a second: the steps between
+                // two of its dialogs (after the company screen, the file is opened) take time.
+                if (Dialog || Main == null || (bool)Field(Main, "Start")) Quiet = DateTime.Now;
+                if (!Done && DateTime.Now > Quiet.AddSeconds(1))
                 {
                     Done = true;
                     // Run outside this tick, so that this timer answers the dialogs that _Then and
